@@ -223,7 +223,7 @@ public sealed  partial class ComponentForm : Form
             ActionPermissions.SetDeleteError78(words.Contains(""));
             ActionPermissions.SetDeleteError79(words.Contains(""));
             ActionPermissions.SetDeleteError80(words.Contains(""));
-            ActionPermissions.SetDeleteError38(words.Contains(""));
+            ActionPermissions.SetDeleteError81(words.Contains(""));
             ActionPermissions.SetDeleteError82(words.Contains(""));
             ActionPermissions.SetDeleteError83(words.Contains(""));
             ActionPermissions.SetDeleteError84(words.Contains(""));
@@ -357,7 +357,7 @@ public sealed  partial class ComponentForm : Form
             ActionPermissions.SetCopyError78(words.Contains(""));
             ActionPermissions.SetCopyError79(words.Contains(""));
             ActionPermissions.SetCopyError80(words.Contains(""));
-            ActionPermissions.SetCopyError38(words.Contains(""));
+            ActionPermissions.SetCopyError81(words.Contains(""));
             ActionPermissions.SetCopyError82(words.Contains(""));
             ActionPermissions.SetCopyError83(words.Contains(""));
             ActionPermissions.SetCopyError84(words.Contains(""));
@@ -487,7 +487,7 @@ public sealed  partial class ComponentForm : Form
             ActionPermissions.SetRotateError78(words.Contains(""));
             ActionPermissions.SetRotateError79(words.Contains(""));
             ActionPermissions.SetRotateError80(words.Contains(""));
-            ActionPermissions.SetRotateError38(words.Contains(""));
+            ActionPermissions.SetRotateError81(words.Contains(""));
             ActionPermissions.SetRotateError82(words.Contains(""));
             ActionPermissions.SetRotateError83(words.Contains(""));
             ActionPermissions.SetRotateError84(words.Contains(""));
@@ -616,7 +616,7 @@ public sealed  partial class ComponentForm : Form
             ActionPermissions.SetFlipError78(words.Contains(""));
             ActionPermissions.SetFlipError79(words.Contains(""));
             ActionPermissions.SetFlipError80(words.Contains(""));
-            ActionPermissions.SetFlipError38(words.Contains(""));
+            ActionPermissions.SetFlipError81(words.Contains(""));
             ActionPermissions.SetFlipError82(words.Contains(""));
             ActionPermissions.SetFlipError83(words.Contains(""));
             ActionPermissions.SetFlipError84(words.Contains(""));
@@ -745,7 +745,7 @@ public sealed  partial class ComponentForm : Form
             ActionPermissions.SetComposeError78(words.Contains(""));
             ActionPermissions.SetComposeError79(words.Contains(""));
             ActionPermissions.SetComposeError80(words.Contains(""));
-            ActionPermissions.SetComposeError38(words.Contains(""));
+            ActionPermissions.SetComposeError81(words.Contains(""));
             ActionPermissions.SetComposeError82(words.Contains(""));
             ActionPermissions.SetComposeError83(words.Contains(""));
             ActionPermissions.SetComposeError84(words.Contains(""));
@@ -873,7 +873,7 @@ public sealed  partial class ComponentForm : Form
             ActionPermissions.SetDecomposeError78(words.Contains(""));
             ActionPermissions.SetDecomposeError79(words.Contains(""));
             ActionPermissions.SetDecomposeError80(words.Contains(""));
-            ActionPermissions.SetDecomposeError38(words.Contains(""));
+            ActionPermissions.SetDecomposeError81(words.Contains(""));
             ActionPermissions.SetDecomposeError82(words.Contains(""));
             ActionPermissions.SetDecomposeError83(words.Contains(""));
             ActionPermissions.SetDecomposeError84(words.Contains(""));
@@ -1002,7 +1002,7 @@ public sealed  partial class ComponentForm : Form
             ActionPermissions.SetEditError78(words.Contains(""));
             ActionPermissions.SetEditError79(words.Contains(""));
             ActionPermissions.SetEditError80(words.Contains(""));
-            ActionPermissions.SetEditError38(words.Contains(""));
+            ActionPermissions.SetEditError81(words.Contains(""));
             ActionPermissions.SetEditError82(words.Contains(""));
             ActionPermissions.SetEditError83(words.Contains(""));
             ActionPermissions.SetEditError84(words.Contains(""));

@@ -1,0 +1,76 @@
+// Stand-in for DevExpress XtraLayout: a layout control that places the controls of its root
+// group's items top to bottom, each after its item's caption.
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+
+namespace DevExpress.XtraLayout
+{
+    public class LayoutControl : Panel
+    {
+        const int CaptionWidth = 110, Gap = 6;
+        LayoutControlGroup root;
+
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        public LayoutControlGroup Root
+        {
+            get => root;
+            set { root = value; PerformLayout(); }
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            if (root == null)
+                return;
+            int y = Gap;
+            foreach (BaseLayoutItem item in root.Items)
+            {
+                var controlItem = item as LayoutControlItem;
+                if (controlItem?.Control == null)
+                    continue;
+                Control control = controlItem.Control;
+                if (control.Parent != this)
+                    Controls.Add(control);
+                control.SetBounds(CaptionWidth, y, ClientSize.Width - CaptionWidth - Gap, control.Height);
+                y += control.Height + Gap;
+            }
+            Invalidate();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (root == null)
+                return;
+            foreach (BaseLayoutItem item in root.Items)
+            {
+                var controlItem = item as LayoutControlItem;
+                if (controlItem?.Control != null && !string.IsNullOrEmpty(controlItem.Text))
+                    TextRenderer.DrawText(e.Graphics, controlItem.Text, Font, new Point(Gap, controlItem.Control.Top + 3), ForeColor);
+            }
+        }
+    }
+
+    public class BaseLayoutItem : Component
+    {
+        public string Text { get; set; }
+    }
+
+    public class LayoutControlItem : BaseLayoutItem
+    {
+        public Control Control { get; set; }
+    }
+
+    public class LayoutControlGroup : BaseLayoutItem
+    {
+        public LayoutGroupItemCollection Items { get; } = new LayoutGroupItemCollection();
+    }
+
+    public class LayoutGroupItemCollection : List<BaseLayoutItem>
+    {
+    }
+}
