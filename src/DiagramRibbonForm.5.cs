@@ -104,7 +104,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm  {
             ActionPermissions.SetDeleteTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952911531)));
             ActionPermissions.SetDeleteTheory33(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912366)));
             ActionPermissions.SetDeleteTheory34(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912283)));
-            ActionPermissions.SetDeleteTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
+            ActionPermissions.SetDeleteTheory35(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
             ActionPermissions.SetDeleteTheory36(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081251)));
             ActionPermissions.SetDeleteTheory37(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081244)));
             ActionPermissions.SetDeleteTheory38(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912814)));
@@ -210,7 +210,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm  {
             ActionPermissions.SetCopyTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952911531)));
             ActionPermissions.SetCopyTheory33(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912366)));
             ActionPermissions.SetCopyTheory34(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912283)));
-            ActionPermissions.SetCopyTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
+            ActionPermissions.SetCopyTheory35(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
             ActionPermissions.SetCopyTheory36(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081251)));
             ActionPermissions.SetCopyTheory37(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081244)));
             ActionPermissions.SetCopyTheory38(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912814)));
@@ -314,7 +314,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm  {
             ActionPermissions.SetRotateTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952911531)));
             ActionPermissions.SetRotateTheory33(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912366)));
             ActionPermissions.SetRotateTheory34(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912283)));
-            ActionPermissions.SetRotateTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
+            ActionPermissions.SetRotateTheory35(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
             ActionPermissions.SetRotateTheory36(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081251)));
             ActionPermissions.SetRotateTheory37(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081244)));
             ActionPermissions.SetRotateTheory38(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912814)));
@@ -417,7 +417,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm  {
             ActionPermissions.SetFlipTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952911531)));
             ActionPermissions.SetFlipTheory33(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912366)));
             ActionPermissions.SetFlipTheory34(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912283)));
-            ActionPermissions.SetFlipTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
+            ActionPermissions.SetFlipTheory35(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
             ActionPermissions.SetFlipTheory36(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081251)));
             ActionPermissions.SetFlipTheory37(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081244)));
             ActionPermissions.SetFlipTheory38(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912814)));
@@ -522,7 +522,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm  {
             ActionPermissions.SetComposeTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952911531)));
             ActionPermissions.SetComposeTheory33(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912366)));
             ActionPermissions.SetComposeTheory34(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912283)));
-            ActionPermissions.SetComposeTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
+            ActionPermissions.SetComposeTheory35(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
             ActionPermissions.SetComposeTheory36(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081251)));
             ActionPermissions.SetComposeTheory37(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081244)));
             ActionPermissions.SetComposeTheory38(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912814)));
@@ -624,7 +624,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm  {
             ActionPermissions.SetDecomposeTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952911531)));
             ActionPermissions.SetDecomposeTheory33(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912366)));
             ActionPermissions.SetDecomposeTheory34(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912283)));
-            ActionPermissions.SetDecomposeTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
+            ActionPermissions.SetDecomposeTheory35(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
             ActionPermissions.SetDecomposeTheory36(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081251)));
             ActionPermissions.SetDecomposeTheory37(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081244)));
             ActionPermissions.SetDecomposeTheory38(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912814)));
@@ -727,7 +727,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm  {
             ActionPermissions.SetEditTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952911531)));
             ActionPermissions.SetEditTheory33(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912366)));
             ActionPermissions.SetEditTheory34(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912283)));
-            ActionPermissions.SetEditTheory32(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
+            ActionPermissions.SetEditTheory35(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912210)));
             ActionPermissions.SetEditTheory36(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081251)));
             ActionPermissions.SetEditTheory37(ErrorMessageSplit.Contains(StringResolver.ResolveString(953081244)));
             ActionPermissions.SetEditTheory38(ErrorMessageSplit.Contains(StringResolver.ResolveString(952912814)));

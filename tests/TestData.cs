@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -18,5 +20,33 @@ public abstract class TestData : IDisposable
     {
         if (Directory.Exists(Folder))
             Directory.Delete(Folder, true);
+    }
+
+    [DllImport("libX11")]
+    static extern IntPtr XOpenDisplay(IntPtr name);
+
+    [DllImport("libX11")]
+    static extern IntPtr XDefaultRootWindow(IntPtr display);
+
+    [DllImport("libX11")]
+    static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+
+    [DllImport("libX11")]
+    static extern int XChangeProperty(IntPtr display, IntPtr window, IntPtr property, IntPtr type, int format, int mode, ref IntPtr data, int count);
+
+    [DllImport("libX11")]
+    static extern int XCloseDisplay(IntPtr display);
+
+    /// <summary>
+    /// Shows the form and marks it as the active window, as a window manager would; Xvfb runs
+    /// none, and Form.ActiveForm reads that mark.
+    /// </summary>
+    protected static void ShowActive(Form form)
+    {
+        form.Show();
+        IntPtr display = XOpenDisplay(IntPtr.Zero);
+        IntPtr window = form.Handle;
+        XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref window, 1);
+        XCloseDisplay(display);
     }
 }
