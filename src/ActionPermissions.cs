@@ -1,14 +1,18 @@
+using System;
+
 /// <summary>
 /// Rule flags that the diagram commands check. Each operation keeps one flag per rule of its
 /// stored error list and one per rule of its stored theory list, indexed by the rule's number;
-/// a setter writes exactly one flag.
+/// a setter writes exactly one flag. The flip checks read the flip flags of the same numbers:
+/// the flow shapes' checks those of the error list, the alternate shapes' those of the theory list;
+/// a check numbered past the list's last rule reads a flag that no rule sets.
 /// </summary>
 public static class ActionPermissions
 {
     internal static readonly bool[] DeleteError = new bool[88];
     internal static readonly bool[] CopyError = new bool[88];
     internal static readonly bool[] RotateError = new bool[88];
-    internal static readonly bool[] FlipError = new bool[88];
+    internal static readonly bool[] FlipError = new bool[97];
     internal static readonly bool[] ComposeError = new bool[88];
     internal static readonly bool[] DecomposeError = new bool[88];
     internal static readonly bool[] EditError = new bool[88];
@@ -16,10 +20,20 @@ public static class ActionPermissions
     internal static readonly bool[] DeleteTheory = new bool[82];
     internal static readonly bool[] CopyTheory = new bool[82];
     internal static readonly bool[] RotateTheory = new bool[82];
-    internal static readonly bool[] FlipTheory = new bool[82];
+    internal static readonly bool[] FlipTheory = new bool[83];
     internal static readonly bool[] ComposeTheory = new bool[82];
     internal static readonly bool[] DecomposeTheory = new bool[82];
     internal static readonly bool[] EditTheory = new bool[82];
+
+    /// <summary>Turns every flag off.</summary>
+    internal static void Reset()
+    {
+        foreach (bool[] flags in new[] { DeleteError, CopyError, RotateError, FlipError, ComposeError, DecomposeError, EditError, OtherError,
+            DeleteTheory, CopyTheory, RotateTheory, FlipTheory, ComposeTheory, DecomposeTheory, EditTheory })
+        {
+            Array.Clear(flags, 0, flags.Length);
+        }
+    }
 
     public static void SetDeleteError1(bool value) { DeleteError[1] = value; }
     public static void SetDeleteError2(bool value) { DeleteError[2] = value; }
@@ -1229,4 +1243,182 @@ public static class ActionPermissions
     public static void SetEditTheory79(bool value) { EditTheory[79] = value; }
     public static void SetEditTheory80(bool value) { EditTheory[80] = value; }
     public static void SetEditTheory81(bool value) { EditTheory[81] = value; }
+
+    public static bool AllowsFlowShape01() { return FlipError[1]; }
+    public static bool AllowsFlowShape02() { return FlipError[2]; }
+    public static bool AllowsFlowShape03() { return FlipError[3]; }
+    public static bool AllowsFlowShape04() { return FlipError[4]; }
+    public static bool AllowsFlowShape05() { return FlipError[5]; }
+    public static bool AllowsFlowShape06() { return FlipError[6]; }
+    public static bool AllowsFlowShape07() { return FlipError[7]; }
+    public static bool AllowsFlowShape08() { return FlipError[8]; }
+    public static bool AllowsFlowShape09() { return FlipError[9]; }
+    public static bool AllowsFlowShape10() { return FlipError[10]; }
+    public static bool AllowsFlowShape11() { return FlipError[11]; }
+    public static bool AllowsFlowShape12() { return FlipError[12]; }
+    public static bool AllowsFlowShape13() { return FlipError[13]; }
+    public static bool AllowsFlowShape14() { return FlipError[14]; }
+    public static bool AllowsFlowShape15() { return FlipError[15]; }
+    public static bool AllowsFlowShape16() { return FlipError[16]; }
+    public static bool AllowsFlowShape17() { return FlipError[17]; }
+    public static bool AllowsFlowShape18() { return FlipError[18]; }
+    public static bool AllowsFlowShape19() { return FlipError[19]; }
+    public static bool AllowsFlowShape20() { return FlipError[20]; }
+    public static bool AllowsFlowShape21() { return FlipError[21]; }
+    public static bool AllowsFlowShape22() { return FlipError[22]; }
+    public static bool AllowsFlowShape23() { return FlipError[23]; }
+    public static bool AllowsFlowShape24() { return FlipError[24]; }
+    public static bool AllowsFlowShape25() { return FlipError[25]; }
+    public static bool AllowsFlowShape26() { return FlipError[26]; }
+    public static bool AllowsFlowShape27() { return FlipError[27]; }
+    public static bool AllowsFlowShape28() { return FlipError[28]; }
+    public static bool AllowsFlowShape29() { return FlipError[29]; }
+    public static bool AllowsFlowShape30() { return FlipError[30]; }
+    public static bool AllowsFlowShape31() { return FlipError[31]; }
+    public static bool AllowsFlowShape32() { return FlipError[32]; }
+    public static bool AllowsFlowShape33() { return FlipError[33]; }
+    public static bool AllowsFlowShape34() { return FlipError[34]; }
+    public static bool AllowsFlowShape35() { return FlipError[35]; }
+    public static bool AllowsFlowShape36() { return FlipError[36]; }
+    public static bool AllowsFlowShape37() { return FlipError[37]; }
+    public static bool AllowsFlowShape38() { return FlipError[38]; }
+    public static bool AllowsFlowShape39() { return FlipError[39]; }
+    public static bool AllowsFlowShape40() { return FlipError[40]; }
+    public static bool AllowsFlowShape41() { return FlipError[41]; }
+    public static bool AllowsFlowShape42() { return FlipError[42]; }
+    public static bool AllowsFlowShape43() { return FlipError[43]; }
+    public static bool AllowsFlowShape44() { return FlipError[44]; }
+    public static bool AllowsFlowShape45() { return FlipError[45]; }
+    public static bool AllowsFlowShape46() { return FlipError[46]; }
+    public static bool AllowsFlowShape47() { return FlipError[47]; }
+    public static bool AllowsFlowShape48() { return FlipError[48]; }
+    public static bool AllowsFlowShape49() { return FlipError[49]; }
+    public static bool AllowsFlowShape50() { return FlipError[50]; }
+    public static bool AllowsFlowShape51() { return FlipError[51]; }
+    public static bool AllowsFlowShape52() { return FlipError[52]; }
+    public static bool AllowsFlowShape53() { return FlipError[53]; }
+    public static bool AllowsFlowShape54() { return FlipError[54]; }
+    public static bool AllowsFlowShape55() { return FlipError[55]; }
+    public static bool AllowsFlowShape56() { return FlipError[56]; }
+    public static bool AllowsFlowShape58() { return FlipError[58]; }
+    public static bool AllowsFlowShape59() { return FlipError[59]; }
+    public static bool AllowsFlowShape60() { return FlipError[60]; }
+    public static bool AllowsFlowShape61() { return FlipError[61]; }
+    public static bool AllowsFlowShape62() { return FlipError[62]; }
+    public static bool AllowsFlowShape63() { return FlipError[63]; }
+    public static bool AllowsFlowShape64() { return FlipError[64]; }
+    public static bool AllowsFlowShape65() { return FlipError[65]; }
+    public static bool AllowsFlowShape66() { return FlipError[66]; }
+    public static bool AllowsFlowShape67() { return FlipError[67]; }
+    public static bool AllowsFlowShape68() { return FlipError[68]; }
+    public static bool AllowsFlowShape69() { return FlipError[69]; }
+    public static bool AllowsFlowShape70() { return FlipError[70]; }
+    public static bool AllowsFlowShape71() { return FlipError[71]; }
+    public static bool AllowsFlowShape72() { return FlipError[72]; }
+    public static bool AllowsFlowShape73() { return FlipError[73]; }
+    public static bool AllowsFlowShape74() { return FlipError[74]; }
+    public static bool AllowsFlowShape75() { return FlipError[75]; }
+    public static bool AllowsFlowShape76() { return FlipError[76]; }
+    public static bool AllowsFlowShape77() { return FlipError[77]; }
+    public static bool AllowsFlowShape78() { return FlipError[78]; }
+    public static bool AllowsFlowShape80() { return FlipError[80]; }
+    public static bool AllowsFlowShape81() { return FlipError[81]; }
+    public static bool AllowsFlowShape82() { return FlipError[82]; }
+    public static bool AllowsFlowShape83() { return FlipError[83]; }
+    public static bool AllowsFlowShape84() { return FlipError[84]; }
+    public static bool AllowsFlowShape85() { return FlipError[85]; }
+    public static bool AllowsFlowShape86() { return FlipError[86]; }
+    public static bool AllowsFlowShape87() { return FlipError[87]; }
+    public static bool AllowsFlowShape88() { return FlipError[88]; }
+    public static bool AllowsFlowShape89() { return FlipError[89]; }
+    public static bool AllowsFlowShape90() { return FlipError[90]; }
+    public static bool AllowsFlowShape91() { return FlipError[91]; }
+    public static bool AllowsFlowShape92() { return FlipError[92]; }
+    public static bool AllowsFlowShape93() { return FlipError[93]; }
+    public static bool AllowsFlowShape94() { return FlipError[94]; }
+    public static bool AllowsFlowShape95() { return FlipError[95]; }
+    public static bool AllowsFlowShape96() { return FlipError[96]; }
+
+    public static bool AllowsAlternateShape01() { return FlipTheory[1]; }
+    public static bool AllowsAlternateShape02() { return FlipTheory[2]; }
+    public static bool AllowsAlternateShape03() { return FlipTheory[3]; }
+    public static bool AllowsAlternateShape04() { return FlipTheory[4]; }
+    public static bool AllowsAlternateShape05() { return FlipTheory[5]; }
+    public static bool AllowsAlternateShape06() { return FlipTheory[6]; }
+    public static bool AllowsAlternateShape07() { return FlipTheory[7]; }
+    public static bool AllowsAlternateShape08() { return FlipTheory[8]; }
+    public static bool AllowsAlternateShape09() { return FlipTheory[9]; }
+    public static bool AllowsAlternateShape10() { return FlipTheory[10]; }
+    public static bool AllowsAlternateShape11() { return FlipTheory[11]; }
+    public static bool AllowsAlternateShape12() { return FlipTheory[12]; }
+    public static bool AllowsAlternateShape13() { return FlipTheory[13]; }
+    public static bool AllowsAlternateShape14() { return FlipTheory[14]; }
+    public static bool AllowsAlternateShape15() { return FlipTheory[15]; }
+    public static bool AllowsAlternateShape16() { return FlipTheory[16]; }
+    public static bool AllowsAlternateShape17() { return FlipTheory[17]; }
+    public static bool AllowsAlternateShape18() { return FlipTheory[18]; }
+    public static bool AllowsAlternateShape19() { return FlipTheory[19]; }
+    public static bool AllowsAlternateShape20() { return FlipTheory[20]; }
+    public static bool AllowsAlternateShape21() { return FlipTheory[21]; }
+    public static bool AllowsAlternateShape22() { return FlipTheory[22]; }
+    public static bool AllowsAlternateShape23() { return FlipTheory[23]; }
+    public static bool AllowsAlternateShape24() { return FlipTheory[24]; }
+    public static bool AllowsAlternateShape25() { return FlipTheory[25]; }
+    public static bool AllowsAlternateShape26() { return FlipTheory[26]; }
+    public static bool AllowsAlternateShape27() { return FlipTheory[27]; }
+    public static bool AllowsAlternateShape28() { return FlipTheory[28]; }
+    public static bool AllowsAlternateShape29() { return FlipTheory[29]; }
+    public static bool AllowsAlternateShape30() { return FlipTheory[30]; }
+    public static bool AllowsAlternateShape31() { return FlipTheory[31]; }
+    public static bool AllowsAlternateShape32() { return FlipTheory[32]; }
+    public static bool AllowsAlternateShape33() { return FlipTheory[33]; }
+    public static bool AllowsAlternateShape34() { return FlipTheory[34]; }
+    public static bool AllowsAlternateShape35() { return FlipTheory[35]; }
+    public static bool AllowsAlternateShape36() { return FlipTheory[36]; }
+    public static bool AllowsAlternateShape37() { return FlipTheory[37]; }
+    public static bool AllowsAlternateShape38() { return FlipTheory[38]; }
+    public static bool AllowsAlternateShape39() { return FlipTheory[39]; }
+    public static bool AllowsAlternateShape40() { return FlipTheory[40]; }
+    public static bool AllowsAlternateShape41() { return FlipTheory[41]; }
+    public static bool AllowsAlternateShape42() { return FlipTheory[42]; }
+    public static bool AllowsAlternateShape43() { return FlipTheory[43]; }
+    public static bool AllowsAlternateShape44() { return FlipTheory[44]; }
+    public static bool AllowsAlternateShape45() { return FlipTheory[45]; }
+    public static bool AllowsAlternateShape46() { return FlipTheory[46]; }
+    public static bool AllowsAlternateShape47() { return FlipTheory[47]; }
+    public static bool AllowsAlternateShape48() { return FlipTheory[48]; }
+    public static bool AllowsAlternateShape49() { return FlipTheory[49]; }
+    public static bool AllowsAlternateShape50() { return FlipTheory[50]; }
+    public static bool AllowsAlternateShape51() { return FlipTheory[51]; }
+    public static bool AllowsAlternateShape52() { return FlipTheory[52]; }
+    public static bool AllowsAlternateShape53() { return FlipTheory[53]; }
+    public static bool AllowsAlternateShape54() { return FlipTheory[54]; }
+    public static bool AllowsAlternateShape55() { return FlipTheory[55]; }
+    public static bool AllowsAlternateShape56() { return FlipTheory[56]; }
+    public static bool AllowsAlternateShape57() { return FlipTheory[57]; }
+    public static bool AllowsAlternateShape58() { return FlipTheory[58]; }
+    public static bool AllowsAlternateShape59() { return FlipTheory[59]; }
+    public static bool AllowsAlternateShape60() { return FlipTheory[60]; }
+    public static bool AllowsAlternateShape61() { return FlipTheory[61]; }
+    public static bool AllowsAlternateShape62() { return FlipTheory[62]; }
+    public static bool AllowsAlternateShape63() { return FlipTheory[63]; }
+    public static bool AllowsAlternateShape64() { return FlipTheory[64]; }
+    public static bool AllowsAlternateShape65() { return FlipTheory[65]; }
+    public static bool AllowsAlternateShape66() { return FlipTheory[66]; }
+    public static bool AllowsAlternateShape67() { return FlipTheory[67]; }
+    public static bool AllowsAlternateShape68() { return FlipTheory[68]; }
+    public static bool AllowsAlternateShape69() { return FlipTheory[69]; }
+    public static bool AllowsAlternateShape70() { return FlipTheory[70]; }
+    public static bool AllowsAlternateShape71() { return FlipTheory[71]; }
+    public static bool AllowsAlternateShape72() { return FlipTheory[72]; }
+    public static bool AllowsAlternateShape73() { return FlipTheory[73]; }
+    public static bool AllowsAlternateShape74() { return FlipTheory[74]; }
+    public static bool AllowsAlternateShape75() { return FlipTheory[75]; }
+    public static bool AllowsAlternateShape76() { return FlipTheory[76]; }
+    public static bool AllowsAlternateShape77() { return FlipTheory[77]; }
+    public static bool AllowsAlternateShape78() { return FlipTheory[78]; }
+    public static bool AllowsAlternateShape79() { return FlipTheory[79]; }
+    public static bool AllowsAlternateShape80() { return FlipTheory[80]; }
+    public static bool AllowsAlternateShape81() { return FlipTheory[81]; }
+    public static bool AllowsAlternateShape82() { return FlipTheory[82]; }
 }

@@ -560,7 +560,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                     MessageBoxHelper.ShowMessage(DisplayText, StringResolver.ResolveString(952900321));
                 }
 
-                if (shape.Name == StringResolver.ResolveString(952922459) && (string)shape.Tag == ShapeTagValues.FlowShapeTag55() && ActionPermissions.AllowsFlowShape52())
+                if (shape.Name == StringResolver.ResolveString(952922459) && (string)shape.Tag == ShapeTagValues.FlowShapeTag55() && ActionPermissions.AllowsFlowShape55())
                 {
                     string DisplayText = ShapeTagValues.FlowShapeHint55();
                     MessageBoxHelper.ShowMessage(DisplayText, StringResolver.ResolveString(952900321));
@@ -769,7 +769,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                     MessageBoxHelper.ShowMessage(DisplayText, StringResolver.ResolveString(952901584), MessageBoxButtons.YesNo);
                 }
 
-                if ((string)shape.Tag == ShapeTagValues.FlowShapeTag85() && ActionPermissions.AllowsFlowShape44())
+                if ((string)shape.Tag == ShapeTagValues.FlowShapeTag85() && ActionPermissions.AllowsFlowShape85())
                 {
                     string DisplayText = ShapeTagValues.FlowShapeHint85();
                     MessageBoxHelper.ShowMessage(DisplayText, StringResolver.ResolveString(952901583), MessageBoxButtons.YesNo);

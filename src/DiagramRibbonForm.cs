@@ -778,7 +778,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             {
                 // A failure in pasting, saving or loading ends up here, and only its message is
                 // shown. The shape keeps whatever had already been applied.
-                MessageBoxHelper.Show(exc.Message, StringResolver.ResolveString(952919349));
+                MessageBoxHelper.ShowMessage(exc.Message, StringResolver.ResolveString(952919349));
             }
         }
         if (shape.Name == StringResolver.ResolveString(952919313) && (string)shape.Tag == ShapeTagValues.NameMultiPortShape())
@@ -840,12 +840,12 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         if ((string)shape.Tag == ShapeTagValues.NameNoticeShape())
         {
             string message = StringResolver.ResolveString(952919234);
-            MessageBoxHelper.Show(message, StringResolver.ResolveString(952920006));
+            MessageBoxHelper.ShowMessage(message, StringResolver.ResolveString(952920006));
         }
         if ((string)shape.Tag == ShapeTagValues.NameItemShape())
         {
             string message = StringResolver.ResolveString(952919998);
-            MessageBoxHelper.Show(message, StringResolver.ResolveString(952920006));
+            MessageBoxHelper.ShowMessage(message, StringResolver.ResolveString(952920006));
             ItemTextDialog itemDialog = new ItemTextDialog();
             itemDialog.ShowDialog();
             // A null text leaves the shape untouched. Otherwise the text is used once and the

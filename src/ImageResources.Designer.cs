@@ -38,6 +38,11 @@ internal sealed class ImageResources {
         resourceCulture = value;
     }
     
+    internal static System.Drawing.Bitmap GetApplicationIcon() {
+        object obj = GetResourceManager().GetObject("ApplicationIcon", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
+    
     internal static System.Drawing.Bitmap GetImage001() {
         object obj = GetResourceManager().GetObject(StringResolver.ResolveString(952136813), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));

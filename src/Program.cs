@@ -19,7 +19,7 @@ internal static class Program
     internal static Form CreateForm(string[] args)
     {
         XpoDefault.StorePath = AppPaths.GetDataPath() + "store.xml";
-        string name = args.Length > 0 ? args[0] : "ComponentForm";
+        string name = args.Length > 0 ? args[0] : "DiagramRibbonForm";
         Type type = typeof(Program).Assembly.GetTypes().Single(t => t.Name == name && typeof(Form).IsAssignableFrom(t));
         return (Form)Activator.CreateInstance(type);
     }

@@ -51,7 +51,7 @@ public class ActiveFormCloserTests : TestData
 
         Click(form, "okButton");
 
-        Assert.Equal(0, new XPCollection(typeof(ErrorCopyTheory)).Count);
+        Assert.Empty(new XPCollection(typeof(ErrorCopyTheory)));
         Assert.True(ActionPermissions.CopyTheory[3]);
     }
 

@@ -25,7 +25,7 @@ public class ComponentFormTests : TestData
             Assert.False(ActionPermissions.FlipError[3]);
         }
         XPCollection deletes = new XPCollection(typeof(ErrorDelete));
-        Assert.Equal(1, deletes.Count);
+        Assert.Single(deletes);
         Assert.Equal("ChipOne, Port1", ((ErrorDelete)deletes[0]).DeleteMessage);
     }
 
@@ -40,7 +40,7 @@ public class ComponentFormTests : TestData
         foreach (var type in new[] { typeof(ErrorDelete), typeof(ErrorCopy), typeof(ErrorRotate), typeof(ErrorFlip),
             typeof(ErrorCompose), typeof(ErrorDecompose), typeof(ErrorEdit), typeof(ErrorOther) })
         {
-            Assert.Equal(1, new XPCollection(type).Count);
+            Assert.Single(new XPCollection(type));
         }
         Assert.True(ActionPermissions.DeleteError[3]);
     }

@@ -14,9 +14,8 @@ using Nevron.Diagram;
 using Nevron.Diagram.WinForm;
 using Nevron.Dom;
 using Nevron.GraphicsCore;
+using TalroVan;
 
-namespace TalroVan
-{
     public sealed partial class DiagramRibbonForm : RibbonForm
     {
 		/// <summary>
@@ -114,18 +113,18 @@ namespace TalroVan
 			// The view is parented and its form shown before BeginInit, so the control exists on a
 			// live form while it is configured.
 			this.PrimaryPanelForm01 = CreateDocumentForm(StringResolver.ResolveString(952933747));
-			this.PrimaryDiagramView01.Document = this.diagramDocument01;
+			this.PrimaryDiagramView01.Document = this.PrimaryDocument01;
 			this.PrimaryDiagramView01.Parent = this.PrimaryPanelForm01;
 			this.PrimaryDiagramView01.Dock = DockStyle.Fill;
 			this.PrimaryPanelForm01.Show();
 			// This BeginInit pair stays open until EndInit near the end of the method. Grid,
 			// bridge, tracker, configuration and adaptor changes all happen inside that batch.
 			this.PrimaryDiagramView01.BeginInit();
-			this.diagramDocument01.BeginInit();
-			this.diagramDocument01.Settings.PageSettings.Landscape = true;
+			this.PrimaryDocument01.BeginInit();
+			this.PrimaryDocument01.Settings.PageSettings.Landscape = true;
 			// The page is 1400 by 1000 document units, and landscape matches the wider side.
-			this.diagramDocument01.Width = 1400f;
-			this.diagramDocument01.Height = 1000f;
+			this.PrimaryDocument01.Width = 1400f;
+			this.PrimaryDocument01.Height = 1000f;
 			this.PrimaryDiagramView01.Grid.GridStyle = GridStyle.Lined;
 			this.PrimaryDiagramView01.Grid.CellSizeMode = AutoStepMode.FitToWindow;
 			this.PrimaryDiagramView01.Grid.MajorLinesStrokeStyle.Color = Color.Black;
@@ -133,32 +132,32 @@ namespace TalroVan
 			this.PrimaryDiagramView01.Grid.MajorLinesStrokeStyle.Width = new NLength(1);
 			// The `as` cast yields null if the connectors style sheet is absent, and the next line
 			// then throws. The document must already contain that sheet.
-			var connectorStyleSheet = this.diagramDocument01.StyleSheets.GetChildByName(NDR.NameConnectorsStyleSheet, -1) as NStyleSheet;
+			var connectorStyleSheet = this.PrimaryDocument01.StyleSheets.GetChildByName(NDR.NameConnectorsStyleSheet, -1) as NStyleSheet;
 			// Every connector in this document ends in a 10 by 10 black stealth arrowhead with a
 			// 1-unit black outline.
 			connectorStyleSheet.Style.EndArrowheadStyle = new NArrowheadStyle(ArrowheadShape.StealthArrow3D, string.Empty, new NSizeL(10, 10), new NColorFillStyle(Color.Black), new NStrokeStyle(1f, Color.Black));
 			this.AlternateTabForm01 = CreateDocumentForm(StringResolver.ResolveString(952933742));
-			this.SecondaryDiagramView01.Document = this.diagramDocument31;
+			this.SecondaryDiagramView01.Document = this.SecondaryDocument01;
 			this.SecondaryDiagramView01.Parent = this.AlternateTabForm01;
 			this.SecondaryDiagramView01.Dock = DockStyle.Fill;
 			this.AlternateTabForm01.Show();
 			// The secondary canvas repeats the primary grid and page setup, but its init batch is
 			// closed at once, before ConfigureDocument runs.
 			this.SecondaryDiagramView01.BeginInit();
-			this.diagramDocument31.BeginInit();
-			this.diagramDocument31.Settings.PageSettings.Landscape = true;
-			this.diagramDocument31.Width = 1400f;
-			this.diagramDocument31.Height = 1000f;
+			this.SecondaryDocument01.BeginInit();
+			this.SecondaryDocument01.Settings.PageSettings.Landscape = true;
+			this.SecondaryDocument01.Width = 1400f;
+			this.SecondaryDocument01.Height = 1000f;
 			this.SecondaryDiagramView01.Grid.GridStyle = GridStyle.Lined;
 			this.SecondaryDiagramView01.Grid.CellSizeMode = AutoStepMode.FitToWindow;
 			this.SecondaryDiagramView01.Grid.MajorLinesStrokeStyle.Color = Color.Black;
 			this.SecondaryDiagramView01.Grid.FixedCellSize = new NSizeF(15f, 15f);
 			this.SecondaryDiagramView01.Grid.MajorLinesStrokeStyle.Width = new NLength(1);
-			this.diagramDocument31.BridgeManager.Enabled = false;
+			this.SecondaryDocument01.BridgeManager.Enabled = false;
 			this.SecondaryDiagramView01.TrackersManager.ShowPinPointTrackers = false;
-			this.diagramDocument31.EndInit();
+			this.SecondaryDocument01.EndInit();
 			this.SecondaryDiagramView01.EndInit();
-			ConfigureDocument(this.diagramDocument31);
+			ConfigureDocument(this.SecondaryDocument01);
 			// The secondary form is closed right after its document is configured; only the
 			// primary form stays open when startup ends.
 			this.AlternateTabForm01.Close();
@@ -264,7 +263,7 @@ namespace TalroVan
 
 			// Bridges and pin point trackers are turned off inside the init batch, matching the
 			// secondary canvas.
-			this.diagramDocument01.BridgeManager.Enabled = false;
+			this.PrimaryDocument01.BridgeManager.Enabled = false;
 			this.PrimaryDiagramView01.TrackersManager.ShowPinPointTrackers = false;
 
 			// Unlike the secondary canvas, the primary document is configured while its init batch
@@ -275,9 +274,9 @@ namespace TalroVan
 			this.PrimaryDiagramView01.PreviewLayer.FireEvents = true;
 			// The primary and secondary canvases share the same node and selection handlers, so
 			// those handlers receive events from either one.
-			this.diagramDocument01.EventSinkService.NodeInserted += new ChildNodeEventHandler(this.OnChildNodeAdded);
-			this.diagramDocument01.EventSinkService.NodeRemoving += new ChildNodeCancelEventHandler(this.OnChildNodeRemoving);
-			this.diagramDocument01.EventSinkService.NodeBoundsChanged += new NodeEventHandler(this.OnNodeBoundsChanged);
+			this.PrimaryDocument01.EventSinkService.NodeInserted += new ChildNodeEventHandler(this.OnChildNodeAdded);
+			this.PrimaryDocument01.EventSinkService.NodeRemoving += new ChildNodeCancelEventHandler(this.OnChildNodeRemoving);
+			this.PrimaryDocument01.EventSinkService.NodeBoundsChanged += new NodeEventHandler(this.OnNodeBoundsChanged);
 			this.PrimaryDiagramView01.EventSinkService.NodeSelected += new NodeEventHandler(this.OnNodeSelected);
 			this.PrimaryDiagramView01.EventSinkService.NodeDeselected += new NodeEventHandler(this.OnNodeDeselected);
 			this.PrimaryDiagramView01.MouseUp += new MouseEventHandler(this.OnPrimaryViewMouseUp);
@@ -287,9 +286,9 @@ namespace TalroVan
 			this.PrimaryDiagramView01.MouseDown += new MouseEventHandler(this.OnPrimaryViewMouseDown);
 
 			this.SecondaryDiagramView01.PreviewLayer.FireEvents = true;
-			this.diagramDocument31.EventSinkService.NodeInserted += new ChildNodeEventHandler(this.OnChildNodeAdded);
-			this.diagramDocument31.EventSinkService.NodeRemoving += new ChildNodeCancelEventHandler(this.OnChildNodeRemoving);
-			this.diagramDocument31.EventSinkService.NodeBoundsChanged += new NodeEventHandler(this.OnNodeBoundsChanged);
+			this.SecondaryDocument01.EventSinkService.NodeInserted += new ChildNodeEventHandler(this.OnChildNodeAdded);
+			this.SecondaryDocument01.EventSinkService.NodeRemoving += new ChildNodeCancelEventHandler(this.OnChildNodeRemoving);
+			this.SecondaryDocument01.EventSinkService.NodeBoundsChanged += new NodeEventHandler(this.OnNodeBoundsChanged);
 			this.SecondaryDiagramView01.EventSinkService.NodeSelected += new NodeEventHandler(this.OnNodeSelected);
 			this.SecondaryDiagramView01.EventSinkService.NodeDeselected += new NodeEventHandler(this.OnNodeDeselected);
 			this.SecondaryDiagramView01.MouseUp += new MouseEventHandler(this.OnSecondaryViewMouseUp);
@@ -299,58 +298,58 @@ namespace TalroVan
 			this.SecondaryDiagramView01.MouseDown += new MouseEventHandler(this.OnSecondaryViewMouseDown);
 
 			// Each document gets its own new adaptor instance; none is shared between documents.
-			this.diagramDocument01.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument02.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument03.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument04.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument05.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument06.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument07.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument08.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument09.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument10.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument11.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument12.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument13.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument14.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument15.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument16.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument17.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument18.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument19.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument20.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument21.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument22.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument23.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument24.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument25.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument26.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument27.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument28.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument29.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument01.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument02.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument03.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument04.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument05.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument06.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument07.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument08.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument09.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument10.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument11.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument12.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument13.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument14.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument15.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument16.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument17.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument18.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument19.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument20.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument21.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument22.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument23.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument24.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument25.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument26.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument27.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument28.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument29.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
 			this.diagramDocument30.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument31.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument32.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument33.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument34.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument35.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument36.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument37.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument38.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument39.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument40.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument41.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument42.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument43.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument44.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument45.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument46.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument17.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument48.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument49.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
-			this.diagramDocument47.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());			
+			this.SecondaryDocument01.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument01.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument02.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument03.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument04.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument05.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument06.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument07.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument08.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument09.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument10.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument11.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument12.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument13.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument14.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument15.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.PrimaryDocument17.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument17.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument18.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());
+			this.AlternateDocument16.DataObjectAdaptors.Add(new NMyDataObjectAdaptor());			
 			// EndInit runs in reverse order of BeginInit: document first, then view.
-			this.diagramDocument01.EndInit();
+			this.PrimaryDocument01.EndInit();
 			this.PrimaryDiagramView01.EndInit();
 			// The title is taken after the form is created and shown, so it holds the form's final
 			// text.
@@ -524,4 +523,3 @@ namespace TalroVan
 			this.buttonItem309.PerformClick();
 		}
     }
-}

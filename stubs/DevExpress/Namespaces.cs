@@ -20,3 +20,94 @@ namespace DevExpress.XtraReports.UI
     {
     }
 }
+
+namespace DevExpress.Skins
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.UserSkins
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.Utils.Win
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraBars.Docking
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraBars.Ribbon.ViewInfo
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraEditors.DXErrorProvider
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraPrinting.BarCode
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraPrinting
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraRichEdit.Commands
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraSpellChecker.Commands
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraSpellChecker
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraTabbedMdi
+{
+    internal static class NamespaceMarker
+    {
+    }
+}

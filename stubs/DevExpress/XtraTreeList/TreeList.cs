@@ -1,0 +1,248 @@
+// Stand-in for DevExpress XtraTreeList: a tree view whose nodes hold one value per column and show
+// the values of the visible columns (by VisibleIndex) joined by " | ".
+// Nodes come from DataSource (an IList: one node per item, values read by each column's FieldName,
+// parents found through KeyFieldName/ParentFieldName; rebuilt when the list reports a change, when
+// DataSource or the key fields are set, and on RefreshDataSource), from AppendNode between
+// BeginUnboundLoad and EndUnboundLoad, or from ImportFromXml.
+// ImportFromXml reads this format, replacing all nodes (and dropping DataSource):
+//   <nodes>
+//     <node>
+//       <value>value of column 0</value>
+//       <value>value of column 1</value>     one <value> per column, in Columns order, as text
+//       <node> ... </node>                   child nodes, nested the same way
+//     </node>
+//   </nodes>
+// The root element's name is free; its <node> children are the root nodes.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using DevExpress.Utils;
+using DevExpress.XtraTreeList.Columns;
+using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraTreeList.Nodes.Operations;
+
+namespace DevExpress.XtraTreeList
+{
+    public class TreeList : TreeView
+    {
+        object dataSource;
+        string keyFieldName = string.Empty;
+        string parentFieldName = string.Empty;
+
+        public TreeList()
+        {
+            Columns = new TreeListColumnCollection(this);
+            Nodes = new TreeListNodes(this, null);
+            NodesIterator = new TreeListNodesIterator(this);
+            ViewInfo = new TreeListViewInfo(this);
+        }
+
+        public TreeListColumnCollection Columns { get; }
+
+        public new TreeListNodes Nodes { get; }
+
+        public TreeListNodesIterator NodesIterator { get; }
+
+        public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
+
+        public TreeListViewInfo ViewInfo { get; }
+
+        public string KeyFieldName
+        {
+            get => keyFieldName;
+            set { keyFieldName = value ?? string.Empty; Build(); }
+        }
+
+        public string ParentFieldName
+        {
+            get => parentFieldName;
+            set { parentFieldName = value ?? string.Empty; Build(); }
+        }
+
+        public object DataSource
+        {
+            get => dataSource;
+            set
+            {
+                if (dataSource is IBindingList oldList)
+                    oldList.ListChanged -= OnListChanged;
+                dataSource = value;
+                if (dataSource is IBindingList newList)
+                    newList.ListChanged += OnListChanged;
+                Build();
+            }
+        }
+
+        public void RefreshDataSource()
+        {
+            Build();
+        }
+
+        public void BeginUnboundLoad()
+        {
+            BeginUpdate();
+        }
+
+        // Adds a node holding one value per column (parentNode null: a root node).
+        public TreeListNode AppendNode(object[] values, TreeListNode parentNode)
+        {
+            var node = new TreeListNode(this, parentNode, values, null);
+            (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
+            return node;
+        }
+
+        public void EndUnboundLoad()
+        {
+            EndUpdate();
+        }
+
+        public void ImportFromXml(string path)
+        {
+            XElement root = XDocument.Load(path).Root;
+            DataSource = null;
+            BeginUpdate();
+            try
+            {
+                Nodes.Clear();
+                Import(root, null);
+            }
+            finally
+            {
+                EndUpdate();
+            }
+        }
+
+        void Import(XElement element, TreeListNode parent)
+        {
+            foreach (XElement child in element.Elements("node"))
+            {
+                object[] values = child.Elements("value").Select(v => (object)v.Value).ToArray();
+                Import(child, AppendNode(values, parent));
+            }
+        }
+
+        internal TreeNodeCollection Entries => base.Nodes;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && dataSource is IBindingList list)
+                list.ListChanged -= OnListChanged;
+            base.Dispose(disposing);
+        }
+
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            Build();
+        }
+
+        void Build()
+        {
+            if (!(dataSource is IList list))
+            {
+                if (dataSource != null)
+                    Nodes.Clear();
+                return;
+            }
+            BeginUpdate();
+            try
+            {
+                Nodes.Clear();
+                var made = new List<KeyValuePair<object, TreeListNode>>();
+                var byKey = new Dictionary<object, TreeListNode>();
+                foreach (object item in list)
+                {
+                    object key = Read(item, keyFieldName);
+                    var node = new TreeListNode(this, null, null, item);
+                    made.Add(new KeyValuePair<object, TreeListNode>(item, node));
+                    if (key != null && !byKey.ContainsKey(key))
+                        byKey.Add(key, node);
+                }
+                foreach (KeyValuePair<object, TreeListNode> pair in made)
+                {
+                    object parentKey = Read(pair.Key, parentFieldName);
+                    TreeListNode parent = null;
+                    if (parentKey != null && byKey.TryGetValue(parentKey, out TreeListNode found) && !IsSelfOrBelow(found, pair.Value))
+                        parent = found;
+                    pair.Value.ParentNode = parent;
+                    (parent == null ? Nodes : parent.Nodes).Add(pair.Value);
+                }
+            }
+            finally
+            {
+                EndUpdate();
+            }
+        }
+
+        // True when candidate is node itself or hangs below it, so that a loop of parents in the
+        // data cannot make a node its own ancestor.
+        static bool IsSelfOrBelow(TreeListNode candidate, TreeListNode node)
+        {
+            for (TreeListNode n = candidate; n != null; n = n.ParentNode)
+                if (n == node)
+                    return true;
+            return false;
+        }
+
+        internal static object Read(object item, string fieldName)
+        {
+            if (item == null || string.IsNullOrEmpty(fieldName))
+                return null;
+            return TypeDescriptor.GetProperties(item)[fieldName]?.GetValue(item);
+        }
+
+        internal string TextOf(TreeListNode node)
+        {
+            List<TreeListColumn> shown = Columns.Where(c => c.Visible)
+                .OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
+            IEnumerable<object> values = shown.Count > 0
+                ? shown.Select(c => node.GetValue(c))
+                : node.DataItem != null ? new[] { node.DataItem } : node.Values;
+            return string.Join(" | ", values.Select(v => Convert.ToString(v)));
+        }
+
+        internal void UpdateTexts()
+        {
+            NodesIterator.DoOperation(new UpdateTextOperation());
+        }
+
+        sealed class UpdateTextOperation : TreeListOperation
+        {
+            public override void Execute(TreeListNode node)
+            {
+                node.UpdateText();
+            }
+        }
+    }
+
+    public class TreeListAppearanceCollection
+    {
+        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
+    }
+
+    public class TreeListViewInfo
+    {
+        internal TreeListViewInfo(TreeList tree)
+        {
+            PaintAppearance = new TreeListPaintAppearance(tree);
+        }
+
+        public TreeListPaintAppearance PaintAppearance { get; }
+    }
+
+    // The appearance rows are painted with now: the tree's own colours and font.
+    public class TreeListPaintAppearance
+    {
+        readonly TreeList tree;
+
+        internal TreeListPaintAppearance(TreeList tree)
+        {
+            this.tree = tree;
+        }
+
+        public AppearanceObject Row => new AppearanceObject { BackColor = tree.BackColor, ForeColor = tree.ForeColor, Font = tree.Font };
+    }
+}
