@@ -50,8 +50,6 @@ namespace Nevron.Diagram
             ActiveLayer = layer;
         }
 
-        public NLayerCollection Layers => layers;
-
         /// <summary>The layer new shapes (dropped ones too) are added to.</summary>
         public NLayer ActiveLayer { get; }
 

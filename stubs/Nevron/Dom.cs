@@ -102,8 +102,6 @@ namespace Nevron.Dom
     {
         private List<NNode> children = new List<NNode>();
 
-        public int ChildCount => children.Count;
-
         public NNode GetChildAt(int index)
         {
             return children[index];

@@ -89,6 +89,25 @@ namespace Nevron.Diagram.WinForm
 
         internal bool Contains(NNode node) => nodes.Contains(node);
 
+        /// <summary>
+        /// A click on node (null: on empty space): empty space deselects all, Ctrl+click toggles
+        /// in Multiple mode, a click on an unselected node selects it alone. Returns whether the
+        /// clicked node is now selected, and so may be dragged.
+        /// </summary>
+        internal bool Click(NNode node, bool control)
+        {
+            if (node == null)
+            {
+                DeselectAll();
+                return false;
+            }
+            if (control && mode == DiagramSelectionMode.Multiple)
+                Toggle(node);
+            else if (!nodes.Contains(node))
+                SingleSelect(node);
+            return nodes.Contains(node);
+        }
+
         internal void Toggle(NNode node)
         {
             if (nodes.Contains(node))

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraBars: bar items. An item shows through its links, one menu entry
-// (ToolStripMenuItem) per place it has in a ribbon group or a submenu. Caption, Enabled,
+// (ToolStripMenuItem) per place it has in a ribbon group. Caption, Enabled,
 // Visibility, Down/Checked and EditValue show on every entry; a click on an entry, or PerformClick,
 // raises ItemClick.
 using System;
@@ -84,12 +84,7 @@ namespace DevExpress.XtraBars
         {
             var link = new BarItemLink(this);
             links.Add(link);
-            OnLinkCreated(link);
             return link;
-        }
-
-        internal virtual void OnLinkCreated(BarItemLink link)
-        {
         }
 
         internal void UpdateLinks()

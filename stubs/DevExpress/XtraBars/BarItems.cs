@@ -1,7 +1,6 @@
 // Stand-in for DevExpress XtraBars: the kinds of bar items the program uses. A button can stay
 // down (a check mark on its entries) and, in Check style, toggles Down on each click; a check item
-// toggles Checked; an edit item shows "Caption: EditValue"; a sub item is a submenu.
-using System.Collections.Generic;
+// toggles Checked; an edit item shows "Caption: EditValue"; a sub item is an entry of its own.
 
 namespace DevExpress.XtraBars
 {
@@ -76,20 +75,5 @@ namespace DevExpress.XtraBars
 
     public class BarSubItem : BarItem
     {
-        readonly List<BarItem> items = new List<BarItem>();
-
-        // Puts an item in this submenu, under every entry the sub item has now or gets later.
-        public void AddItem(BarItem item)
-        {
-            items.Add(item);
-            foreach (BarItemLink link in Links)
-                link.Entry.DropDownItems.Add(item.CreateLink().Entry);
-        }
-
-        internal override void OnLinkCreated(BarItemLink link)
-        {
-            foreach (BarItem item in items)
-                link.Entry.DropDownItems.Add(item.CreateLink().Entry);
-        }
     }
 }
