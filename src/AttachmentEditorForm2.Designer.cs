@@ -690,7 +690,7 @@ public sealed partial class AttachmentEditorForm2 : System.Windows.Forms.Form
         this.spellChecker.SetSpellCheckerOptions(this.documentEditor, optionsSpelling2);
         this.documentEditor.TabIndex = 11;
         this.documentEditor.Enter += new System.EventHandler(this.DocumentEditorEnter);
-        this.spellChecker.Culture = new System.Globalization.CultureInfo(StringResolver.ResolveString(953019629));
+        this.spellChecker.Culture = System.Globalization.CultureInfo.CurrentCulture;
         this.spellChecker.ParentContainer = null;
         this.titleEdit.Location = new System.Drawing.Point(576, 60);
         this.titleEdit.Name = StringResolver.ResolveString(952977873);

@@ -813,7 +813,7 @@ public sealed partial class DocumentEditorForm2 : System.Windows.Forms.Form
         // 
         // spellChecker
         // 
-        spellChecker.Culture = new System.Globalization.CultureInfo(StringResolver.ResolveString(953019629));
+        spellChecker.Culture = System.Globalization.CultureInfo.CurrentCulture;
         spellChecker.ParentContainer = null;
         // 
         // codeEdit

@@ -643,7 +643,7 @@ public sealed partial class DocumentWorkspaceForm : System.Windows.Forms.Form
         this.richEditControlLog.TabIndex = 10;
         this.richEditControlLog.Enter += new System.EventHandler(this.richEditControlLog_Enter);
         this.richEditControlLog.KeyDown += new System.Windows.Forms.KeyEventHandler(this.richEditControlLog_KeyDown);
-        this.spellChecker1.Culture = new System.Globalization.CultureInfo(StringResolver.ResolveString(953019629));
+        this.spellChecker1.Culture = System.Globalization.CultureInfo.CurrentCulture;
         this.spellChecker1.ParentContainer = null;
         this.textAbsender.Location = new System.Drawing.Point(526, 36);
         this.textAbsender.Name = StringResolver.ResolveString(952977350);

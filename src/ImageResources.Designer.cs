@@ -3,7 +3,7 @@
 /// </summary>
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-internal sealed class ImageResources {
+internal sealed partial class ImageResources {
     
     private static global::System.Resources.ResourceManager resourceMan;
     

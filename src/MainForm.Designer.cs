@@ -915,7 +915,7 @@ public sealed partial class MainForm : Form
 		this.richEditControl1.TabIndex = 0;
 		this.richEditControl1.Enter += new System.EventHandler(this.richEditControl1_Enter);
 		this.richEditControl1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.richEditControl1_KeyDown);
-		this.spellChecker1.Culture = new System.Globalization.CultureInfo(StringResolver.ResolveString(953019629));
+		this.spellChecker1.Culture = System.Globalization.CultureInfo.CurrentCulture;
 		this.spellChecker1.ParentContainer = null;
 		this.TopStatement_txt.Location = new System.Drawing.Point(132, 108);
 		this.TopStatement_txt.Name = StringResolver.ResolveString(952717172);

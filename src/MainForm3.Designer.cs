@@ -780,7 +780,7 @@ public sealed partial class MainForm3 : System.Windows.Forms.Form
         // 
         // spellChecker1
         // 
-        this.spellChecker1.Culture = new System.Globalization.CultureInfo(StringResolver.ResolveString(953019629));
+        this.spellChecker1.Culture = System.Globalization.CultureInfo.CurrentCulture;
         this.spellChecker1.ParentContainer = null;
         // 
         // editAttachedEmailSubject

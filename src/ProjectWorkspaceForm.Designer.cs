@@ -740,7 +740,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			// 
 			// acqs
 			// 
-			this.acqs.Culture = new System.Globalization.CultureInfo(StringResolver.ResolveString(953019629));
+			this.acqs.Culture = System.Globalization.CultureInfo.CurrentCulture;
 			this.acqs.ParentContainer = null;
 			// 
 			// acqu

@@ -743,7 +743,7 @@ public sealed partial class RichTextEditorForm2 : System.Windows.Forms.Form
 		// 
 		// spellChecker
 		// 
-		this.spellChecker.Culture = new System.Globalization.CultureInfo(StringResolver.ResolveString(953019629));
+		this.spellChecker.Culture = System.Globalization.CultureInfo.CurrentCulture;
 		this.spellChecker.ParentContainer = null;
 		// 
 		// textEdit12

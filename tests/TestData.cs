@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
@@ -20,6 +21,18 @@ public abstract class TestData : IDisposable
     {
         if (Directory.Exists(Folder))
             Directory.Delete(Folder, true);
+    }
+
+    /// <summary>The value of a form's field, by name.</summary>
+    protected static T Field<T>(object owner, string name)
+    {
+        return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
+    }
+
+    /// <summary>Calls a form's handler, as its control's event does.</summary>
+    protected static void Raise(object owner, string handler, object sender, EventArgs e)
+    {
+        owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new[] { sender, e });
     }
 
     [DllImport("libX11")]

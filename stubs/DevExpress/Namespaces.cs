@@ -56,13 +56,6 @@ namespace DevExpress.XtraBars.Ribbon.ViewInfo
     }
 }
 
-namespace DevExpress.XtraEditors.Controls
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
-
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
     internal static class NamespaceMarker
@@ -98,14 +91,105 @@ namespace DevExpress.XtraSpellChecker.Commands
     }
 }
 
-namespace DevExpress.XtraSpellChecker
+namespace DevExpress.XtraTabbedMdi
 {
     internal static class NamespaceMarker
     {
     }
 }
 
-namespace DevExpress.XtraTabbedMdi
+namespace DevExpress.Utils.Menu
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.Xpo.DB.Helpers
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.Xpo.Helpers
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.Xpo.Metadata.Helpers
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraBars.Helpers
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraLayout.Utils
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraRichEdit.API.Native
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraRichEdit.Commands.Internal
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraRichEdit.Export
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraRichEdit.Model
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraRichEdit.Services
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraTab.Buttons
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraTab.ViewInfo
+{
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace DevExpress.XtraTreeList.Data
 {
     internal static class NamespaceMarker
     {

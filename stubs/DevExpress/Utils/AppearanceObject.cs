@@ -11,11 +11,61 @@ namespace DevExpress.Utils
 
         public Font Font { get; set; }
 
+        public AppearanceOptions Options { get; } = new AppearanceOptions();
+
+        public TextOptions TextOptions { get; } = new TextOptions();
+
         public void Assign(AppearanceObject source)
         {
             BackColor = source.BackColor;
             ForeColor = source.ForeColor;
             Font = source.Font;
         }
+    }
+}
+
+namespace DevExpress.Utils
+{
+    public class AppearanceOptions
+    {
+        public bool UseFont { get; set; }
+
+        public bool UseTextOptions { get; set; }
+    }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+    }
+
+    public enum HorzAlignment
+    {
+        Default,
+        Near,
+        Center,
+        Far
+    }
+
+    public enum Locations
+    {
+        Default,
+        Left,
+        Top,
+        Right,
+        Bottom
+    }
+
+    public enum FormatType
+    {
+        None,
+        Numeric,
+        DateTime
+    }
+
+    public class FormatInfo
+    {
+        public FormatType FormatType { get; set; }
+
+        public string FormatString { get; set; }
     }
 }

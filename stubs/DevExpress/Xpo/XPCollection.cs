@@ -10,7 +10,7 @@ using DevExpress.Xpo.Metadata;
 
 namespace DevExpress.Xpo
 {
-    public class XPCollection : Component, IBindingList, ITypedList
+    public class XPCollection : Component, IBindingList, ITypedList, ISupportInitialize
     {
         List<object> items;
         Type objectType;
@@ -151,5 +151,13 @@ namespace DevExpress.Xpo
         void IBindingList.ApplySort(PropertyDescriptor property, ListSortDirection direction) => throw new NotSupportedException();
         void IBindingList.RemoveSort() => throw new NotSupportedException();
         int IBindingList.Find(PropertyDescriptor property, object key) => throw new NotSupportedException();
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 }

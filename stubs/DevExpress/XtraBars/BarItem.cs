@@ -42,6 +42,18 @@ namespace DevExpress.XtraBars
 
         public string Name { get; set; }
 
+        public int Id { get; set; }
+
+        public System.Drawing.Image Glyph { get; set; }
+
+        public System.Drawing.Image LargeGlyph { get; set; }
+
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+
+        public BarShortcut ItemShortcut { get; set; }
+
+        public Ribbon.RibbonItemStyles RibbonStyle { get; set; }
+
         public string Caption
         {
             get => caption;
@@ -84,7 +96,12 @@ namespace DevExpress.XtraBars
         {
             var link = new BarItemLink(this);
             links.Add(link);
+            OnLinkCreated(link);
             return link;
+        }
+
+        internal virtual void OnLinkCreated(BarItemLink link)
+        {
         }
 
         internal void UpdateLinks()
@@ -92,6 +109,17 @@ namespace DevExpress.XtraBars
             foreach (BarItemLink link in links)
                 link.Update();
         }
+    }
+
+    // A key combination shown with an item; kept, not bound to the keyboard.
+    public class BarShortcut
+    {
+        public BarShortcut(Keys key)
+        {
+            Key = key;
+        }
+
+        public Keys Key { get; }
     }
 
     public class BarItemLinkCollection : ReadOnlyCollection<BarItemLink>

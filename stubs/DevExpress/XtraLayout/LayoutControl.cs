@@ -8,12 +8,16 @@ using DevExpress.LookAndFeel;
 
 namespace DevExpress.XtraLayout
 {
-    public class LayoutControl : Panel
+    public class LayoutControl : Panel, ISupportInitialize
     {
         const int CaptionWidth = 110, Gap = 6;
         LayoutControlGroup root;
 
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        public bool AllowCustomizationMenu { get; set; }
+
+        public LayoutOptionsView OptionsView { get; } = new LayoutOptionsView();
 
         public LayoutControlGroup Root
         {
@@ -49,20 +53,72 @@ namespace DevExpress.XtraLayout
             foreach (BaseLayoutItem item in root.Items)
             {
                 var controlItem = item as LayoutControlItem;
-                if (controlItem?.Control != null && !string.IsNullOrEmpty(controlItem.Text))
+                if (controlItem?.Control != null && controlItem.TextVisible && !string.IsNullOrEmpty(controlItem.Text))
                     TextRenderer.DrawText(e.Graphics, controlItem.Text, Font, new Point(Gap, controlItem.Control.Top + 3), ForeColor);
             }
         }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
-    public class BaseLayoutItem : Component
+    public class LayoutOptionsView
+    {
+        public bool DrawItemBorders { get; set; }
+
+        public bool AllowHotTrack { get; set; }
+
+        public bool AllowItemSkinning { get; set; }
+    }
+
+    public enum TextAlignModeItem
+    {
+        UseParentOptions,
+        AutoSize,
+        CustomSize
+    }
+
+    // An item of a layout; its caption shows while TextVisible. Placement and size settings are
+    // kept: the layout control stacks its items itself.
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
         public string Text { get; set; }
+
+        public string Name { get; set; }
+
+        public string CustomizationFormText { get; set; }
+
+        public bool TextVisible { get; set; } = true;
+
+        public Point Location { get; set; }
+
+        public Size Size { get; set; }
+
+        public Size TextSize { get; set; }
+
+        public DevExpress.Utils.Locations TextLocation { get; set; }
+
+        public int TextToControlDistance { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
     public class LayoutControlItem : BaseLayoutItem
     {
         public Control Control { get; set; }
+
+        public TextAlignModeItem TextAlignMode { get; set; }
     }
 
     public class LayoutControlGroup : BaseLayoutItem

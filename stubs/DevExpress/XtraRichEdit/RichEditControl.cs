@@ -1,14 +1,31 @@
 // Stand-in for DevExpress XtraRichEdit: a rich text box whose Paste also takes a picture from the
 // clipboard. A pasted picture takes one character (U+FFFC) of the text and is kept by the
 // document; Document.GetImages(range) gives the pictures whose character lies in the range.
+// The commands of the rich edit bar items work on the selection (RichEditCommands.cs).
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraRichEdit
 {
-    public class RichEditControl : RichTextBox
+    public enum RichEditViewType
+    {
+        PrintLayout,
+        Draft,
+        Simple
+    }
+
+    public enum RichEditScrollbarVisibility
+    {
+        Auto,
+        Visible,
+        Hidden
+    }
+
+    public partial class RichEditControl : RichTextBox
     {
         internal const char ImageMark = '\uFFFC';
 
@@ -19,6 +36,27 @@ namespace DevExpress.XtraRichEdit
 
         public RichEditDocument Document { get; }
 
+        // The formatted text. The rich text box of Mono ends what it writes with one paragraph mark
+        // more than it reads back; that mark is left out, so that text read back is the text written.
+        public string RtfText
+        {
+            get
+            {
+                string rtf = Rtf;
+                int mark = rtf.LastIndexOf("\\par", StringComparison.Ordinal);
+                return mark >= 0 && rtf.Substring(mark + 4).Trim() == "}" ? rtf.Remove(mark, 4) : rtf;
+            }
+            set => Rtf = value;
+        }
+
+        public RichEditViewType ActiveViewType { get; set; }
+
+        public object MenuManager { get; set; }
+
+        public XtraSpellChecker.SpellChecker SpellChecker { get; set; }
+
+        public RichEditControlOptions Options { get; } = new RichEditControlOptions();
+
         public new void Paste()
         {
             if (!Clipboard.ContainsImage())
@@ -27,11 +65,22 @@ namespace DevExpress.XtraRichEdit
                 return;
             }
             Image image = Clipboard.GetImage();
-            if (image == null)
-                return;
-            SelectedText = ImageMark.ToString();
-            Document.Images.Add(new DocumentImage(new DocumentImageSource(image)));
+            if (image != null)
+                Document.Images.Insert(Document.CaretPosition, image);
         }
+    }
+
+    // Scroll bar settings, kept; the box shows its own.
+    public class RichEditControlOptions
+    {
+        public ScrollbarOptions HorizontalScrollbar { get; } = new ScrollbarOptions();
+
+        public ScrollbarOptions VerticalScrollbar { get; } = new ScrollbarOptions();
+    }
+
+    public class ScrollbarOptions
+    {
+        public RichEditScrollbarVisibility Visibility { get; set; }
     }
 
     public class RichEditDocument
@@ -43,11 +92,15 @@ namespace DevExpress.XtraRichEdit
             this.control = control;
         }
 
-        // Pasted pictures, in the order of their marks in the text.
-        internal List<DocumentImage> Images { get; } = new List<DocumentImage>();
+        // The pictures, in the order of their marks in the text.
+        public DocumentImageCollection Images => new DocumentImageCollection(control, ImageList);
+
+        internal List<DocumentImage> ImageList { get; } = new List<DocumentImage>();
 
         // The control's selection as it is now.
         public DocumentRange Selection => new DocumentRange(control.SelectionStart, control.SelectionLength);
+
+        public DocumentPosition CaretPosition => new DocumentPosition(control.SelectionStart);
 
         public ReadOnlyCollection<DocumentImage> GetImages(DocumentRange range)
         {
@@ -55,16 +108,50 @@ namespace DevExpress.XtraRichEdit
             string text = control.Text;
             var found = new List<DocumentImage>();
             int mark = 0;
-            for (int i = 0; i < text.Length && mark < Images.Count; i++)
+            for (int i = 0; i < text.Length && mark < ImageList.Count; i++)
             {
                 if (text[i] != RichEditControl.ImageMark)
                     continue;
                 if (i >= range.Start && i < range.Start + range.Length)
-                    found.Add(Images[mark]);
+                    found.Add(ImageList[mark]);
                 mark++;
             }
             return found.AsReadOnly();
         }
+    }
+
+    public class DocumentImageCollection
+    {
+        readonly RichEditControl control;
+        readonly List<DocumentImage> images;
+
+        internal DocumentImageCollection(RichEditControl control, List<DocumentImage> images)
+        {
+            this.control = control;
+            this.images = images;
+        }
+
+        // Puts the picture's mark at the position, and the picture among the others in the order
+        // of the marks.
+        public DocumentImage Insert(DocumentPosition position, Image image)
+        {
+            int index = control.Text.Substring(0, position.Position).Count(c => c == RichEditControl.ImageMark);
+            control.Select(position.Position, 0);
+            control.SelectedText = RichEditControl.ImageMark.ToString();
+            var inserted = new DocumentImage(new DocumentImageSource(image));
+            images.Insert(Math.Min(index, images.Count), inserted);
+            return inserted;
+        }
+    }
+
+    public class DocumentPosition
+    {
+        internal DocumentPosition(int position)
+        {
+            Position = position;
+        }
+
+        internal int Position { get; }
     }
 
     public class DocumentRange

@@ -9,7 +9,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
         // Every page ever added, in its place, shown or not.
         readonly List<XtraTabPage> pages = new List<XtraTabPage>();
@@ -75,6 +75,14 @@ namespace DevExpress.XtraTab
                     index++;
             }
             TabPages.Insert(index, page);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 

@@ -1,10 +1,12 @@
 // Stand-in for DevExpress XtraTreeList: a tree view whose nodes hold one value per column and show
-// the values of the visible columns (by VisibleIndex) joined by " | ".
+// the values of the visible columns (by VisibleIndex) joined by " | " (a bound node whose columns
+// read no value shows its item).
 // Nodes come from DataSource (an IList: one node per item, values read by each column's FieldName,
 // parents found through KeyFieldName/ParentFieldName; rebuilt when the list reports a change, when
 // DataSource or the key fields are set, and on RefreshDataSource), from AppendNode between
 // BeginUnboundLoad and EndUnboundLoad, or from ImportFromXml.
-// ImportFromXml reads this format, replacing all nodes (and dropping DataSource):
+// ImportFromXml reads this format, replacing all nodes (and dropping DataSource); ExportToXml
+// writes it:
 //   <nodes>
 //     <node>
 //       <value>value of column 0</value>
@@ -27,7 +29,7 @@ using DevExpress.XtraTreeList.Nodes.Operations;
 
 namespace DevExpress.XtraTreeList
 {
-    public class TreeList : TreeView
+    public class TreeList : TreeView, ISupportInitialize
     {
         object dataSource;
         string keyFieldName = string.Empty;
@@ -39,6 +41,7 @@ namespace DevExpress.XtraTreeList
             Nodes = new TreeListNodes(this, null);
             NodesIterator = new TreeListNodesIterator(this);
             ViewInfo = new TreeListViewInfo(this);
+            OptionsView = new TreeListOptionsView(this);
         }
 
         public TreeListColumnCollection Columns { get; }
@@ -50,6 +53,12 @@ namespace DevExpress.XtraTreeList
         public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
 
         public TreeListViewInfo ViewInfo { get; }
+
+        public TreeListOptionsView OptionsView { get; }
+
+        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
+
+        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
 
         public string KeyFieldName
         {
@@ -80,6 +89,23 @@ namespace DevExpress.XtraTreeList
         public void RefreshDataSource()
         {
             Build();
+        }
+
+        public TreeListNode FocusedNode
+        {
+            get => SelectedNode?.Tag as TreeListNode;
+            set => SelectedNode = value?.Entry;
+        }
+
+        public TreeListHitInfo CalcHitInfo(System.Drawing.Point point)
+        {
+            return new TreeListHitInfo(GetNodeAt(point)?.Tag as TreeListNode);
+        }
+
+        // The item of the data source that the node shows; null for an unbound node.
+        public object GetDataRecordByNode(TreeListNode node)
+        {
+            return node?.DataItem;
         }
 
         public void BeginUnboundLoad()
@@ -114,6 +140,24 @@ namespace DevExpress.XtraTreeList
             {
                 EndUpdate();
             }
+        }
+
+        // Writes the nodes in the format ImportFromXml reads, each with the values of its columns.
+        public void ExportToXml(string path)
+        {
+            new XDocument(Export(Nodes, "nodes")).Save(path);
+        }
+
+        XElement Export(TreeListNodes nodes, string name)
+        {
+            var element = new XElement(name);
+            foreach (TreeListNode node in nodes)
+            {
+                XElement child = Export(node.Nodes, "node");
+                child.AddFirst(Columns.Select(c => new XElement("value", Convert.ToString(node.GetValue(c)))));
+                element.Add(child);
+            }
+            return element;
         }
 
         void Import(XElement element, TreeListNode parent)
@@ -198,7 +242,7 @@ namespace DevExpress.XtraTreeList
         {
             List<TreeListColumn> shown = Columns.Where(c => c.Visible)
                 .OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
-            IEnumerable<object> values = shown.Count > 0
+            IEnumerable<object> values = shown.Count > 0 && shown.Any(c => node.GetValue(c) != null)
                 ? shown.Select(c => node.GetValue(c))
                 : node.DataItem != null ? new[] { node.DataItem } : node.Values;
             return string.Join(" | ", values.Select(v => Convert.ToString(v)));
@@ -216,6 +260,53 @@ namespace DevExpress.XtraTreeList
                 node.UpdateText();
             }
         }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    public class TreeListHitInfo
+    {
+        internal TreeListHitInfo(TreeListNode node)
+        {
+            Node = node;
+        }
+
+        // The node at the point; null where there is none.
+        public TreeListNode Node { get; }
+    }
+
+    // ShowRoot shows the lines and buttons of the root nodes.
+    public class TreeListOptionsView
+    {
+        readonly TreeList tree;
+
+        internal TreeListOptionsView(TreeList tree)
+        {
+            this.tree = tree;
+        }
+
+        public bool ShowRoot
+        {
+            get => tree.ShowRootLines;
+            set => tree.ShowRootLines = value;
+        }
+    }
+
+    // Kept: the tree's cells are not edited in place.
+    public class TreeListOptionsBehavior
+    {
+        public bool Editable { get; set; }
+    }
+
+    public class TreeListOptionsSelection
+    {
+        public bool EnableAppearanceFocusedCell { get; set; }
     }
 
     public class TreeListAppearanceCollection

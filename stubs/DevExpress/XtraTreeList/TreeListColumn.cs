@@ -14,6 +14,10 @@ namespace DevExpress.XtraTreeList.Columns
 
         public string Name { get; set; }
 
+        public DevExpress.Utils.AppearanceObject AppearanceCell { get; } = new DevExpress.Utils.AppearanceObject();
+
+        public DevExpress.Utils.AppearanceObject AppearanceHeader { get; } = new DevExpress.Utils.AppearanceObject();
+
         public string Caption
         {
             get => caption;

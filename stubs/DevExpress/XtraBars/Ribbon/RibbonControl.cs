@@ -16,7 +16,32 @@ namespace DevExpress.XtraBars.Ribbon
         Office2010
     }
 
-    public class RibbonControl : MenuStrip
+    [System.Flags]
+    public enum RibbonItemStyles
+    {
+        Default = 0,
+        Large = 1,
+        SmallWithText = 2,
+        SmallWithoutText = 4,
+        All = 7
+    }
+
+    public enum RibbonQuickAccessToolbarLocation
+    {
+        Default,
+        Above,
+        Below,
+        Hidden
+    }
+
+    public enum ShowPageHeadersMode
+    {
+        Default,
+        Show,
+        Hide
+    }
+
+    public class RibbonControl : MenuStrip, ISupportInitialize
     {
         RibbonPage selectedPage;
 
@@ -35,6 +60,25 @@ namespace DevExpress.XtraBars.Ribbon
 
         public Bitmap ApplicationIcon { get; set; }
 
+        public string ApplicationButtonText { get; set; }
+
+        public int MaxItemId { get; set; }
+
+        public bool ShowToolbarCustomizeItem { get; set; }
+
+        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
+
+        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
+
+        // The quick access toolbar; hidden here, its links kept.
+        public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
+
+        // The button that folds the ribbon; not shown here.
+        public BarButtonItem ExpandCollapseItem { get; } = new BarButtonItem();
+
+        // The editors of the ribbon's edit items.
+        public List<XtraEditors.Repository.RepositoryItem> RepositoryItems { get; } = new List<XtraEditors.Repository.RepositoryItem>();
+
         public RibbonPage SelectedPage
         {
             get => selectedPage;
@@ -50,6 +94,15 @@ namespace DevExpress.XtraBars.Ribbon
             }
         }
 
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            // Pages is null while the menu strip's constructor lays it out.
+            foreach (RibbonPage page in Pages ?? (IEnumerable<RibbonPage>)new RibbonPage[0])
+                if (string.IsNullOrEmpty(page.Text))
+                    page.Text = page.Name;
+            base.OnLayout(e);
+        }
+
         internal void AddPage(RibbonPage page)
         {
             base.Items.Add(page);
@@ -57,6 +110,21 @@ namespace DevExpress.XtraBars.Ribbon
             if (selectedPage == null)
                 SelectedPage = page;
         }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+    }
+
+    public class RibbonQuickAccessToolbar
+    {
+        public bool ShowCustomizeItem { get; set; }
+
+        public List<BarItem> ItemLinks { get; } = new List<BarItem>();
     }
 
     public class RibbonBarItemCollection : ReadOnlyCollection<BarItem>
@@ -91,7 +159,8 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
-    // A page: a top-level menu whose entries are its groups' items.
+    // A page: a top-level menu whose entries are its groups' items. A page without a caption shows
+    // its name.
     public class RibbonPage : ToolStripMenuItem
     {
         public RibbonPage()
@@ -137,7 +206,7 @@ namespace DevExpress.XtraBars.Ribbon
     }
 
     // A group of a page: its items' entries, set off from the other groups by a separator.
-    public class RibbonPageGroup : Component
+    public class RibbonPageGroup : Component, ISupportInitialize
     {
         public RibbonPageGroup()
         {
@@ -148,9 +217,21 @@ namespace DevExpress.XtraBars.Ribbon
 
         public string Name { get; set; }
 
+        public bool AllowTextClipping { get; set; }
+
+        public bool ShowCaptionButton { get; set; }
+
         public RibbonPageGroupItemLinkCollection ItemLinks { get; }
 
         internal RibbonPage Page { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
     public class RibbonPageGroupItemLinkCollection : ReadOnlyCollection<BarItemLink>
@@ -169,6 +250,11 @@ namespace DevExpress.XtraBars.Ribbon
             Items.Add(link);
             group.Page?.Rebuild();
             return link;
+        }
+
+        public BarItemLink Add(BarItem item, bool beginGroup, string keyTip, string dropDownKeyTip, bool assignedCommandOnly)
+        {
+            return Add(item);
         }
     }
 }

@@ -1,0 +1,86 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraTab;
+using DevExpress.XtraTreeList;
+using TalroVan;
+using Xunit;
+
+public class AttachmentFormsTests : TestData
+{
+    [Fact]
+    public void AttachFileFormStoresItsEditorsAndShowsThemReadOnlyWhenOpenedAnew()
+    {
+        using (Form form = Program.CreateForm(new[] { "AttachFileForm", "7" }))
+        {
+            form.Show();
+            Field<TextEdit>(form, "titleEdit").Text = "Report";
+            Field<RichEditControl>(form, "notesEditor").Text = "first notes";
+            Field<BarButtonItem>(form, "saveItem").PerformClick();
+        }
+        using (Form form = Program.CreateForm(new[] { "AttachFileForm", "--read-only", "7" }))
+        {
+            form.Show();
+            Assert.Equal("Report", Field<TextEdit>(form, "titleEdit").Text);
+            Assert.Equal("first notes", Field<RichEditControl>(form, "notesEditor").Text);
+            Assert.True(Field<TextEdit>(form, "titleEdit").ReadOnly);
+            Assert.False(Field<BarButtonItem>(form, "saveItem").Enabled);
+            Assert.Equal(BarItemVisibility.Never, Field<BarButtonItem>(form, "visibilityToggleItem").Visibility);
+        }
+        Assert.Equal(7, new XPCollection(typeof(AttachFileToProject)).Cast<AttachFileToProject>().Single().ProjectId);
+    }
+
+    [Fact]
+    public void AttachFileFormLinksAFileOpensTheTreeMenuAtItAndDeletesIt()
+    {
+        string file = Path.Combine(Folder, "plan.txt");
+        Directory.CreateDirectory(Folder);
+        File.WriteAllText(file, "plan");
+        RecordForms.ChooseFile = (filter, save) => file;
+        using (Form form = Program.CreateForm(new[] { "AttachFileForm", "--read-only" }))
+        {
+            form.Show();
+            Field<ToolStripMenuItem>(form, "openMenuItem").PerformClick();
+            TreeList tree = Field<TreeList>(form, "linksTree");
+            Assert.Equal(file, ((AttachFileToProject)tree.GetDataRecordByNode(tree.Nodes.Single())).FilePath);
+
+            Rectangle bounds = ((TreeView)tree).Nodes[0].Bounds;
+            Raise(form, "HandleFormEvent", tree, new MouseEventArgs(MouseButtons.Right, 1, bounds.X + 2, bounds.Y + 2, 0));
+            Assert.Same(tree.Nodes[0], tree.FocusedNode);
+            Assert.True(tree.ContextMenuStrip.Visible);
+            tree.ContextMenuStrip.Close();
+
+            Field<ToolStripMenuItem>(form, "deleteMenuItem").PerformClick();
+            Assert.Empty(tree.Nodes);
+        }
+        Assert.Empty(new XPCollection(typeof(AttachFileToProject)));
+    }
+
+    [Fact]
+    public void AttachFileFormPointsTheRichTextCommandsAtTheEditorEnteredAndExportsItsText()
+    {
+        string pdf = Path.Combine(Folder, "notes.pdf");
+        RecordForms.ChooseFile = (filter, save) => pdf;
+        using (Form form = Program.CreateForm(new[] { "AttachFileForm" }))
+        {
+            form.Show();
+            RichEditControl notes = Field<RichEditControl>(form, "notesEditor");
+            notes.Text = "notes";
+            notes.SelectAll();
+            Raise(form, "HandleNotesEvent", notes, EventArgs.Empty);
+            Field<BarButtonItem>(form, "boldItem").PerformClick();
+            Assert.True(notes.SelectionFont.Bold);
+            Assert.False(Field<RichEditControl>(form, "bodyEditor").Font.Bold);
+
+            Directory.CreateDirectory(Folder);
+            Field<BarButtonItem>(form, "exportPdfItem").PerformClick();
+            Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+        }
+    }
+}
