@@ -8,14 +8,15 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Xpo;
 using DevExpress.XtraRichEdit;
+using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using TalroVan;
 
 /// <summary>
-/// What the project record forms do alike: find, show and store the record a form edits, open a
-/// tree's menu at the node right-clicked, and the file commands (export, insert a picture, link,
-/// open, delete and export the linked files).
+/// What the project record forms do alike: find, show and store the record a form edits, check a
+/// field's spelling, open a tree's menu at the node right-clicked, and the file commands (export,
+/// insert a picture, link, open, delete and export the linked files).
 /// </summary>
 internal static class RecordForms
 {
@@ -81,6 +82,13 @@ internal static class RecordForms
             else
                 editor.GetType().GetProperty("EditValue").SetValue(editor, value);
         }
+    }
+
+    /// <summary>F7 in a spell-checked field checks its spelling.</summary>
+    internal static void CheckSpelling(SpellChecker spellChecker, object field, KeyEventArgs e)
+    {
+        if (e.KeyCode == Keys.F7)
+            spellChecker.Check((Control)field);
     }
 
     /// <summary>On a right click, focuses the node under the mouse and opens the tree's menu there.</summary>
