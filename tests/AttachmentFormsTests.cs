@@ -63,7 +63,7 @@ public class AttachmentFormsTests : TestData
     }
 
     [Fact]
-    public void AttachFileFormPointsTheRichTextCommandsAtTheEditorEnteredAndExportsItsText()
+    public void AttachFileFormPointsTheRichTextCommandsAtTheEditorEnteredAndExportsAndPreviewsItsText()
     {
         string pdf = Path.Combine(Folder, "notes.pdf");
         RecordForms.ChooseFile = (filter, save) => pdf;
@@ -81,6 +81,21 @@ public class AttachmentFormsTests : TestData
             Directory.CreateDirectory(Folder);
             Field<BarButtonItem>(form, "exportPdfItem").PerformClick();
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+
+            int pages = 0;
+            EventHandler closePreview = null;
+            closePreview = (sender, e) =>
+            {
+                Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (preview == null)
+                    return;
+                Application.Idle -= closePreview;
+                pages = preview.Controls[0].Controls.Count;
+                preview.Close();
+            };
+            Application.Idle += closePreview;
+            Field<BarButtonItem>(form, "printPreviewItem").PerformClick();
+            Assert.Equal(1, pages);
         }
     }
 }

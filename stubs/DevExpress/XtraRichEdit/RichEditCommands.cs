@@ -148,6 +148,15 @@ namespace DevExpress.XtraRichEdit
             }
         }
 
+        // Draws the text from the given character into the bounds; gives the characters drawn.
+        int DrawPage(Graphics graphics, Rectangle bounds, int first)
+        {
+            string rest = Text.Substring(first);
+            graphics.MeasureString(rest, Font, bounds.Size, StringFormat.GenericTypographic, out int chars, out int lines);
+            graphics.DrawString(rest, Font, Brushes.Black, bounds, StringFormat.GenericTypographic);
+            return chars;
+        }
+
         // A document that prints the text, page after page.
         internal PrintDocument CreatePrintDocument()
         {
@@ -155,9 +164,7 @@ namespace DevExpress.XtraRichEdit
             document.BeginPrint += (sender, e) => printedChars = 0;
             document.PrintPage += (sender, e) =>
             {
-                string rest = Text.Substring(printedChars);
-                e.Graphics.MeasureString(rest, Font, e.MarginBounds.Size, StringFormat.GenericTypographic, out int chars, out int lines);
-                e.Graphics.DrawString(rest, Font, Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
+                int chars = DrawPage(e.Graphics, e.MarginBounds, printedChars);
                 printedChars += chars;
                 e.HasMorePages = chars > 0 && printedChars < Text.Length;
             };
@@ -177,10 +184,29 @@ namespace DevExpress.XtraRichEdit
                     document.Print();
         }
 
+        // Shows the text's pages (A4 at 100 dots an inch, margins of an inch) one below the other.
+        // The pages are drawn here, not through a printer, which Mono's print preview needs.
         public void ShowPrintPreview()
         {
-            using (var dialog = new PrintPreviewDialog { Document = CreatePrintDocument() })
-                dialog.ShowDialog(this);
+            using (var preview = new Form { Text = "Print preview", ClientSize = new Size(880, 700) })
+            {
+                var pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false };
+                int drawn = 0;
+                do
+                {
+                    var page = new Bitmap(827, 1169);
+                    using (Graphics graphics = Graphics.FromImage(page))
+                    {
+                        graphics.Clear(Color.White);
+                        int chars = DrawPage(graphics, new Rectangle(100, 100, 627, 969), drawn);
+                        drawn = chars == 0 ? Text.Length : drawn + chars;
+                    }
+                    pages.Controls.Add(new PictureBox { Image = page, Size = page.Size, BorderStyle = BorderStyle.FixedSingle });
+                }
+                while (drawn < Text.Length);
+                preview.Controls.Add(pages);
+                preview.ShowDialog(this);
+            }
         }
 
         // Writes the text as a PDF file (through PDFsharp), 60 lines of up to 90 characters a page.
