@@ -13,6 +13,8 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using TalroVan;
 
+namespace TalroVan
+{
 public sealed partial class AttachmentEditorForm : Form
 {
     public AttachFileToProject Attacher;
@@ -290,7 +292,7 @@ public sealed partial class AttachmentEditorForm : Form
             // Both forms are needed to cover every editor on the form.
             descriptionEditor.ReadOnly = false;
             detailsTitleEdit.Properties.ReadOnly = false;
-            detailsExtraEdit.Properties.ReadOnly = false;
+            detailsNameEdit.Properties.ReadOnly = false;
             detailsSummaryEdit.Properties.ReadOnly = false;
             detailsOwnerEdit.Properties.ReadOnly = false;
             detailsCodeEdit.Properties.ReadOnly = false;
@@ -300,8 +302,8 @@ public sealed partial class AttachmentEditorForm : Form
             linkUrlEdit.Properties.ReadOnly = false;
             linkTextEdit.Properties.ReadOnly = false;
             bodyEditor.ReadOnly = false;
-            attachmentCategoryCombo.Properties.ReadOnly = false;
-            attachmentTypeCombo.Properties.ReadOnly = false;
+            attachmentViewerCombo.Properties.ReadOnly = false;
+            attachmentUserCombo.Properties.ReadOnly = false;
             attachmentStatusCombo.Properties.ReadOnly = false;
             attachmentNotesEditor.ReadOnly = false;
             // Always shows the ribbon item whatever the ribbon's own rules are. Never, in the
@@ -335,7 +337,7 @@ public sealed partial class AttachmentEditorForm : Form
             categoriesCombo.Properties.ReadOnly = true;
             descriptionEditor.ReadOnly = true;
             detailsTitleEdit.Properties.ReadOnly = true;
-            detailsExtraEdit.Properties.ReadOnly = true;
+            detailsNameEdit.Properties.ReadOnly = true;
             detailsSummaryEdit.Properties.ReadOnly = true;
             detailsOwnerEdit.Properties.ReadOnly = true;
             detailsCodeEdit.Properties.ReadOnly = true;
@@ -345,8 +347,8 @@ public sealed partial class AttachmentEditorForm : Form
             linkUrlEdit.Properties.ReadOnly = true;
             linkTextEdit.Properties.ReadOnly = true;
             bodyEditor.ReadOnly = true;
-            attachmentCategoryCombo.Properties.ReadOnly = true;
-            attachmentTypeCombo.Properties.ReadOnly = true;
+            attachmentViewerCombo.Properties.ReadOnly = true;
+            attachmentUserCombo.Properties.ReadOnly = true;
             attachmentStatusCombo.Properties.ReadOnly = true;
             attachmentNotesEditor.ReadOnly = true;
             // Hidden rather than disabled, so a read-only user does not see the item at all.
@@ -396,4 +398,5 @@ public sealed partial class AttachmentEditorForm : Form
 
     }
     #endregion
+}
 }

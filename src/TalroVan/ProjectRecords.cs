@@ -21,6 +21,17 @@ namespace TalroVan
     {
         public string FilePath { get; set; }
 
+        // The columns of AttachmentEditorForm's tree.
+        public string Nombre { get; set; }
+
+        public string Descripcion { get; set; }
+
+        public string RutaPlantillaReporte { get; set; }
+
+        public string TipoSistema { get; set; }
+
+        public string ClaveAlgoritmoPrioridad { get; set; }
+
         public override string ToString()
         {
             return System.IO.Path.GetFileName(FilePath ?? string.Empty);
@@ -29,6 +40,8 @@ namespace TalroVan
 
     public class PeopleInProject : XPObject
     {
+        // What AttachmentEditorForm's person lists show.
+        public string Nombre { get; set; }
     }
 
     public class FlagEntityForAnalysis : XPObject

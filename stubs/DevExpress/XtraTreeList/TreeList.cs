@@ -60,6 +60,15 @@ namespace DevExpress.XtraTreeList
 
         public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
 
+        // The selected nodes (SelectAll; Selection.Clear), painted in the selection colours.
+        public TreeListMultiSelection Selection { get; } = new TreeListMultiSelection();
+
+        public void SelectAll()
+        {
+            Selection.Clear();
+            NodesIterator.DoOperation(new SelectOperation(Selection));
+        }
+
         public string KeyFieldName
         {
             get => keyFieldName;
@@ -194,6 +203,7 @@ namespace DevExpress.XtraTreeList
             BeginUpdate();
             try
             {
+                Selection.Clear();
                 Nodes.Clear();
                 var made = new List<KeyValuePair<object, TreeListNode>>();
                 var byKey = new Dictionary<object, TreeListNode>();
@@ -261,12 +271,51 @@ namespace DevExpress.XtraTreeList
             }
         }
 
+        sealed class SelectOperation : TreeListOperation
+        {
+            readonly TreeListMultiSelection selection;
+
+            internal SelectOperation(TreeListMultiSelection selection)
+            {
+                this.selection = selection;
+            }
+
+            public override void Execute(TreeListNode node)
+            {
+                selection.Add(node);
+            }
+        }
+
         public void BeginInit()
         {
         }
 
         public void EndInit()
         {
+        }
+    }
+
+    public class TreeListMultiSelection : System.Collections.ObjectModel.ReadOnlyCollection<TreeListNode>
+    {
+        internal TreeListMultiSelection() : base(new List<TreeListNode>())
+        {
+        }
+
+        internal void Add(TreeListNode node)
+        {
+            Items.Add(node);
+            node.Entry.BackColor = System.Drawing.SystemColors.Highlight;
+            node.Entry.ForeColor = System.Drawing.SystemColors.HighlightText;
+        }
+
+        public void Clear()
+        {
+            foreach (TreeListNode node in Items)
+            {
+                node.Entry.BackColor = System.Drawing.Color.Empty;
+                node.Entry.ForeColor = System.Drawing.Color.Empty;
+            }
+            Items.Clear();
         }
     }
 
