@@ -303,20 +303,20 @@ public sealed partial class AttachmentEditorForm2 : Form
             this.detailsTimeEdit.Properties.ReadOnly = false;
             this.documentEditor.ReadOnly = false;
 
-            this.notesNameEdit.Properties.ReadOnly = false;
+            this.notesSubjectEdit.Properties.ReadOnly = false;
             this.notesTitleEdit.Properties.ReadOnly = false;
             this.notesEditor.ReadOnly = false;
 
             this.attachmentKindCombo.Properties.ReadOnly = false;
-            this.attachmentCombo2.Properties.ReadOnly = false;
-            this.attachmentCombo1.Properties.ReadOnly = false;
+            this.attachmentTypeCombo.Properties.ReadOnly = false;
+            this.attachmentOrderCombo.Properties.ReadOnly = false;
 
             // In edit mode the edit-mode ribbon button is shown, Close is enabled, and the review
             // actions are disabled. These are Approve, Review and the first two context-menu
             // entries.
             this.editModeItem.Visibility = BarItemVisibility.Always;
-            this.contextMenuItem1.Enabled = false;
-            this.contextMenuItem2.Enabled = false;
+            this.contextOpenMenuItem.Enabled = false;
+            this.contextEditMenuItem.Enabled = false;
             this.approveItem.Enabled = false;
             this.reviewItem.Enabled = false;
             this.closeItem.Enabled = true;
@@ -350,21 +350,21 @@ public sealed partial class AttachmentEditorForm2 : Form
             // locked document.
             this.documentEditor.ReadOnly = true;
 
-            this.notesNameEdit.Properties.ReadOnly = true;
+            this.notesSubjectEdit.Properties.ReadOnly = true;
             this.notesTitleEdit.Properties.ReadOnly = true;
             this.notesEditor.ReadOnly = true;
 
             this.attachmentKindCombo.Properties.ReadOnly = true;
-            this.attachmentCombo2.Properties.ReadOnly = true;
-            this.attachmentCombo1.Properties.ReadOnly = true;
+            this.attachmentTypeCombo.Properties.ReadOnly = true;
+            this.attachmentOrderCombo.Properties.ReadOnly = true;
 
             // Read-only mode turns the action set around. The edit-mode button is hidden entirely
             // rather than disabled, so it cannot be re-enabled by a state change. Close is
             // disabled, and only the review actions (context entries 1 and 2, Approve, Review) can
             // be used.
             this.editModeItem.Visibility = BarItemVisibility.Never;
-            this.contextMenuItem1.Enabled = true;
-            this.contextMenuItem2.Enabled = true;
+            this.contextOpenMenuItem.Enabled = true;
+            this.contextEditMenuItem.Enabled = true;
             this.approveItem.Enabled = true;
             this.reviewItem.Enabled = true;
             this.closeItem.Enabled = false;

@@ -2,15 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Xpo;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
+using Microsoft.VisualBasic;
 using TalroVan;
 
 /// <summary>
@@ -31,6 +34,13 @@ internal static class RecordForms
             dialog.Filter = filter;
             return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : null;
         }
+    };
+
+    /// <summary>Asks for a line of text under the prompt; null when none is given.</summary>
+    internal static Func<string, string> AskText = prompt =>
+    {
+        string text = Interaction.InputBox(prompt);
+        return text.Length > 0 ? text : null;
     };
 
     /// <summary>The project's record of type T: the first one stored, or else a new one.</summary>
@@ -84,6 +94,18 @@ internal static class RecordForms
         }
     }
 
+    /// <summary>Locks (readOnly true) or unlocks each of the form's editors.</summary>
+    internal static void SetReadOnly(Form form, bool readOnly)
+    {
+        foreach (var (_, editor) in Editors(form))
+        {
+            if (editor is RichEditControl rich)
+                rich.ReadOnly = readOnly;
+            else
+                ((RepositoryItem)editor.GetType().GetProperty("Properties").GetValue(editor)).ReadOnly = readOnly;
+        }
+    }
+
     /// <summary>F7 in a spell-checked field checks its spelling.</summary>
     internal static void CheckSpelling(SpellChecker spellChecker, object field, KeyEventArgs e)
     {
@@ -115,6 +137,30 @@ internal static class RecordForms
         string path = ChooseFile("Pictures|*.png;*.jpg;*.jpeg;*.gif;*.bmp", false);
         if (path != null)
             editor.Document.Images.Insert(editor.Document.CaretPosition, Image.FromFile(path));
+    }
+
+    /// <summary>Puts the text into the editor at the caret; nothing when the text is null.</summary>
+    internal static void InsertText(RichEditControl editor, string text)
+    {
+        if (text != null)
+            editor.Document.InsertText(editor.Document.CaretPosition, text);
+    }
+
+    /// <summary>Puts a link to a file that the user chooses into the editor, at the caret.</summary>
+    internal static void InsertHyperlink(RichEditControl editor)
+    {
+        string path = ChooseFile("All files|*.*", false);
+        if (path != null)
+            InsertText(editor, new Uri(path).AbsoluteUri);
+    }
+
+    /// <summary>Shows a menu of symbols at the mouse; the one chosen goes into the editor at the caret.</summary>
+    internal static void InsertSymbol(RichEditControl editor)
+    {
+        var menu = new ContextMenuStrip();
+        foreach (char symbol in "©®™§¶†•°±×÷≈≠≤≥←→↑↓€£¥αβμπΩ∞√")
+            menu.Items.Add(symbol.ToString(), null, (item, e) => InsertText(editor, ((ToolStripItem)item).Text));
+        menu.Show(Cursor.Position);
     }
 
     /// <summary>Links a file that the user chooses to the project, and shows it in the list.</summary>
@@ -149,6 +195,19 @@ internal static class RecordForms
             return;
         record.Delete();
         records.Reload();
+    }
+
+    /// <summary>Moves the file of the link focused in the tree to a name that the user gives, and keeps the link on it.</summary>
+    internal static void RenameLink(TreeList tree, XPCollection links)
+    {
+        AttachFileToProject link = Selected<AttachFileToProject>(tree);
+        string path = link == null ? null : ChooseFile("All files|*.*", true);
+        if (path == null)
+            return;
+        File.Move(link.FilePath, path);
+        link.FilePath = path;
+        link.Save();
+        links.Reload();
     }
 
     /// <summary>Writes the tree's nodes to an XML file that the user names.</summary>

@@ -21,10 +21,24 @@ namespace TalroVan
     {
         public string FilePath { get; set; }
 
+        // Where the attachment is in its review, and whether it is put away in the archive.
+        public AttachmentStatus Status { get; set; }
+
+        public bool Archived { get; set; }
+
         public override string ToString()
         {
             return System.IO.Path.GetFileName(FilePath ?? string.Empty);
         }
+    }
+
+    public enum AttachmentStatus
+    {
+        Draft,
+        Submitted,
+        InReview,
+        Approved,
+        Rejected
     }
 
     public class PeopleInProject : XPObject

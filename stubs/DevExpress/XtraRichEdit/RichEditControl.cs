@@ -1,6 +1,7 @@
 // Stand-in for DevExpress XtraRichEdit: a rich text box whose Paste also takes a picture from the
 // clipboard. A pasted picture takes one character (U+FFFC) of the text and is kept by the
 // document; Document.GetImages(range) gives the pictures whose character lies in the range.
+// The document also inserts text and keeps bookmarks (named ranges) while the control lives.
 // The commands of the rich edit bar items work on the selection (RichEditCommands.cs).
 using System;
 using System.Collections.Generic;
@@ -97,10 +98,24 @@ namespace DevExpress.XtraRichEdit
 
         internal List<DocumentImage> ImageList { get; } = new List<DocumentImage>();
 
-        // The control's selection as it is now.
-        public DocumentRange Selection => new DocumentRange(control.SelectionStart, control.SelectionLength);
+        // The control's selection as it is now; setting it selects the range.
+        public DocumentRange Selection
+        {
+            get => new DocumentRange(control.SelectionStart, control.SelectionLength);
+            set => control.Select(value.Start, value.Length);
+        }
 
         public DocumentPosition CaretPosition => new DocumentPosition(control.SelectionStart);
+
+        // Named ranges of the text, kept while the control lives (its rich text keeps none).
+        public BookmarkCollection Bookmarks { get; } = new BookmarkCollection();
+
+        public DocumentRange InsertText(DocumentPosition position, string text)
+        {
+            control.Select(position.Position, 0);
+            control.SelectedText = text;
+            return new DocumentRange(position.Position, text.Length);
+        }
 
         public ReadOnlyCollection<DocumentImage> GetImages(DocumentRange range)
         {
@@ -142,6 +157,34 @@ namespace DevExpress.XtraRichEdit
             images.Insert(Math.Min(index, images.Count), inserted);
             return inserted;
         }
+    }
+
+    public class BookmarkCollection
+    {
+        readonly List<Bookmark> bookmarks = new List<Bookmark>();
+
+        // The bookmark of the name; null when there is none.
+        public Bookmark this[string name] => bookmarks.FirstOrDefault(b => b.Name == name);
+
+        public Bookmark Create(DocumentRange range, string name)
+        {
+            var bookmark = new Bookmark(name, range);
+            bookmarks.Add(bookmark);
+            return bookmark;
+        }
+    }
+
+    public class Bookmark
+    {
+        internal Bookmark(string name, DocumentRange range)
+        {
+            Name = name;
+            Range = range;
+        }
+
+        public string Name { get; }
+
+        public DocumentRange Range { get; }
     }
 
     public class DocumentPosition
