@@ -154,7 +154,7 @@ internal static class RecordForms
             InsertText(editor, new Uri(path).AbsoluteUri);
     }
 
-    /// <summary>Shows a menu of symbols at the mouse; the one chosen goes into the editor at the caret.</summary>
+    /// <summary>Shows a menu of symbols at the mouse; the one chosen goes into the editor's caret.</summary>
     internal static void InsertSymbol(RichEditControl editor)
     {
         var menu = new ContextMenuStrip();
@@ -197,7 +197,10 @@ internal static class RecordForms
         records.Reload();
     }
 
-    /// <summary>Moves the file of the link focused in the tree to a name that the user gives, and keeps the link on it.</summary>
+    /// <summary>
+    /// Moves the file of the link focused in the tree to a name that the user gives, and keeps the
+    /// link on it.
+    /// </summary>
     internal static void RenameLink(TreeList tree, XPCollection links)
     {
         AttachFileToProject link = Selected<AttachFileToProject>(tree);
