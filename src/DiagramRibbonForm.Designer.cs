@@ -1,3 +1,10 @@
+using System.Collections.Generic;
+using System.Linq;
+using Nevron.Diagram;
+using Nevron.Diagram.Shapes;
+using Nevron.Diagram.WinForm;
+using Nevron.GraphicsCore;
+
 public sealed partial class DiagramRibbonForm
 {
     private System.ComponentModel.IContainer components = null;
@@ -1380,7 +1387,170 @@ public sealed partial class DiagramRibbonForm
         this.Name = "DiagramRibbonForm";
         this.Text = "Diagram";
         this.Load += new System.EventHandler(this.InitializeWorkspace);
+        this.FillLibraries();
         this.ResumeLayout(false);
         this.PerformLayout();
+    }
+
+    /// <summary>
+    /// Fills the shape libraries: one shape for each kind that the diagram's handlers recognize,
+    /// with the name (a string id, 0 for none) and the tag that they compare. The kinds that
+    /// placing a shape handles, the actor and the flow kinds that the flip names go to the
+    /// libraries of the primary pages, the alternate kinds to those of the alternate pages.
+    /// </summary>
+    private void FillLibraries()
+    {
+        (int Name, string Tag)[] placedKinds = {
+            (952918895, ShapeTagValues.NameStartShape()), (952935621, ShapeTagValues.NameProcessShape()),
+            (952918831, ShapeTagValues.NameDecisionShape()), (952936103, ShapeTagValues.NameDatabaseShape()),
+            (952937883, ShapeTagValues.NameExternalShape()), (952939579, ShapeTagValues.NameConnectorShape()),
+            (952918734, ShapeTagValues.NameLineShape()), (952918676, ShapeTagValues.NameLineShape()),
+            (952939650, ShapeTagValues.NamePortShape()), (952919313, ShapeTagValues.NameMultiPortShape()),
+            (952920197, ShapeTagValues.NameRotatedPortShape()), (952940445, null), (952919407, null),
+            (952919273, null), (0, ShapeTagValues.NameImageShape()), (0, ShapeTagValues.NameNoticeShape()),
+            (0, ShapeTagValues.NameItemShape())
+        };
+        // The kinds whose handlers fill in the parts of a group.
+        string[] groupTags = {
+            StringResolver.ResolveString(952940513), StringResolver.ResolveString(952918564),
+            StringResolver.ResolveString(952918538), ShapeTagValues.NameSelectionShape01(),
+            ShapeTagValues.NameSelectionShape02(), ShapeTagValues.NameSelectionShape03(),
+            ShapeTagValues.NameSelectionShape04(), ShapeTagValues.NameSelectionShape05(),
+            ShapeTagValues.NameSelectionShape06(), ShapeTagValues.NameSelectionShape07(),
+            ShapeTagValues.NameSelectionShape08(), ShapeTagValues.NameSelectionShape09(),
+            ShapeTagValues.NameSelectionShape10(), ShapeTagValues.NameSelectionShape11(),
+            ShapeTagValues.NameSelectionShape12()
+        };
+        (int Name, string Tag)[] flowKinds = {
+            (952918936, ShapeTagValues.FlowShapeTag01()), (952987398, ShapeTagValues.FlowShapeTag02()),
+            (952960515, ShapeTagValues.FlowShapeTag03()), (952935739, ShapeTagValues.FlowShapeTag04()),
+            (952934586, ShapeTagValues.FlowShapeTag05()), (952936319, ShapeTagValues.FlowShapeTag06()),
+            (953016354, ShapeTagValues.FlowShapeTag07()), (952936266, ShapeTagValues.FlowShapeTag08()),
+            (952920898, ShapeTagValues.FlowShapeTag09()), (952920857, ShapeTagValues.FlowShapeTag10()),
+            (952920784, ShapeTagValues.FlowShapeTag11()), (952936162, ShapeTagValues.FlowShapeTag12()),
+            (952936946, ShapeTagValues.FlowShapeTag13()), (952959812, ShapeTagValues.FlowShapeTag14()),
+            (952937883, ShapeTagValues.FlowShapeTag15()), (952936865, ShapeTagValues.FlowShapeTag16()),
+            (953001104, ShapeTagValues.FlowShapeTag17()), (952936736, ShapeTagValues.FlowShapeTag18()),
+            (952936708, ShapeTagValues.FlowShapeTag19()), (953000149, ShapeTagValues.FlowShapeTag20()),
+            (952936609, ShapeTagValues.FlowShapeTag21()), (952936561, ShapeTagValues.FlowShapeTag22()),
+            (952936541, ShapeTagValues.FlowShapeTag23()), (952933337, ShapeTagValues.FlowShapeTag24()),
+            (952985807, ShapeTagValues.FlowShapeTag25()), (952934501, ShapeTagValues.FlowShapeTag26()),
+            (952918758, ShapeTagValues.FlowShapeTag27()), (952921314, ShapeTagValues.FlowShapeTag28()),
+            (952936103, ShapeTagValues.FlowShapeTag29()), (952938859, ShapeTagValues.FlowShapeTag30()),
+            (952938162, ShapeTagValues.FlowShapeTag31()), (953018445, ShapeTagValues.FlowShapeTag32()),
+            (952937068, ShapeTagValues.FlowShapeTag33()), (0, ShapeTagValues.FlowShapeTag34()),
+            (952938027, ShapeTagValues.FlowShapeTag35()), (952938979, ShapeTagValues.FlowShapeTag36()),
+            (952936047, ShapeTagValues.FlowShapeTag37()), (952937907, ShapeTagValues.FlowShapeTag38()),
+            (952935968, ShapeTagValues.FlowShapeTag39()), (952937957, ShapeTagValues.FlowShapeTag40()),
+            (952937883, ShapeTagValues.FlowShapeTag41()), (952921889, ShapeTagValues.FlowShapeTag42()),
+            (952937519, ShapeTagValues.FlowShapeTag43()), (952938305, ShapeTagValues.FlowShapeTag44()),
+            (952921747, ShapeTagValues.FlowShapeTag45()), (952918593, ShapeTagValues.FlowShapeTag46()),
+            (952931672, ShapeTagValues.FlowShapeTag47()), (952935767, ShapeTagValues.FlowShapeTag48()),
+            (952938238, ShapeTagValues.FlowShapeTag49()), (952939954, ShapeTagValues.FlowShapeTag50()),
+            (952939899, ShapeTagValues.FlowShapeTag51()), (952922568, ShapeTagValues.FlowShapeTag52()),
+            (952922540, ShapeTagValues.FlowShapeTag53()), (952922486, ShapeTagValues.FlowShapeTag54()),
+            (952922459, ShapeTagValues.FlowShapeTag55()), (952939949, ShapeTagValues.FlowShapeTag56()),
+            (952938784, ShapeTagValues.FlowShapeTag28()), (952922406, ShapeTagValues.FlowShapeTag58()),
+            (952938732, ShapeTagValues.FlowShapeTag59()), (952940956, ShapeTagValues.FlowShapeTag60()),
+            (952922275, ShapeTagValues.FlowShapeTag61()), (952922252, ShapeTagValues.FlowShapeTag62()),
+            (952941197, ShapeTagValues.FlowShapeTag63()), (952918676, ShapeTagValues.FlowShapeTag64()),
+            (0, ShapeTagValues.FlowShapeTag65()), (0, ShapeTagValues.FlowShapeTag66()),
+            (0, ShapeTagValues.FlowShapeTag67()), (0, ShapeTagValues.FlowShapeTag68()),
+            (0, ShapeTagValues.FlowShapeTag69()), (0, ShapeTagValues.FlowShapeTag70()),
+            (0, ShapeTagValues.FlowShapeTag71()), (0, ShapeTagValues.FlowShapeTag72()),
+            (0, ShapeTagValues.FlowShapeTag73()), (0, ShapeTagValues.FlowShapeTag74()),
+            (0, ShapeTagValues.FlowShapeTag75()), (0, ShapeTagValues.FlowShapeTag76()),
+            (0, ShapeTagValues.FlowShapeTag77()), (0, ShapeTagValues.FlowShapeTag78()),
+            (0, ShapeTagValues.FlowShapeTag80()), (0, ShapeTagValues.FlowShapeTag81()),
+            (0, ShapeTagValues.FlowShapeTag82()), (0, ShapeTagValues.FlowShapeTag83()),
+            (0, ShapeTagValues.FlowShapeTag84()), (0, ShapeTagValues.FlowShapeTag85()),
+            (0, ShapeTagValues.FlowShapeTag86()), (0, ShapeTagValues.FlowShapeTag87()),
+            (0, ShapeTagValues.FlowShapeTag88()), (0, ShapeTagValues.FlowShapeTag89()),
+            (0, ShapeTagValues.FlowShapeTag90()), (0, ShapeTagValues.FlowShapeTag91()),
+            (0, ShapeTagValues.FlowShapeTag92()), (0, ShapeTagValues.FlowShapeTag93()),
+            (0, ShapeTagValues.FlowShapeTag94()), (0, ShapeTagValues.FlowShapeTag95()),
+            (0, ShapeTagValues.FlowShapeTag96())
+        };
+        string[] alternateTags = {
+            ShapeTagValues.AlternateShapeTag01(), ShapeTagValues.AlternateShapeTag02(),
+            ShapeTagValues.AlternateShapeTag03(), ShapeTagValues.AlternateShapeTag04(),
+            ShapeTagValues.AlternateShapeTag05(), ShapeTagValues.AlternateShapeTag06(),
+            ShapeTagValues.AlternateShapeTag07(), ShapeTagValues.AlternateShapeTag08(),
+            ShapeTagValues.AlternateShapeTag09(), ShapeTagValues.AlternateShapeTag10(),
+            ShapeTagValues.AlternateShapeTag11(), ShapeTagValues.AlternateShapeTag12(),
+            ShapeTagValues.AlternateShapeTag13(), ShapeTagValues.AlternateShapeTag14(),
+            ShapeTagValues.AlternateShapeTag15(), ShapeTagValues.AlternateShapeTag16(),
+            ShapeTagValues.AlternateShapeTag17(), ShapeTagValues.AlternateShapeTag18(),
+            ShapeTagValues.AlternateShapeTag19(), ShapeTagValues.AlternateShapeTag20(),
+            ShapeTagValues.AlternateShapeTag21(), ShapeTagValues.AlternateShapeTag22(),
+            ShapeTagValues.AlternateShapeTag23(), ShapeTagValues.AlternateShapeTag24(),
+            ShapeTagValues.AlternateShapeTag25(), ShapeTagValues.AlternateShapeTag26(),
+            ShapeTagValues.AlternateShapeTag27(), ShapeTagValues.AlternateShapeTag28(),
+            ShapeTagValues.AlternateShapeTag29(), ShapeTagValues.AlternateShapeTag30(),
+            ShapeTagValues.AlternateShapeTag31(), ShapeTagValues.AlternateShapeTag32(),
+            ShapeTagValues.AlternateShapeTag33(), ShapeTagValues.AlternateShapeTag34(),
+            ShapeTagValues.AlternateShapeTag35(), ShapeTagValues.AlternateShapeTag36(),
+            ShapeTagValues.AlternateShapeTag37(), ShapeTagValues.AlternateShapeTag38(),
+            ShapeTagValues.AlternateShapeTag39(), ShapeTagValues.AlternateShapeTag40(),
+            ShapeTagValues.AlternateShapeTag41(), ShapeTagValues.AlternateShapeTag42(),
+            ShapeTagValues.AlternateShapeTag43(), ShapeTagValues.AlternateShapeTag44(),
+            ShapeTagValues.AlternateShapeTag45(), ShapeTagValues.AlternateShapeTag46(),
+            ShapeTagValues.AlternateShapeTag47(), ShapeTagValues.AlternateShapeTag48(),
+            ShapeTagValues.AlternateShapeTag49(), ShapeTagValues.AlternateShapeTag50(),
+            ShapeTagValues.AlternateShapeTag51(), ShapeTagValues.AlternateShapeTag52(),
+            ShapeTagValues.AlternateShapeTag53(), ShapeTagValues.AlternateShapeTag54(),
+            ShapeTagValues.AlternateShapeTag55(), ShapeTagValues.AlternateShapeTag56(),
+            ShapeTagValues.AlternateShapeTag57(), ShapeTagValues.AlternateShapeTag58(),
+            ShapeTagValues.AlternateShapeTag59(), ShapeTagValues.AlternateShapeTag60(),
+            ShapeTagValues.AlternateShapeTag61(), ShapeTagValues.AlternateShapeTag62(),
+            ShapeTagValues.AlternateShapeTag63(), ShapeTagValues.AlternateShapeTag64(),
+            ShapeTagValues.AlternateShapeTag65(), ShapeTagValues.AlternateShapeTag66(),
+            ShapeTagValues.AlternateShapeTag67(), ShapeTagValues.AlternateShapeTag68(),
+            ShapeTagValues.AlternateShapeTag69(), ShapeTagValues.AlternateShapeTag70(),
+            ShapeTagValues.AlternateShapeTag71(), ShapeTagValues.AlternateShapeTag72(),
+            ShapeTagValues.AlternateShapeTag73(), ShapeTagValues.AlternateShapeTag74(),
+            ShapeTagValues.AlternateShapeTag75(), ShapeTagValues.AlternateShapeTag76(),
+            ShapeTagValues.AlternateShapeTag77(), ShapeTagValues.AlternateShapeTag78(),
+            ShapeTagValues.AlternateShapeTag79(), ShapeTagValues.AlternateShapeTag80(),
+            ShapeTagValues.AlternateShapeTag81(), ShapeTagValues.AlternateShapeTag82()
+        };
+        var primaryShapes = new List<NShape> { new GateShapeBuilder().CreateGateShape(true, string.Empty) };
+        primaryShapes.AddRange(placedKinds.Select(kind => CreateLibraryShape(kind.Name, kind.Tag)));
+        primaryShapes.AddRange(groupTags.Select(CreateLibraryGroup));
+        primaryShapes.AddRange(flowKinds.Select(kind => CreateLibraryShape(kind.Name, kind.Tag)));
+        FillLibraries(new[] { libraryView01, libraryView02, libraryView03, libraryView04, libraryView05, libraryView06,
+            libraryView07, libraryView08, libraryView09 }.Select(view => view.Document = new NLibraryDocument()).ToArray(), primaryShapes);
+        FillLibraries(new[] { libraryDocument10, libraryDocument11, libraryDocument12, libraryDocument13, libraryDocument14,
+            libraryDocument15, libraryDocument16, libraryDocument17, libraryDocument18 },
+            alternateTags.Select(tag => CreateLibraryShape(0, tag)).ToList());
+    }
+
+    /// <summary>Shares the shapes out in order, in equal parts, over the libraries.</summary>
+    private static void FillLibraries(NLibraryDocument[] libraries, List<NShape> shapes)
+    {
+        for (int i = 0; i < shapes.Count; i++)
+            libraries[i * libraries.Length / shapes.Count].ActiveLayer.AddChild(shapes[i]);
+    }
+
+    /// <summary>A library shape in its plainest form: a line for the line kinds, else a rectangle.</summary>
+    private static NShape CreateLibraryShape(int name, string tag)
+    {
+        NShape shape = tag == ShapeTagValues.NameLineShape()
+            ? new NLineShape { StartPoint = new NPointF(0f, 0f), EndPoint = new NPointF(100f, 0f) }
+            : (NShape)new NRectangleShape(0f, 0f, 100f, 50f);
+        shape.Name = name == 0 ? null : StringResolver.ResolveString(name);
+        shape.Tag = tag;
+        return shape;
+    }
+
+    /// <summary>A group of two cells, one above the other.</summary>
+    private static NShape CreateLibraryGroup(string tag)
+    {
+        NGroup group = new NGroup();
+        group.Shapes.AddChild(new NRectangleShape(0f, 0f, 100f, 25f));
+        group.Shapes.AddChild(new NRectangleShape(0f, 25f, 100f, 25f));
+        group.UpdateModelBounds();
+        group.Tag = tag;
+        return group;
     }
 }

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -7,6 +9,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using Nevron.Diagram;
 using Nevron.Diagram.WinForm;
+using Nevron.Dom;
+using Nevron.GraphicsCore;
 using TalroVan;
 using Xunit;
 
@@ -20,6 +24,50 @@ public class DiagramRibbonFormTests : TestData
     static string Rule(int id)
     {
         return StringResolver.ResolveString(id);
+    }
+
+    /// <summary>Copies the library shape of that name onto page 1 at the location, as a drop does.</summary>
+    static NShape Drop(Form form, int name, float x, float y)
+    {
+        NNode shape = Enumerable.Range(1, 9).Select(i => Field<NLibraryView>(form, "libraryView0" + i).Document.ActiveLayer.GetChildByName(Rule(name), 0)).First(s => s != null);
+        NDrawingDocument page = Field<NDrawingDocument>(form, "PrimaryDocument01");
+        NShape copy = (NShape)page.DataObjectAdaptors.First().Adapt(new DataObject(new NNodeList { shape }))[0];
+        copy.Location = new NPointF(x, y);
+        page.ActiveLayer.AddChild(copy);
+        return copy;
+    }
+
+    /// <summary>Answers the next modal window while the form lives, as a user would: enters the
+    /// value where it asks for one and confirms. Its title goes to the list.</summary>
+    static List<string> Answer(Form form, string value)
+    {
+        var titles = new List<string>();
+        var timer = new Timer { Interval = 50 };
+        form.Disposed += (sender, e) => timer.Dispose();
+        timer.Tick += (sender, e) =>
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+            if (dialog == null)
+                return;
+            timer.Stop();
+            titles.Add(dialog.Text);
+            foreach (Control box in Controls(dialog))
+            {
+                if (box is NumericUpDown number)
+                    number.Value = decimal.Parse(value);
+                else if (box is TextBox && !(box.Parent is NumericUpDown))
+                    box.Text = value;
+            }
+            (dialog.AcceptButton as Button)?.PerformClick();
+            dialog.Close();
+        };
+        timer.Start();
+        return titles;
+    }
+
+    static IEnumerable<Control> Controls(Control parent)
+    {
+        return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
     }
 
     [Fact]
@@ -79,6 +127,25 @@ public class DiagramRibbonFormTests : TestData
             Assert.Equal("Project", recordB.Nodes.FirstNode.GetValue(0));
             Assert.True(recordB.Nodes.FirstNode.Expanded);
             Assert.Equal("Part", recordB.Nodes.FirstNode.Nodes.FirstNode.GetValue(0));
+        }
+    }
+
+    [Fact]
+    public void ALibraryShapeCopiedOntoThePageRunsTheBranchOfItsKind()
+    {
+        using (Form form = Program.CreateForm(new string[0]))
+        {
+            form.Show();
+
+            Answer(form, "4");
+            NShape start = Drop(form, 952918895, 100f, 100f);
+            Answer(form, "0");
+            NShape multiPort = Drop(form, 952919313, 300f, 100f);
+
+            Assert.Equal(100f, start.Height);
+            Assert.Equal(new[] { 125f, 150f, 175f, 200f }, new[] { 0, 1, 3, 4 }.Select(i => ((NDynamicPort)start.Ports.GetChildAt(i)).Location.Y));
+            // A count of 0 adds no ports along the shape, so the top port stays the default one.
+            Assert.Equal(multiPort.Ports.GetChildAt(0).UniqueId, multiPort.Ports.DefaultInwardPortUniqueId);
         }
     }
 }

@@ -84,8 +84,9 @@ namespace Nevron.Diagram
             set => interactionStyle = (value ?? new NInteractionStyle()).Clone();
         }
 
-        /// <summary>Null until CreateShapeElements(ShapeElementsMask.Ports).</summary>
-        public NPortCollection Ports => ports;
+        /// <summary>Made on first use (or by CreateShapeElements(ShapeElementsMask.Ports)): the
+        /// program adds ports to shapes whose elements it created for labels only.</summary>
+        public NPortCollection Ports => ports ?? (ports = new NPortCollection { ParentNode = this });
 
         /// <summary>Null until CreateShapeElements(ShapeElementsMask.Labels).</summary>
         public NLabelCollection Labels => labels;
