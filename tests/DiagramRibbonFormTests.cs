@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
+using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
@@ -146,6 +147,47 @@ public class DiagramRibbonFormTests : TestData
             Assert.Equal(new[] { 125f, 150f, 175f, 200f }, new[] { 0, 1, 3, 4 }.Select(i => ((NDynamicPort)start.Ports.GetChildAt(i)).Location.Y));
             // A count of 0 adds no ports along the shape, so the top port stays the default one.
             Assert.Equal(multiPort.Ports.GetChildAt(0).UniqueId, multiPort.Ports.DefaultInwardPortUniqueId);
+        }
+    }
+
+    [Theory]
+    [InlineData(true)]
+    [InlineData(false)]
+    public void FlipShowsTheHintOfAKindWhoseRuleIsStoredAndMirrorsTheSelection(bool ruleStored)
+    {
+        using (Form form = Program.CreateForm(new string[0]))
+        {
+            if (ruleStored)
+                new ErrorFlip { FlipMessage = Rule(952960515) }.Save();
+            form.Show();
+            NShape left = Drop(form, 952987398, 100f, 100f), right = Drop(form, 952987398, 400f, 300f);
+            NSelection selection = Field<NDrawingView>(form, "PrimaryDiagramView01").Selection;
+            selection.SingleSelect(left);
+            selection.AppendSelect(right);
+
+            List<string> hints = Answer(form, string.Empty);
+            Field<BarItem>(form, "buttonItem208").PerformClick();
+
+            Assert.Equal(ruleStored ? new[] { Rule(952898700) } : new string[0], hints);
+            Assert.Equal(400f, left.Location.X);
+            Assert.Equal(100f, right.Location.X);
+        }
+    }
+
+    [Fact]
+    public void AViewCommandZoomsTheCurrentPageOnly()
+    {
+        using (Form form = Program.CreateForm(new string[0]))
+        {
+            form.Show();
+            NDrawingView page = Field<NDrawingView>(form, "PrimaryDiagramView01"), other = Field<NDrawingView>(form, "SecondaryDiagramView01");
+            FieldInfo zoom = typeof(NDrawingView).GetField("zoom", BindingFlags.NonPublic | BindingFlags.Instance);
+            float before = (float)zoom.GetValue(page), otherBefore = (float)zoom.GetValue(other);
+
+            Field<BarItem>(form, "buttonItem04").PerformClick();
+
+            Assert.True((float)zoom.GetValue(page) > before);
+            Assert.Equal(otherBefore, (float)zoom.GetValue(other));
         }
     }
 }
