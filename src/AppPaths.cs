@@ -3,7 +3,8 @@ using System.IO;
 
 /// <summary>
 /// Where the program keeps its data: the folder named by the TALROVAN_DATA environment variable,
-/// or else TalroVan under the user's local application data.
+/// or else TalroVan under the user's local application data; and the mail server it sends
+/// through.
 /// </summary>
 public static class AppPaths
 {
@@ -14,5 +15,15 @@ public static class AppPaths
         if (string.IsNullOrEmpty(folder))
             folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TalroVan");
         return folder.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+    }
+
+    /// <summary>
+    /// The mail server as host:port: the TALROVAN_SMTP environment variable, or else the one on
+    /// this machine, localhost:25.
+    /// </summary>
+    public static string GetMailServer()
+    {
+        string server = Environment.GetEnvironmentVariable("TALROVAN_SMTP");
+        return string.IsNullOrEmpty(server) ? "localhost:25" : server;
     }
 }

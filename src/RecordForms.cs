@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
+using System.Net.Mail;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Xpo;
+using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTreeList;
@@ -16,7 +18,8 @@ using TalroVan;
 /// <summary>
 /// What the project record forms do alike: find, show and store the record a form edits, check a
 /// field's spelling, open a tree's menu at the node right-clicked, and the file commands (export,
-/// insert a picture, link, open, delete and export the linked files).
+/// insert a picture, link, open, delete and export the linked files); empty the editors, make them
+/// editable and send a mail.
 /// </summary>
 internal static class RecordForms
 {
@@ -81,6 +84,47 @@ internal static class RecordForms
                 rich.RtfText = value;
             else
                 editor.GetType().GetProperty("EditValue").SetValue(editor, value);
+        }
+    }
+
+    /// <summary>Empties each of the form's editors (a spin editor goes back to its least value).</summary>
+    internal static void Clear(Form form)
+    {
+        foreach (var (name, editor) in Editors(form))
+        {
+            if (editor is DateEdit date)
+                date.EditValue = null;
+            else if (editor is SpinEdit spin)
+                spin.EditValue = spin.Minimum;
+            else
+                editor.Text = string.Empty;
+        }
+    }
+
+    /// <summary>Makes each of the form's editors read-only or editable.</summary>
+    internal static void SetReadOnly(Form form, bool readOnly)
+    {
+        foreach (var (name, editor) in Editors(form))
+        {
+            if (editor is RichEditControl rich)
+                rich.ReadOnly = readOnly;
+            else
+                ((DevExpress.XtraEditors.Repository.RepositoryItem)editor.GetType().GetProperty("Properties").GetValue(editor)).ReadOnly = readOnly;
+        }
+    }
+
+    /// <summary>
+    /// Sends a mail from the user on this machine to the recipients (separated by commas) through
+    /// the mail server of the settings (AppPaths.GetMailServer).
+    /// </summary>
+    internal static void SendMail(string to, string subject, string body)
+    {
+        string[] server = AppPaths.GetMailServer().Split(':');
+        using (var client = new SmtpClient(server[0], int.Parse(server[1])))
+        using (var mail = new MailMessage { From = new MailAddress(Environment.UserName + "@" + Environment.MachineName), Subject = subject, Body = body })
+        {
+            mail.To.Add(to);
+            client.Send(mail);
         }
     }
 

@@ -21,14 +21,30 @@ namespace TalroVan
     {
         public string FilePath { get; set; }
 
+        // The columns of AttachmentForm's tree: the file's name, kind and folder come from its path.
+        public string NameOfFile => FilePath == null ? null : System.IO.Path.GetFileName(FilePath);
+
+        public string Type_ => FilePath == null ? null : System.IO.Path.GetExtension(FilePath);
+
+        public string PathFolterFrom => FilePath == null ? null : System.IO.Path.GetDirectoryName(FilePath);
+
+        public string Description_ { get; set; }
+
+        public string StorageType { get; set; }
+
         public override string ToString()
         {
             return System.IO.Path.GetFileName(FilePath ?? string.Empty);
         }
     }
 
+    // A person of a project, listed by AttachmentForm's checked lists in a role: consulted or
+    // taking part.
     public class PeopleInProject : XPObject
     {
+        public string Rol_cons_Entity { get; set; }
+
+        public string Rol_parti_Entity { get; set; }
     }
 
     public class FlagEntityForAnalysis : XPObject
@@ -44,6 +60,10 @@ namespace TalroVan
     }
 
     public class TestAboutServiceProvided : XPObject
+    {
+    }
+
+    public class TestAboutExchangeEntityProvided : XPObject
     {
     }
 }

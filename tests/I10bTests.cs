@@ -1,0 +1,144 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraTreeList;
+using TalroVan;
+using Xunit;
+
+public class I10bTests : TestData
+{
+    [Fact]
+    public async Task AttachmentFormSendsTheMailWrittenInItToAMailServerOnThisMachine()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        try
+        {
+            Environment.SetEnvironmentVariable("TALROVAN_SMTP", "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
+            Task<string> server = Task.Run(() => ReceiveMail(listener));
+            using (Form form = Program.CreateForm(new[] { "AttachmentForm", "7" }))
+            {
+                form.Show();
+                Field<CheckedComboBoxEdit>(form, "checkedComboOne").EditValue = "ana@example.org";
+                Field<TextEdit>(form, "generalNameEdit").Text = "Harbour plan";
+                RichEditControl notes = Field<RichEditControl>(form, "richEditOne");
+                notes.Text = "Meet on Monday";
+                Raise(form, "richEditControl1_Enter", notes, EventArgs.Empty);
+                Field<BarButtonItem>(form, "menuButtonFive").PerformClick();
+            }
+            Assert.Same(server, await Task.WhenAny(server, Task.Delay(20000)));
+            string mail = await server;
+            Assert.Contains("RCPT TO:<ana@example.org>", mail);
+            Assert.Contains("Subject: Harbour plan", mail);
+            Assert.Contains("Meet on Monday", mail);
+        }
+        finally
+        {
+            listener.Stop();
+            Environment.SetEnvironmentVariable("TALROVAN_SMTP", null);
+        }
+    }
+
+    // A mail server that takes one mail and gives back what the client said.
+    static string ReceiveMail(TcpListener listener)
+    {
+        using (TcpClient client = listener.AcceptTcpClient())
+        using (NetworkStream stream = client.GetStream())
+        {
+            stream.ReadTimeout = 10000;
+            var reader = new StreamReader(stream, Encoding.ASCII);
+            var writer = new StreamWriter(stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
+            var received = new StringBuilder();
+            bool data = false;
+            writer.WriteLine("220 localhost");
+            for (string line; (line = reader.ReadLine()) != null;)
+            {
+                received.AppendLine(line);
+                if (data)
+                {
+                    data = line != ".";
+                    if (!data)
+                        writer.WriteLine("250 OK");
+                }
+                else if (line.StartsWith("DATA", StringComparison.OrdinalIgnoreCase))
+                {
+                    data = true;
+                    writer.WriteLine("354 End with a dot");
+                }
+                else if (line.StartsWith("QUIT", StringComparison.OrdinalIgnoreCase))
+                {
+                    writer.WriteLine("221 Bye");
+                    break;
+                }
+                else
+                    writer.WriteLine("250 OK");
+            }
+            return received.ToString();
+        }
+    }
+
+    [Fact]
+    public void AttachmentFormOpensItsStoredRecordReadOnlyUntilChangeProjectTurnsItToEditing()
+    {
+        using (Form form = Program.CreateForm(new[] { "AttachmentForm", "7" }))
+        {
+            form.Show();
+            Field<TextEdit>(form, "generalNameEdit").Text = "Harbour plan";
+            Field<ToolStripMenuItem>(form, "contextMenuItemThree").PerformClick();
+        }
+        using (Form form = Program.CreateForm(new[] { "AttachmentForm", "--read-only", "7" }))
+        {
+            form.Show();
+            TextEdit name = Field<TextEdit>(form, "generalNameEdit");
+            BarButtonItem change = Field<BarButtonItem>(form, "menuButtonOne");
+            Assert.Equal("Harbour plan", name.Text);
+            Assert.True(name.ReadOnly);
+            Assert.False(Field<DateEdit>(form, "dateEditTwo").Enabled);
+            Assert.True(change.Enabled);
+
+            change.PerformClick();
+            Assert.False(name.ReadOnly);
+            Assert.True(Field<DateEdit>(form, "dateEditTwo").Enabled);
+            Assert.False(Field<RichEditControl>(form, "richEditThree").ReadOnly);
+            Assert.False(change.Enabled);
+            Assert.Equal(BarItemVisibility.Always, Field<BarButtonItem>(form, "visibilityButton").Visibility);
+        }
+    }
+
+    [Fact]
+    public void AttachmentFormDeletesItsRecordButKeepsTheLinkedFilesAndItsSelectAllSavesNothing()
+    {
+        string file = Path.Combine(Folder, "plan.txt");
+        Directory.CreateDirectory(Folder);
+        File.WriteAllText(file, "plan");
+        RecordForms.ChooseFile = (filter, save) => file;
+        using (Form form = Program.CreateForm(new[] { "AttachmentForm", "7" }))
+        {
+            form.Show();
+            RichEditControl main = Field<RichEditControl>(form, "richEditMain");
+            main.Text = "constraints";
+            Field<BarButtonItem>(form, "editModeButton").PerformClick();
+            Assert.Equal(main.TextLength, main.SelectionLength);
+            Assert.Empty(new XPCollection(typeof(AttachFileToProject)));
+
+            Field<BarButtonItem>(form, "toolButtonTwo").PerformClick();
+            Field<ToolStripMenuItem>(form, "contextMenuItemThree").PerformClick();
+            Assert.Equal(2, new XPCollection(typeof(AttachFileToProject)).Count);
+
+            Field<BarButtonItem>(form, "toolButtonEight").PerformClick();
+            Assert.Equal("", main.Text);
+            TreeList tree = Field<TreeList>(form, "treeList");
+            Assert.Equal(file, ((AttachFileToProject)tree.GetDataRecordByNode(tree.Nodes.Single())).FilePath);
+        }
+        Assert.Equal(file, new XPCollection(typeof(AttachFileToProject)).Cast<AttachFileToProject>().Single().FilePath);
+    }
+}
