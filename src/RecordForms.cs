@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTreeList;
@@ -109,7 +110,7 @@ internal static class RecordForms
             if (editor is RichEditControl rich)
                 rich.ReadOnly = readOnly;
             else
-                ((DevExpress.XtraEditors.Repository.RepositoryItem)editor.GetType().GetProperty("Properties").GetValue(editor)).ReadOnly = readOnly;
+                ((RepositoryItem)editor.GetType().GetProperty("Properties").GetValue(editor)).ReadOnly = readOnly;
         }
     }
 
