@@ -4,10 +4,12 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net.Mail;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Xpo;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
@@ -19,7 +21,8 @@ using TalroVan;
 /// <summary>
 /// What the project record forms do alike: find, show and store the record a form edits, check a
 /// field's spelling, open a tree's menu at the node right-clicked, and the file commands (export,
-/// insert a picture, link, open, delete and export the linked files).
+/// insert a picture, link, open, delete and export the linked files); empty the editors, make them
+/// editable and send a mail.
 /// </summary>
 internal static class RecordForms
 {
@@ -94,6 +97,20 @@ internal static class RecordForms
         }
     }
 
+    /// <summary>Empties each of the form's editors (a spin editor goes back to its least value).</summary>
+    internal static void Clear(Form form)
+    {
+        foreach (var (_, editor) in Editors(form))
+        {
+            if (editor is DateEdit date)
+                date.EditValue = null;
+            else if (editor is SpinEdit spin)
+                spin.EditValue = spin.Minimum;
+            else
+                editor.Text = string.Empty;
+        }
+    }
+
     /// <summary>Locks (readOnly true) or unlocks each of the form's editors.</summary>
     internal static void SetReadOnly(Form form, bool readOnly)
     {
@@ -103,6 +120,21 @@ internal static class RecordForms
                 rich.ReadOnly = readOnly;
             else
                 ((RepositoryItem)editor.GetType().GetProperty("Properties").GetValue(editor)).ReadOnly = readOnly;
+        }
+    }
+
+    /// <summary>
+    /// Sends a mail from the user on this machine to the recipients (separated by commas) through
+    /// the mail server of the settings (AppPaths.GetMailServer).
+    /// </summary>
+    internal static void SendMail(string to, string subject, string body)
+    {
+        string[] server = AppPaths.GetMailServer().Split(':');
+        using (var client = new SmtpClient(server[0], int.Parse(server[1])))
+        using (var mail = new MailMessage { From = new MailAddress(Environment.UserName + "@" + Environment.MachineName), Subject = subject, Body = body })
+        {
+            mail.To.Add(to);
+            client.Send(mail);
         }
     }
 

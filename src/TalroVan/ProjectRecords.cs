@@ -37,6 +37,17 @@ namespace TalroVan
 
         public bool Archived { get; set; }
 
+        // The columns of AttachmentForm's tree: the file's name, kind and folder come from its path.
+        public string NameOfFile => FilePath == null ? null : System.IO.Path.GetFileName(FilePath);
+
+        public string Type_ => FilePath == null ? null : System.IO.Path.GetExtension(FilePath);
+
+        public string PathFolterFrom => FilePath == null ? null : System.IO.Path.GetDirectoryName(FilePath);
+
+        public string Description_ { get; set; }
+
+        public string StorageType { get; set; }
+
         public override string ToString()
         {
             return System.IO.Path.GetFileName(FilePath ?? string.Empty);
@@ -52,10 +63,15 @@ namespace TalroVan
         Rejected
     }
 
+    // A person of a project. AttachmentEditorForm's person lists show the name, AttachmentForm's
+    // checked lists the role: consulted or taking part.
     public class PeopleInProject : XPObject
     {
-        // What AttachmentEditorForm's person lists show.
         public string Nombre { get; set; }
+
+        public string Rol_cons_Entity { get; set; }
+
+        public string Rol_parti_Entity { get; set; }
     }
 
     public class FlagEntityForAnalysis : XPObject
@@ -71,6 +87,10 @@ namespace TalroVan
     }
 
     public class TestAboutServiceProvided : XPObject
+    {
+    }
+
+    public class TestAboutExchangeEntityProvided : XPObject
     {
     }
 }
