@@ -1,5 +1,6 @@
 // Stand-in for DevExpress XtraLayout: a layout control that places the controls of its root
-// group's items top to bottom, each after its item's caption.
+// group's items top to bottom, each after its item's caption, and scrolls to those below its
+// bottom.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -12,6 +13,11 @@ namespace DevExpress.XtraLayout
     {
         const int CaptionWidth = 110, Gap = 6;
         LayoutControlGroup root;
+
+        public LayoutControl()
+        {
+            AutoScroll = true;
+        }
 
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
@@ -39,7 +45,7 @@ namespace DevExpress.XtraLayout
                 Control control = controlItem.Control;
                 if (control.Parent != this)
                     Controls.Add(control);
-                control.SetBounds(CaptionWidth, y, ClientSize.Width - CaptionWidth - Gap, control.Height);
+                control.SetBounds(CaptionWidth, y + AutoScrollPosition.Y, ClientSize.Width - CaptionWidth - Gap - SystemInformation.VerticalScrollBarWidth, control.Height);
                 y += control.Height + Gap;
             }
             Invalidate();

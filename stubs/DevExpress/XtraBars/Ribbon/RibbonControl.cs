@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraBars' ribbon: a menu strip. Each page is a top-level menu; inside
-// it each group is its items' entries, groups parted by separators. The selected page is the one
+// it each group is an entry whose drop-down holds its items' entries. The selected page is the one
 // whose title is bold; opening a page's menu selects it. RibbonStyle and ApplicationIcon change
 // nothing that shows.
 using System.Collections.Generic;
@@ -177,10 +177,10 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 if (group.ItemLinks.Count == 0)
                     continue;
-                if (DropDownItems.Count > 0)
-                    DropDownItems.Add(new ToolStripSeparator());
+                group.Entry.DropDownItems.Clear();
                 foreach (BarItemLink link in group.ItemLinks)
-                    DropDownItems.Add(link.Entry);
+                    group.Entry.DropDownItems.Add(link.Entry);
+                DropDownItems.Add(group.Entry);
             }
         }
     }
@@ -205,17 +205,30 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
-    // A group of a page: its items' entries, set off from the other groups by a separator.
+    // A group of a page: an entry of the page's menu whose drop-down holds its items' entries. It
+    // shows its caption, or its name where it has none.
     public class RibbonPageGroup : Component, ISupportInitialize
     {
+        string text, name;
+
         public RibbonPageGroup()
         {
             ItemLinks = new RibbonPageGroupItemLinkCollection(this);
         }
 
-        public string Text { get; set; }
+        public string Text
+        {
+            get => text;
+            set { text = value; Entry.Text = string.IsNullOrEmpty(text) ? name : text; }
+        }
 
-        public string Name { get; set; }
+        public string Name
+        {
+            get => name;
+            set { name = value; Entry.Text = string.IsNullOrEmpty(text) ? name : text; }
+        }
+
+        internal ToolStripMenuItem Entry { get; } = new ToolStripMenuItem();
 
         public bool AllowTextClipping { get; set; }
 
