@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using TalroVan;
@@ -100,6 +99,6 @@ public sealed partial class AttachFileForm
     /// <summary>Focuses the most recent link, the last in the tree.</summary>
     private void HandleRecent(object sender, ItemClickEventArgs e)
     {
-        linksTree.FocusedNode = linksTree.Nodes.LastOrDefault();
+        RecordForms.FocusLast(linksTree);
     }
 }

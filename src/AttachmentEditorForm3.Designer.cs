@@ -290,7 +290,7 @@ public sealed partial class AttachmentEditorForm3 : System.Windows.Forms.Form
             this.attachmentPathEdit.Properties.ReadOnly = false;
             this.attachmentNameEdit.Properties.ReadOnly = false;
             this.attachmentNotesRichEdit.ReadOnly = false;
-            this.columnCountSpin.Properties.ReadOnly = false;
+            this.dir.Properties.ReadOnly = false;
             this.marginRightSpin.Properties.ReadOnly = false;
             this.marginLeftSpin.Properties.ReadOnly = false;
             this.marginBottomSpin.Properties.ReadOnly = false;
@@ -331,7 +331,7 @@ public sealed partial class AttachmentEditorForm3 : System.Windows.Forms.Form
             this.attachmentPathEdit.Properties.ReadOnly = true;
             this.attachmentNameEdit.Properties.ReadOnly = true;
             this.attachmentNotesRichEdit.ReadOnly = true;
-            this.columnCountSpin.Properties.ReadOnly = true;
+            this.dir.Properties.ReadOnly = true;
             this.marginRightSpin.Properties.ReadOnly = true;
             this.marginLeftSpin.Properties.ReadOnly = true;
             this.marginBottomSpin.Properties.ReadOnly = true;

@@ -133,6 +133,12 @@ internal static class RecordForms
         return tree.GetDataRecordByNode(tree.FocusedNode) as T;
     }
 
+    /// <summary>Focuses the tree's last node, the most recent record.</summary>
+    internal static void FocusLast(TreeList tree)
+    {
+        tree.FocusedNode = tree.Nodes.LastOrDefault();
+    }
+
     /// <summary>Opens the file of the linked record focused in the tree with its program.</summary>
     internal static void OpenLink(TreeList tree)
     {

@@ -109,43 +109,43 @@ namespace TalroVan {
             DevExpress.Utils.SuperToolTip superToolTip25 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem25 = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.ToolTipItem toolTipItem25 = new DevExpress.Utils.ToolTipItem();
-            this.aitr = new DevExpress.XtraTab.XtraTabControl();
-            this.aits = new DevExpress.XtraTab.XtraTabPage();
-            this.aitt = new DevExpress.XtraLayout.LayoutControl();
-            this.aitu = new DevExpress.XtraEditors.TextEdit();
-            this.aitv = new DevExpress.XtraBars.Ribbon.RibbonControl();
-            this.aitw = new DevExpress.XtraBars.BarMdiChildrenListItem();
-            this.aitx = new DevExpress.XtraBars.BarButtonItem();
-            this.aity = new DevExpress.XtraBars.BarSubItem();
+            this.tabControl = new DevExpress.XtraTab.XtraTabControl();
+            this.firstTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.mainLayout = new DevExpress.XtraLayout.LayoutControl();
+            this.nameEdit = new DevExpress.XtraEditors.TextEdit();
+            this.ribbonControl = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            this.mdiChildrenListItem = new DevExpress.XtraBars.BarMdiChildrenListItem();
+            this.menuButton = new DevExpress.XtraBars.BarButtonItem();
+            this.fileMenu = new DevExpress.XtraBars.BarSubItem();
             this.editMenu = new DevExpress.XtraBars.BarSubItem();
             this.fontNameEditItem = new DevExpress.XtraBars.BarEditItem();
             this.fontNameRepository = new DevExpress.XtraEditors.Repository.RepositoryItemFontEdit();
             this.fontSizeEditItem = new DevExpress.XtraBars.BarEditItem();
-            this.aiud = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
-            this.aiue = new DevExpress.XtraBars.BarEditItem();
+            this.dateRepository = new DevExpress.XtraEditors.Repository.RepositoryItemDateEdit();
+            this.calcEditItem = new DevExpress.XtraBars.BarEditItem();
             this.calcRepository = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
-            this.aiug = new DevExpress.XtraBars.BarButtonItem();
+            this.toolButton = new DevExpress.XtraBars.BarButtonItem();
             this.insertMenu = new DevExpress.XtraBars.BarSubItem();
             this.showCheckItem = new DevExpress.XtraBars.BarCheckItem();
             this.saveButton = new DevExpress.XtraBars.BarButtonItem();
             this.exportButton = new DevExpress.XtraBars.BarButtonItem();
-            this.aiul = new DevExpress.XtraBars.BarButtonItem();
+            this.importButton = new DevExpress.XtraBars.BarButtonItem();
             this.refreshButton = new DevExpress.XtraBars.BarButtonItem();
-            this.aiun = new DevExpress.XtraBars.BarButtonItem();
+            this.deleteButton = new DevExpress.XtraBars.BarButtonItem();
             this.addButton = new DevExpress.XtraBars.BarButtonItem();
             this.editButton = new DevExpress.XtraBars.BarButtonItem();
             this.searchButton = new DevExpress.XtraBars.BarButtonItem();
-            this.aiur = new DevExpress.XtraBars.BarButtonItem();
-            this.aius = new DevExpress.XtraBars.BarButtonItem();
-            this.aiut = new DevExpress.XtraBars.BarButtonItem();
+            this.filterButton = new DevExpress.XtraBars.BarButtonItem();
+            this.sortButton = new DevExpress.XtraBars.BarButtonItem();
+            this.groupButton = new DevExpress.XtraBars.BarButtonItem();
             this.settingsButton = new DevExpress.XtraBars.BarButtonItem();
             this.changeFontNameCommand = new DevExpress.XtraRichEdit.UI.ChangeFontNameItem();
             this.fontNameEditRepository = new DevExpress.XtraEditors.Repository.RepositoryItemFontEdit();
             this.changeFontSizeCommand = new DevExpress.XtraRichEdit.UI.ChangeFontSizeItem();
             this.fontSizeRepository = new DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit();
             this.documentEditor = new DevExpress.XtraRichEdit.RichEditControl();
-            this.aiva = new DevExpress.XtraSpellChecker.SpellChecker();
-            this.aixm = new DevExpress.XtraEditors.TextEdit();
+            this.spellChecker = new DevExpress.XtraSpellChecker.SpellChecker();
+            this.referenceEdit = new DevExpress.XtraEditors.TextEdit();
             this.descriptionEditor = new DevExpress.XtraRichEdit.RichEditControl();
             this.codeEdit = new DevExpress.XtraEditors.TextEdit();
             this.numberEdit = new DevExpress.XtraEditors.TextEdit();
@@ -162,7 +162,7 @@ namespace TalroVan {
             this.detailEmailItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.detailNotesItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.detailSpacerItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.aiys = new DevExpress.XtraEditors.TextEdit();
+            this.documentTitleEdit = new DevExpress.XtraEditors.TextEdit();
             this.documentLayout = new DevExpress.XtraLayout.LayoutControl();
             this.documentBodyEditor = new DevExpress.XtraRichEdit.RichEditControl();
             this.documentSubjectEdit = new DevExpress.XtraEditors.TextEdit();
@@ -170,43 +170,43 @@ namespace TalroVan {
             this.documentTitleItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.documentBodyItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.documentSubjectItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.aizc = new DevExpress.XtraRichEdit.RichEditControl();
-            this.aizd = new DevExpress.XtraEditors.TextEdit();
+            this.attachmentsEditor = new DevExpress.XtraRichEdit.RichEditControl();
+            this.attachmentsTitleEdit = new DevExpress.XtraEditors.TextEdit();
             this.attachmentsLayout = new DevExpress.XtraLayout.LayoutControl();
-            this.aize = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.attachmentsLayoutGroup = new DevExpress.XtraLayout.LayoutControlGroup();
             this.attachmentsEditorItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.aizg = new DevExpress.XtraLayout.LayoutControlItem();
-            this.aizk = new DevExpress.XtraRichEdit.RichEditControl();
+            this.attachmentsTitleItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.scheduleNotesEditor = new DevExpress.XtraRichEdit.RichEditControl();
             this.changeFontColorCommand = new DevExpress.XtraRichEdit.UI.ChangeFontColorItem();
-            this.aivc = new DevExpress.XtraRichEdit.UI.ChangeFontBackColorItem();
-            this.aivd = new DevExpress.XtraRichEdit.UI.ToggleFontBoldItem();
-            this.aive = new DevExpress.XtraRichEdit.UI.ToggleFontItalicItem();
+            this.changeFontBackColorCommand = new DevExpress.XtraRichEdit.UI.ChangeFontBackColorItem();
+            this.toggleBoldCommand = new DevExpress.XtraRichEdit.UI.ToggleFontBoldItem();
+            this.toggleItalicCommand = new DevExpress.XtraRichEdit.UI.ToggleFontItalicItem();
             this.toggleUnderlineCommand = new DevExpress.XtraRichEdit.UI.ToggleFontUnderlineItem();
-            this.aivg = new DevExpress.XtraRichEdit.UI.ToggleFontDoubleUnderlineItem();
+            this.toggleDoubleUnderlineCommand = new DevExpress.XtraRichEdit.UI.ToggleFontDoubleUnderlineItem();
             this.toggleStrikeoutCommand = new DevExpress.XtraRichEdit.UI.ToggleFontStrikeoutItem();
-            this.aivi = new DevExpress.XtraRichEdit.UI.ToggleFontDoubleStrikeoutItem();
+            this.toggleDoubleStrikeoutCommand = new DevExpress.XtraRichEdit.UI.ToggleFontDoubleStrikeoutItem();
             this.toggleSuperscriptCommand = new DevExpress.XtraRichEdit.UI.ToggleFontSuperscriptItem();
-            this.aivk = new DevExpress.XtraRichEdit.UI.ToggleFontSubscriptItem();
-            this.aivl = new DevExpress.XtraRichEdit.UI.FontSizeIncreaseItem();
-            this.aivm = new DevExpress.XtraRichEdit.UI.FontSizeDecreaseItem();
+            this.toggleSubscriptCommand = new DevExpress.XtraRichEdit.UI.ToggleFontSubscriptItem();
+            this.fontSizeIncreaseCommand = new DevExpress.XtraRichEdit.UI.FontSizeIncreaseItem();
+            this.fontSizeDecreaseCommand = new DevExpress.XtraRichEdit.UI.FontSizeDecreaseItem();
             this.showFontFormCommand = new DevExpress.XtraRichEdit.UI.ShowFontFormItem();
-            this.aivo = new DevExpress.XtraBars.BarButtonGroup();
-            this.aivp = new DevExpress.XtraRichEdit.UI.CutItem();
+            this.fontButtonGroup = new DevExpress.XtraBars.BarButtonGroup();
+            this.cutCommand = new DevExpress.XtraRichEdit.UI.CutItem();
             this.copyCommand = new DevExpress.XtraRichEdit.UI.CopyItem();
-            this.aivr = new DevExpress.XtraRichEdit.UI.PasteItem();
-            this.aivs = new DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentLeftItem();
-            this.aivt = new DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentCenterItem();
+            this.pasteCommand = new DevExpress.XtraRichEdit.UI.PasteItem();
+            this.alignLeftCommand = new DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentLeftItem();
+            this.alignCenterCommand = new DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentCenterItem();
             this.alignRightCommand = new DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentRightItem();
             this.alignJustifyCommand = new DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentJustifyItem();
             this.numberingListCommand = new DevExpress.XtraRichEdit.UI.ToggleNumberingListItem();
             this.bulletedListCommand = new DevExpress.XtraRichEdit.UI.ToggleBulletedListItem();
-            this.aivy = new DevExpress.XtraRichEdit.UI.ToggleMultiLevelListItem();
+            this.multiLevelListCommand = new DevExpress.XtraRichEdit.UI.ToggleMultiLevelListItem();
             this.decreaseIndentCommand = new DevExpress.XtraRichEdit.UI.DecreaseIndentItem();
             this.increaseIndentCommand = new DevExpress.XtraRichEdit.UI.IncreaseIndentItem();
             this.showWhitespaceCommand = new DevExpress.XtraRichEdit.UI.ToggleShowWhitespaceItem();
             this.showParagraphFormCommand = new DevExpress.XtraRichEdit.UI.ShowParagraphFormItem();
             this.newFileCommand = new DevExpress.XtraRichEdit.UI.FileNewItem();
-            this.aiwe = new DevExpress.XtraRichEdit.UI.FileOpenItem();
+            this.openFileCommand = new DevExpress.XtraRichEdit.UI.FileOpenItem();
             this.saveFileCommand = new DevExpress.XtraRichEdit.UI.FileSaveItem();
             this.saveFileAsCommand = new DevExpress.XtraRichEdit.UI.FileSaveAsItem();
             this.quickPrintCommand = new DevExpress.XtraRichEdit.UI.QuickPrintItem();
@@ -237,45 +237,45 @@ namespace TalroVan {
             this.editGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.fontGroup = new DevExpress.XtraRichEdit.UI.FontRibbonPageGroup();
             this.clipboardGroup = new DevExpress.XtraRichEdit.UI.ClipboardRibbonPageGroup();
-            this.aixa = new DevExpress.XtraRichEdit.UI.ParagraphRibbonPageGroup();
+            this.paragraphGroup = new DevExpress.XtraRichEdit.UI.ParagraphRibbonPageGroup();
             this.commonGroup = new DevExpress.XtraRichEdit.UI.CommonRibbonPageGroup();
-            this.aixc = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
-            this.aixd = new DevExpress.XtraEditors.Repository.RepositoryItemFontEdit();
-            this.aixe = new DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit();
+            this.actionsGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.headerFontRepository = new DevExpress.XtraEditors.Repository.RepositoryItemFontEdit();
+            this.headerFontSizeRepository = new DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit();
             this.bodyFontRepository = new DevExpress.XtraEditors.Repository.RepositoryItemFontEdit();
-            this.aixg = new DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit();
+            this.bodyFontSizeRepository = new DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit();
             this.footerFontRepository = new DevExpress.XtraEditors.Repository.RepositoryItemFontEdit();
-            this.aixi = new DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit();
+            this.footerFontSizeRepository = new DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit();
             this.categoriesCheckedEdit = new DevExpress.XtraEditors.CheckedComboBoxEdit();
             this.categoriesCollection = new DevExpress.Xpo.XPCollection();
             this.tagsCheckedEdit = new DevExpress.XtraEditors.CheckedComboBoxEdit();
             this.timeEdit = new DevExpress.XtraEditors.TimeEdit();
-            this.aixp = new DevExpress.XtraEditors.DateEdit();
-            this.aixs = new DevExpress.XtraLayout.LayoutControlGroup();
-            this.aixt = new DevExpress.XtraLayout.LayoutControlItem();
+            this.dateEdit = new DevExpress.XtraEditors.DateEdit();
+            this.generalGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.nameItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.codeItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.numberItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.dateItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.aixx = new DevExpress.XtraLayout.LayoutControlItem();
-            this.aixy = new DevExpress.XtraLayout.LayoutControlItem();
+            this.timeItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.categoriesItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.tagsItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.descriptionItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.notesItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.secondTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.thirdTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.fourthTabPage = new DevExpress.XtraTab.XtraTabPage();
-            this.aiza = new DevExpress.XtraEditors.GroupControl();
-            this.aizh = new DevExpress.XtraTab.XtraTabPage();
-            this.aizi = new DevExpress.XtraLayout.LayoutControl();
+            this.attachmentsGroupControl = new DevExpress.XtraEditors.GroupControl();
+            this.fifthTabPage = new DevExpress.XtraTab.XtraTabPage();
+            this.scheduleLayout = new DevExpress.XtraLayout.LayoutControl();
             this.scheduleTypeCombo = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.aizl = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.schedulePriorityCombo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.scheduleCountEdit = new DevExpress.XtraEditors.SpinEdit();
-            this.aizn = new DevExpress.XtraLayout.LayoutControlGroup();
-            this.aizo = new DevExpress.XtraLayout.LayoutControlItem();
+            this.scheduleGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.scheduleTypeItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.scheduleNotesItem = new DevExpress.XtraLayout.LayoutControlItem();
             this.schedulePriorityItem = new DevExpress.XtraLayout.LayoutControlItem();
-            this.aizr = new DevExpress.XtraLayout.LayoutControlItem();
-            this.aizs = new DevExpress.XtraTab.XtraTabPage();
+            this.scheduleCountItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.sixthTabPage = new DevExpress.XtraTab.XtraTabPage();
             this.treeList = new DevExpress.XtraTreeList.TreeList();
             this.nameColumn = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.codeColumn = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -292,53 +292,53 @@ namespace TalroVan {
             this.newFileTabCommand = new DevExpress.XtraRichEdit.UI.FileNewItem();
             this.saveAsTabCommand = new DevExpress.XtraRichEdit.UI.FileSaveAsItem();
             this.saveAsSecondCommand = new DevExpress.XtraRichEdit.UI.FileSaveAsItem();
-            this.aizx = new DevExpress.XtraRichEdit.UI.RedoItem();
-            this.aizy = new DevExpress.XtraRichEdit.UI.QuickPrintItem();
-            this.aizz = new DevExpress.XtraRichEdit.UI.FileSaveItem();
+            this.redoTabCommand = new DevExpress.XtraRichEdit.UI.RedoItem();
+            this.quickPrintSecondCommand = new DevExpress.XtraRichEdit.UI.QuickPrintItem();
+            this.saveTabCommand = new DevExpress.XtraRichEdit.UI.FileSaveItem();
             this.openTabCommand = new DevExpress.XtraRichEdit.UI.FileOpenItem();
-            this.ajab = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
-            this.ajac = new DevExpress.XtraRichEdit.UI.PrintPreviewItem();
-            this.ajad = new DevExpress.XtraRichEdit.UI.PrintItem();
+            this.fileTabGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+            this.printPreviewTabCommand = new DevExpress.XtraRichEdit.UI.PrintPreviewItem();
+            this.printTabCommand = new DevExpress.XtraRichEdit.UI.PrintItem();
             this.undoTabCommand = new DevExpress.XtraRichEdit.UI.UndoItem();
             this.undoSecondCommand = new DevExpress.XtraRichEdit.UI.UndoItem();
-            this.ajag = new DevExpress.XtraRichEdit.UI.CopyItem();
+            this.copyTabCommand = new DevExpress.XtraRichEdit.UI.CopyItem();
             this.commonTabGroup = new DevExpress.XtraRichEdit.UI.CommonRibbonPageGroup();
             this.paragraphTabGroup = new DevExpress.XtraRichEdit.UI.ParagraphRibbonPageGroup();
             this.clipboardTabGroup = new DevExpress.XtraRichEdit.UI.ClipboardRibbonPageGroup();
-            this.ajak = new DevExpress.XtraRichEdit.UI.FontRibbonPageGroup();
-            this.ajal = new DevExpress.XtraRichEdit.UI.CutItem();
-            this.ajam = new DevExpress.XtraRichEdit.UI.PasteItem();
-            this.ajan = new DevExpress.XtraRichEdit.UI.FileOpenItem();
+            this.fontTabGroup = new DevExpress.XtraRichEdit.UI.FontRibbonPageGroup();
+            this.cutTabCommand = new DevExpress.XtraRichEdit.UI.CutItem();
+            this.pasteTabCommand = new DevExpress.XtraRichEdit.UI.PasteItem();
+            this.openSecondCommand = new DevExpress.XtraRichEdit.UI.FileOpenItem();
             this.copySecondCommand = new DevExpress.XtraRichEdit.UI.CopyItem();
-            this.ajap = new DevExpress.XtraRichEdit.UI.CutItem();
+            this.cutSecondCommand = new DevExpress.XtraRichEdit.UI.CutItem();
             this.clipboardSecondGroup = new DevExpress.XtraRichEdit.UI.ClipboardRibbonPageGroup();
-            this.ajar = new DevExpress.XtraRichEdit.UI.PrintItem();
-            this.ajas = new DevExpress.XtraRichEdit.UI.PasteItem();
-            this.ajat = new DevExpress.XtraRichEdit.UI.FileNewItem();
+            this.printSecondCommand = new DevExpress.XtraRichEdit.UI.PrintItem();
+            this.pasteSecondCommand = new DevExpress.XtraRichEdit.UI.PasteItem();
+            this.newFileSecondCommand = new DevExpress.XtraRichEdit.UI.FileNewItem();
             this.redoSecondCommand = new DevExpress.XtraRichEdit.UI.RedoItem();
             this.tabGroupOne = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
             this.tabGroupTwo = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
-            this.ajax = new DevExpress.XtraRichEdit.UI.PrintPreviewItem();
-            this.ajay = new DevExpress.XtraRichEdit.UI.CommonRibbonPageGroup();
+            this.printPreviewSecondCommand = new DevExpress.XtraRichEdit.UI.PrintPreviewItem();
+            this.commonSecondGroup = new DevExpress.XtraRichEdit.UI.CommonRibbonPageGroup();
             this.richEditBarController = new DevExpress.XtraRichEdit.UI.RichEditBarController();
             this.sharedDictionaryStorage = new DevExpress.XtraSpellChecker.SharedDictionaryStorage(this.components);
             this.entriesCollection = new DevExpress.Xpo.XPCollection();
             this.linksCollection = new DevExpress.Xpo.XPCollection();
             fileSaveItem1 = new DevExpress.XtraRichEdit.UI.FileSaveItem();
-            ((System.ComponentModel.ISupportInitialize)(this.aitr)).BeginInit();
-            this.aitr.SuspendLayout();
-            this.aits.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.aitt)).BeginInit();
-            this.aitt.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.aitu.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aitv)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabControl)).BeginInit();
+            this.tabControl.SuspendLayout();
+            this.firstTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.mainLayout)).BeginInit();
+            this.mainLayout.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nameEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fontNameRepository)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aiud)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aiud.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateRepository)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateRepository.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.calcRepository)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fontNameEditRepository)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fontSizeRepository)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixm.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.codeEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numberEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.detailNameEdit.Properties)).BeginInit();
@@ -355,7 +355,7 @@ namespace TalroVan {
             ((System.ComponentModel.ISupportInitialize)(this.detailEmailItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.detailNotesItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.detailSpacerItem)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aiys.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.documentTitleEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.documentLayout)).BeginInit();
             this.documentLayout.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.documentSubjectEdit.Properties)).BeginInit();
@@ -363,51 +363,51 @@ namespace TalroVan {
             ((System.ComponentModel.ISupportInitialize)(this.documentTitleItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.documentBodyItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.documentSubjectItem)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizd.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentsTitleEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.attachmentsLayout)).BeginInit();
             this.attachmentsLayout.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.aize)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentsLayoutGroup)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.attachmentsEditorItem)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizg)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixd)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixe)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentsTitleItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.headerFontRepository)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.headerFontSizeRepository)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bodyFontRepository)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixg)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bodyFontSizeRepository)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.footerFontRepository)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixi)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.footerFontSizeRepository)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.categoriesCheckedEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.categoriesCollection)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tagsCheckedEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.timeEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixp.Properties.VistaTimeProperties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixp.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixs)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixt)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEdit.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.generalGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.codeItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numberItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateItem)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixx)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timeItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.categoriesItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.tagsItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.descriptionItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.notesItem)).BeginInit();
             this.secondTabPage.SuspendLayout();
             this.thirdTabPage.SuspendLayout();
             this.fourthTabPage.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.aiza)).BeginInit();
-            this.aiza.SuspendLayout();
-            this.aizh.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.aizi)).BeginInit();
-            this.aizi.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentsGroupControl)).BeginInit();
+            this.attachmentsGroupControl.SuspendLayout();
+            this.fifthTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.scheduleLayout)).BeginInit();
+            this.scheduleLayout.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.scheduleTypeCombo.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizl.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.schedulePriorityCombo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.scheduleCountEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizn)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.scheduleGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.scheduleTypeItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.scheduleNotesItem)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.schedulePriorityItem)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizr)).BeginInit();
-            this.aizs.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.scheduleCountItem)).BeginInit();
+            this.sixthTabPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.treeList)).BeginInit();
             this.contextMenu.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.itemsCollection)).BeginInit();
@@ -418,124 +418,124 @@ namespace TalroVan {
             // 
             // XtraTabControl1
             // 
-            this.aitr.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.aitr.Location = new System.Drawing.Point(0, 96);
-            this.aitr.Name = "XtraTabControl1";
-            this.aitr.SelectedTabPage = this.aits;
-            this.aitr.Size = new System.Drawing.Size(786, 430);
-            this.aitr.TabIndex = 33;
-            this.aitr.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
-            this.aits,
+            this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl.Location = new System.Drawing.Point(0, 96);
+            this.tabControl.Name = "XtraTabControl1";
+            this.tabControl.SelectedTabPage = this.firstTabPage;
+            this.tabControl.Size = new System.Drawing.Size(786, 430);
+            this.tabControl.TabIndex = 33;
+            this.tabControl.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.firstTabPage,
             this.secondTabPage,
             this.thirdTabPage,
             this.fourthTabPage,
-            this.aizh,
-            this.aizs});
+            this.fifthTabPage,
+            this.sixthTabPage});
             // 
             // DescriptionTab
             // 
-            this.aits.Controls.Add(this.aitt);
-            this.aits.Name = "DescriptionTab";
-            this.aits.Size = new System.Drawing.Size(781, 404);
-            this.aits.Text = "Feature description";
+            this.firstTabPage.Controls.Add(this.mainLayout);
+            this.firstTabPage.Name = "DescriptionTab";
+            this.firstTabPage.Size = new System.Drawing.Size(781, 404);
+            this.firstTabPage.Text = "Feature description";
             // 
             // LayoutControl3
             // 
-            this.aitt.AllowCustomizationMenu = false;
-            this.aitt.Controls.Add(this.aitu);
-            this.aitt.Controls.Add(this.categoriesCheckedEdit);
-            this.aitt.Controls.Add(this.tagsCheckedEdit);
-            this.aitt.Controls.Add(this.aixm);
-            this.aitt.Controls.Add(this.descriptionEditor);
-            this.aitt.Controls.Add(this.timeEdit);
-            this.aitt.Controls.Add(this.aixp);
-            this.aitt.Controls.Add(this.codeEdit);
-            this.aitt.Controls.Add(this.numberEdit);
-            this.aitt.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.aitt.Location = new System.Drawing.Point(0, 0);
-            this.aitt.Name = "LayoutControl3";
-            this.aitt.OptionsView.AllowHotTrack = true;
-            this.aitt.OptionsView.DrawItemBorders = true;
-            this.aitt.Root = this.aixs;
-            this.aitt.Size = new System.Drawing.Size(781, 404);
-            this.aitt.TabIndex = 0;
-            this.aitt.Text = "LayoutControl3";
+            this.mainLayout.AllowCustomizationMenu = false;
+            this.mainLayout.Controls.Add(this.nameEdit);
+            this.mainLayout.Controls.Add(this.categoriesCheckedEdit);
+            this.mainLayout.Controls.Add(this.tagsCheckedEdit);
+            this.mainLayout.Controls.Add(this.referenceEdit);
+            this.mainLayout.Controls.Add(this.descriptionEditor);
+            this.mainLayout.Controls.Add(this.timeEdit);
+            this.mainLayout.Controls.Add(this.dateEdit);
+            this.mainLayout.Controls.Add(this.codeEdit);
+            this.mainLayout.Controls.Add(this.numberEdit);
+            this.mainLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mainLayout.Location = new System.Drawing.Point(0, 0);
+            this.mainLayout.Name = "LayoutControl3";
+            this.mainLayout.OptionsView.AllowHotTrack = true;
+            this.mainLayout.OptionsView.DrawItemBorders = true;
+            this.mainLayout.Root = this.generalGroup;
+            this.mainLayout.Size = new System.Drawing.Size(781, 404);
+            this.mainLayout.TabIndex = 0;
+            this.mainLayout.Text = "LayoutControl3";
             // 
             // FeatureNameTextEdit
             // 
-            this.aitu.Location = new System.Drawing.Point(104, 12);
-            this.aitu.MenuManager = this.aitv;
-            this.aitu.Name = "FeatureNameTextEdit";
-            this.aiva.SetShowSpellCheckMenu(this.aitu, true);
-            this.aitu.Size = new System.Drawing.Size(665, 20);
-            this.aiva.SetSpellCheckerOptions(this.aitu, optionsSpelling1);
-            this.aitu.StyleController = this.aitt;
-            this.aitu.TabIndex = 13;
+            this.nameEdit.Location = new System.Drawing.Point(104, 12);
+            this.nameEdit.MenuManager = this.ribbonControl;
+            this.nameEdit.Name = "FeatureNameTextEdit";
+            this.spellChecker.SetShowSpellCheckMenu(this.nameEdit, true);
+            this.nameEdit.Size = new System.Drawing.Size(665, 20);
+            this.spellChecker.SetSpellCheckerOptions(this.nameEdit, optionsSpelling1);
+            this.nameEdit.StyleController = this.mainLayout;
+            this.nameEdit.TabIndex = 13;
             // 
             // RibbonControl1
             // 
-            this.aitv.ApplicationButtonText = null;
+            this.ribbonControl.ApplicationButtonText = null;
             // 
             // 
             // 
-            this.aitv.ExpandCollapseItem.Id = 0;
-            this.aitv.ExpandCollapseItem.Name = "";
-            this.aitv.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
-            this.aitv.ExpandCollapseItem,
-            this.aitw,
-            this.aitx,
-            this.aity,
+            this.ribbonControl.ExpandCollapseItem.Id = 0;
+            this.ribbonControl.ExpandCollapseItem.Name = "";
+            this.ribbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.ribbonControl.ExpandCollapseItem,
+            this.mdiChildrenListItem,
+            this.menuButton,
+            this.fileMenu,
             this.editMenu,
-            this.aiug,
+            this.toolButton,
             this.fontNameEditItem,
             this.fontSizeEditItem,
-            this.aiue,
+            this.calcEditItem,
             this.insertMenu,
             this.showCheckItem,
             this.saveButton,
             this.exportButton,
-            this.aiul,
+            this.importButton,
             this.refreshButton,
-            this.aiun,
+            this.deleteButton,
             this.addButton,
             this.editButton,
             this.searchButton,
-            this.aiur,
-            this.aius,
-            this.aiut,
+            this.filterButton,
+            this.sortButton,
+            this.groupButton,
             this.settingsButton,
             this.changeFontNameCommand,
             this.changeFontSizeCommand,
             this.changeFontColorCommand,
-            this.aivc,
-            this.aivd,
-            this.aive,
+            this.changeFontBackColorCommand,
+            this.toggleBoldCommand,
+            this.toggleItalicCommand,
             this.toggleUnderlineCommand,
-            this.aivg,
+            this.toggleDoubleUnderlineCommand,
             this.toggleStrikeoutCommand,
-            this.aivi,
+            this.toggleDoubleStrikeoutCommand,
             this.toggleSuperscriptCommand,
-            this.aivk,
-            this.aivl,
-            this.aivm,
+            this.toggleSubscriptCommand,
+            this.fontSizeIncreaseCommand,
+            this.fontSizeDecreaseCommand,
             this.showFontFormCommand,
-            this.aivo,
-            this.aivp,
+            this.fontButtonGroup,
+            this.cutCommand,
             this.copyCommand,
-            this.aivr,
-            this.aivs,
-            this.aivt,
+            this.pasteCommand,
+            this.alignLeftCommand,
+            this.alignCenterCommand,
             this.alignRightCommand,
             this.alignJustifyCommand,
             this.numberingListCommand,
             this.bulletedListCommand,
-            this.aivy,
+            this.multiLevelListCommand,
             this.decreaseIndentCommand,
             this.increaseIndentCommand,
             this.showWhitespaceCommand,
             this.showParagraphFormCommand,
             this.newFileCommand,
-            this.aiwe,
+            this.openFileCommand,
             this.saveFileCommand,
             this.saveFileAsCommand,
             this.quickPrintCommand,
@@ -560,47 +560,47 @@ namespace TalroVan {
             this.refreshToolButton,
             this.helpMenu,
             this.supportButton});
-            this.aitv.Location = new System.Drawing.Point(0, 0);
-            this.aitv.MaxItemId = 184;
-            this.aitv.Name = "RibbonControl1";
-            this.aitv.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
+            this.ribbonControl.Location = new System.Drawing.Point(0, 0);
+            this.ribbonControl.MaxItemId = 184;
+            this.ribbonControl.Name = "RibbonControl1";
+            this.ribbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.homeRibbonPage});
-            this.aitv.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
-            this.aixd,
-            this.aixe,
+            this.ribbonControl.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.headerFontRepository,
+            this.headerFontSizeRepository,
             this.bodyFontRepository,
-            this.aixg,
+            this.bodyFontSizeRepository,
             this.footerFontRepository,
-            this.aixi,
+            this.footerFontSizeRepository,
             this.fontNameRepository,
-            this.aiud,
+            this.dateRepository,
             this.calcRepository,
             this.fontNameEditRepository,
             this.fontSizeRepository});
-            this.aitv.SelectedPage = this.homeRibbonPage;
-            this.aitv.ShowPageHeadersMode = DevExpress.XtraBars.Ribbon.ShowPageHeadersMode.Show;
-            this.aitv.ShowToolbarCustomizeItem = false;
-            this.aitv.Size = new System.Drawing.Size(786, 96);
-            this.aitv.Toolbar.ShowCustomizeItem = false;
-            this.aitv.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
+            this.ribbonControl.SelectedPage = this.homeRibbonPage;
+            this.ribbonControl.ShowPageHeadersMode = DevExpress.XtraBars.Ribbon.ShowPageHeadersMode.Show;
+            this.ribbonControl.ShowToolbarCustomizeItem = false;
+            this.ribbonControl.Size = new System.Drawing.Size(786, 96);
+            this.ribbonControl.Toolbar.ShowCustomizeItem = false;
+            this.ribbonControl.ToolbarLocation = DevExpress.XtraBars.Ribbon.RibbonQuickAccessToolbarLocation.Hidden;
             // 
             // BarMdiChildrenListItem1
             // 
-            this.aitw.Caption = "BarMdiChildrenListItem1";
-            this.aitw.Id = 91;
-            this.aitw.Name = "BarMdiChildrenListItem1";
+            this.mdiChildrenListItem.Caption = "BarMdiChildrenListItem1";
+            this.mdiChildrenListItem.Id = 91;
+            this.mdiChildrenListItem.Name = "BarMdiChildrenListItem1";
             // 
             // BarButtonItem48
             // 
-            this.aitx.Caption = "BarButtonItem48";
-            this.aitx.Id = 92;
-            this.aitx.Name = "BarButtonItem48";
+            this.menuButton.Caption = "BarButtonItem48";
+            this.menuButton.Id = 92;
+            this.menuButton.Name = "BarButtonItem48";
             // 
             // BarSubItem2
             // 
-            this.aity.Caption = "BarSubItem2";
-            this.aity.Id = 93;
-            this.aity.Name = "BarSubItem2";
+            this.fileMenu.Caption = "BarSubItem2";
+            this.fileMenu.Id = 93;
+            this.fileMenu.Name = "BarSubItem2";
             // 
             // BarSubItem1
             // 
@@ -608,7 +608,7 @@ namespace TalroVan {
             this.editMenu.Id = 94;
             this.editMenu.ItemLinks.Add(this.fontNameEditItem);
             this.editMenu.ItemLinks.Add(this.fontSizeEditItem);
-            this.editMenu.ItemLinks.Add(this.aiue);
+            this.editMenu.ItemLinks.Add(this.calcEditItem);
             this.editMenu.Name = "BarSubItem1";
             // 
             // BarEditItem1
@@ -628,25 +628,25 @@ namespace TalroVan {
             // BarEditItem4
             // 
             this.fontSizeEditItem.Caption = "BarEditItem4";
-            this.fontSizeEditItem.Edit = this.aiud;
+            this.fontSizeEditItem.Edit = this.dateRepository;
             this.fontSizeEditItem.Id = 97;
             this.fontSizeEditItem.Name = "BarEditItem4";
             // 
             // RepositoryItemDateEdit1
             // 
-            this.aiud.AutoHeight = false;
-            this.aiud.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.dateRepository.AutoHeight = false;
+            this.dateRepository.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.aiud.Name = "RepositoryItemDateEdit1";
-            this.aiud.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.dateRepository.Name = "RepositoryItemDateEdit1";
+            this.dateRepository.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             // 
             // BarEditItem3
             // 
-            this.aiue.Caption = "BarEditItem3";
-            this.aiue.Edit = this.calcRepository;
-            this.aiue.Id = 98;
-            this.aiue.Name = "BarEditItem3";
+            this.calcEditItem.Caption = "BarEditItem3";
+            this.calcEditItem.Edit = this.calcRepository;
+            this.calcEditItem.Id = 98;
+            this.calcEditItem.Name = "BarEditItem3";
             // 
             // RepositoryItemCalcEdit1
             // 
@@ -657,9 +657,9 @@ namespace TalroVan {
             // 
             // BarButtonItem47
             // 
-            this.aiug.Caption = "BarButtonItem47";
-            this.aiug.Id = 95;
-            this.aiug.Name = "BarButtonItem47";
+            this.toolButton.Caption = "BarButtonItem47";
+            this.toolButton.Id = 95;
+            this.toolButton.Name = "BarButtonItem47";
             // 
             // BarSubItem3
             // 
@@ -700,12 +700,12 @@ namespace TalroVan {
             // 
             // BarButtonItem3
             // 
-            this.aiul.Caption = "New Column";
-            this.aiul.Id = 103;
-            this.aiul.LargeGlyph = ImageResources.ykj();
-            this.aiul.Name = "BarButtonItem3";
-            this.aiul.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
-            this.aiul.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajco);
+            this.importButton.Caption = "New Column";
+            this.importButton.Id = 103;
+            this.importButton.LargeGlyph = ImageResources.ykj();
+            this.importButton.Name = "BarButtonItem3";
+            this.importButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
+            this.importButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajco);
             // 
             // BarButtonItem4
             // 
@@ -716,9 +716,9 @@ namespace TalroVan {
             // 
             // BarButtonItem41
             // 
-            this.aiun.Caption = "New Field";
-            this.aiun.Id = 105;
-            this.aiun.Name = "BarButtonItem41";
+            this.deleteButton.Caption = "New Field";
+            this.deleteButton.Id = 105;
+            this.deleteButton.Name = "BarButtonItem41";
             // 
             // BarButtonItem42
             // 
@@ -740,21 +740,21 @@ namespace TalroVan {
             // 
             // BarButtonItem45
             // 
-            this.aiur.Caption = "New ViewerColumn";
-            this.aiur.Id = 109;
-            this.aiur.Name = "BarButtonItem45";
+            this.filterButton.Caption = "New ViewerColumn";
+            this.filterButton.Id = 109;
+            this.filterButton.Name = "BarButtonItem45";
             // 
             // BarButtonItem46
             // 
-            this.aius.Caption = "New Image";
-            this.aius.Id = 112;
-            this.aius.Name = "BarButtonItem46";
+            this.sortButton.Caption = "New Image";
+            this.sortButton.Id = 112;
+            this.sortButton.Name = "BarButtonItem46";
             // 
             // BarButtonItem49
             // 
-            this.aiut.Caption = "New Query";
-            this.aiut.Id = 113;
-            this.aiut.Name = "BarButtonItem49";
+            this.groupButton.Caption = "New Query";
+            this.groupButton.Id = 113;
+            this.groupButton.Name = "BarButtonItem49";
             // 
             // BarButtonItem50
             // 
@@ -797,42 +797,42 @@ namespace TalroVan {
             // 
             this.documentEditor.ActiveViewType = DevExpress.XtraRichEdit.RichEditViewType.Simple;
             this.documentEditor.Location = new System.Drawing.Point(12, 100);
-            this.documentEditor.MenuManager = this.aitv;
+            this.documentEditor.MenuManager = this.ribbonControl;
             this.documentEditor.Name = "RichEditControl1";
             this.documentEditor.Options.HorizontalScrollbar.Visibility = DevExpress.XtraRichEdit.RichEditScrollbarVisibility.Hidden;
-            this.aiva.SetShowSpellCheckMenu(this.documentEditor, false);
+            this.spellChecker.SetShowSpellCheckMenu(this.documentEditor, false);
             this.documentEditor.Size = new System.Drawing.Size(757, 292);
-            this.documentEditor.SpellChecker = this.aiva;
-            this.aiva.SetSpellCheckerOptions(this.documentEditor, optionsSpelling2);
+            this.documentEditor.SpellChecker = this.spellChecker;
+            this.spellChecker.SetSpellCheckerOptions(this.documentEditor, optionsSpelling2);
             this.documentEditor.TabIndex = 10;
             this.documentEditor.Enter += new System.EventHandler(this.ajcg);
             // 
             // SpellChecker1
             // 
-            this.aiva.Culture = new System.Globalization.CultureInfo("en-US");
-            this.aiva.ParentContainer = null;
+            this.spellChecker.Culture = new System.Globalization.CultureInfo("en-US");
+            this.spellChecker.ParentContainer = null;
             // 
             // FeatureTextEdit
             // 
-            this.aixm.Location = new System.Drawing.Point(562, 60);
-            this.aixm.Name = "FeatureTextEdit";
-            this.aiva.SetShowSpellCheckMenu(this.aixm, true);
-            this.aixm.Size = new System.Drawing.Size(207, 20);
-            this.aiva.SetSpellCheckerOptions(this.aixm, optionsSpelling3);
-            this.aixm.StyleController = this.aitt;
-            this.aixm.TabIndex = 9;
+            this.referenceEdit.Location = new System.Drawing.Point(562, 60);
+            this.referenceEdit.Name = "FeatureTextEdit";
+            this.spellChecker.SetShowSpellCheckMenu(this.referenceEdit, true);
+            this.referenceEdit.Size = new System.Drawing.Size(207, 20);
+            this.spellChecker.SetSpellCheckerOptions(this.referenceEdit, optionsSpelling3);
+            this.referenceEdit.StyleController = this.mainLayout;
+            this.referenceEdit.TabIndex = 9;
             // 
             // RichEditControl4
             // 
             this.descriptionEditor.ActiveViewType = DevExpress.XtraRichEdit.RichEditViewType.Simple;
             this.descriptionEditor.Location = new System.Drawing.Point(12, 148);
-            this.descriptionEditor.MenuManager = this.aitv;
+            this.descriptionEditor.MenuManager = this.ribbonControl;
             this.descriptionEditor.Name = "RichEditControl4";
             this.descriptionEditor.Options.HorizontalScrollbar.Visibility = DevExpress.XtraRichEdit.RichEditScrollbarVisibility.Hidden;
-            this.aiva.SetShowSpellCheckMenu(this.descriptionEditor, false);
+            this.spellChecker.SetShowSpellCheckMenu(this.descriptionEditor, false);
             this.descriptionEditor.Size = new System.Drawing.Size(757, 244);
-            this.descriptionEditor.SpellChecker = this.aiva;
-            this.aiva.SetSpellCheckerOptions(this.descriptionEditor, optionsSpelling4);
+            this.descriptionEditor.SpellChecker = this.spellChecker;
+            this.spellChecker.SetSpellCheckerOptions(this.descriptionEditor, optionsSpelling4);
             this.descriptionEditor.TabIndex = 8;
             this.descriptionEditor.Enter += new System.EventHandler(this.ajcf);
             // 
@@ -840,29 +840,29 @@ namespace TalroVan {
             // 
             this.codeEdit.Location = new System.Drawing.Point(104, 60);
             this.codeEdit.Name = "NeedsTextEdit";
-            this.aiva.SetShowSpellCheckMenu(this.codeEdit, true);
+            this.spellChecker.SetShowSpellCheckMenu(this.codeEdit, true);
             this.codeEdit.Size = new System.Drawing.Size(354, 20);
-            this.aiva.SetSpellCheckerOptions(this.codeEdit, optionsSpelling5);
-            this.codeEdit.StyleController = this.aitt;
+            this.spellChecker.SetSpellCheckerOptions(this.codeEdit, optionsSpelling5);
+            this.codeEdit.StyleController = this.mainLayout;
             this.codeEdit.TabIndex = 5;
             // 
             // FeatureAuthorTextEdit
             // 
             this.numberEdit.Location = new System.Drawing.Point(104, 36);
             this.numberEdit.Name = "FeatureAuthorTextEdit";
-            this.aiva.SetShowSpellCheckMenu(this.numberEdit, true);
+            this.spellChecker.SetShowSpellCheckMenu(this.numberEdit, true);
             this.numberEdit.Size = new System.Drawing.Size(665, 20);
-            this.aiva.SetSpellCheckerOptions(this.numberEdit, optionsSpelling6);
-            this.numberEdit.StyleController = this.aitt;
+            this.spellChecker.SetSpellCheckerOptions(this.numberEdit, optionsSpelling6);
+            this.numberEdit.StyleController = this.mainLayout;
             this.numberEdit.TabIndex = 4;
             // 
             // FeatureDateTextEdit
             // 
             this.detailNameEdit.Location = new System.Drawing.Point(507, 36);
             this.detailNameEdit.Name = "FeatureDateTextEdit";
-            this.aiva.SetShowSpellCheckMenu(this.detailNameEdit, true);
+            this.spellChecker.SetShowSpellCheckMenu(this.detailNameEdit, true);
             this.detailNameEdit.Size = new System.Drawing.Size(262, 20);
-            this.aiva.SetSpellCheckerOptions(this.detailNameEdit, optionsSpelling7);
+            this.spellChecker.SetSpellCheckerOptions(this.detailNameEdit, optionsSpelling7);
             this.detailNameEdit.StyleController = this.detailsLayout;
             this.detailNameEdit.TabIndex = 11;
             // 
@@ -889,9 +889,9 @@ namespace TalroVan {
             // 
             this.detailCodeEdit.Location = new System.Drawing.Point(507, 60);
             this.detailCodeEdit.Name = "AuthorTextEdit";
-            this.aiva.SetShowSpellCheckMenu(this.detailCodeEdit, true);
+            this.spellChecker.SetShowSpellCheckMenu(this.detailCodeEdit, true);
             this.detailCodeEdit.Size = new System.Drawing.Size(262, 20);
-            this.aiva.SetSpellCheckerOptions(this.detailCodeEdit, optionsSpelling8);
+            this.spellChecker.SetSpellCheckerOptions(this.detailCodeEdit, optionsSpelling8);
             this.detailCodeEdit.StyleController = this.detailsLayout;
             this.detailCodeEdit.TabIndex = 9;
             // 
@@ -899,9 +899,9 @@ namespace TalroVan {
             // 
             this.detailPhoneEdit.Location = new System.Drawing.Point(87, 60);
             this.detailPhoneEdit.Name = "ProjectNotesTimeEdit";
-            this.aiva.SetShowSpellCheckMenu(this.detailPhoneEdit, true);
+            this.spellChecker.SetShowSpellCheckMenu(this.detailPhoneEdit, true);
             this.detailPhoneEdit.Size = new System.Drawing.Size(341, 20);
-            this.aiva.SetSpellCheckerOptions(this.detailPhoneEdit, optionsSpelling9);
+            this.spellChecker.SetSpellCheckerOptions(this.detailPhoneEdit, optionsSpelling9);
             this.detailPhoneEdit.StyleController = this.detailsLayout;
             this.detailPhoneEdit.TabIndex = 6;
             // 
@@ -909,9 +909,9 @@ namespace TalroVan {
             // 
             this.detailEmailEdit.Location = new System.Drawing.Point(87, 36);
             this.detailEmailEdit.Name = "ProjectNotesTextEdit";
-            this.aiva.SetShowSpellCheckMenu(this.detailEmailEdit, true);
+            this.spellChecker.SetShowSpellCheckMenu(this.detailEmailEdit, true);
             this.detailEmailEdit.Size = new System.Drawing.Size(341, 20);
-            this.aiva.SetSpellCheckerOptions(this.detailEmailEdit, optionsSpelling10);
+            this.spellChecker.SetSpellCheckerOptions(this.detailEmailEdit, optionsSpelling10);
             this.detailEmailEdit.StyleController = this.detailsLayout;
             this.detailEmailEdit.TabIndex = 5;
             // 
@@ -919,9 +919,9 @@ namespace TalroVan {
             // 
             this.detailNotesEdit.Location = new System.Drawing.Point(87, 12);
             this.detailNotesEdit.Name = "ProjectNotesTextEdit1";
-            this.aiva.SetShowSpellCheckMenu(this.detailNotesEdit, true);
+            this.spellChecker.SetShowSpellCheckMenu(this.detailNotesEdit, true);
             this.detailNotesEdit.Size = new System.Drawing.Size(682, 20);
-            this.aiva.SetSpellCheckerOptions(this.detailNotesEdit, optionsSpelling11);
+            this.spellChecker.SetSpellCheckerOptions(this.detailNotesEdit, optionsSpelling11);
             this.detailNotesEdit.StyleController = this.detailsLayout;
             this.detailNotesEdit.TabIndex = 4;
             // 
@@ -1014,18 +1014,18 @@ namespace TalroVan {
             // 
             // TextEdit3
             // 
-            this.aiys.Location = new System.Drawing.Point(92, 36);
-            this.aiys.Name = "TextEdit3";
-            this.aiva.SetShowSpellCheckMenu(this.aiys, true);
-            this.aiys.Size = new System.Drawing.Size(677, 20);
-            this.aiva.SetSpellCheckerOptions(this.aiys, optionsSpelling12);
-            this.aiys.StyleController = this.documentLayout;
-            this.aiys.TabIndex = 12;
+            this.documentTitleEdit.Location = new System.Drawing.Point(92, 36);
+            this.documentTitleEdit.Name = "TextEdit3";
+            this.spellChecker.SetShowSpellCheckMenu(this.documentTitleEdit, true);
+            this.documentTitleEdit.Size = new System.Drawing.Size(677, 20);
+            this.spellChecker.SetSpellCheckerOptions(this.documentTitleEdit, optionsSpelling12);
+            this.documentTitleEdit.StyleController = this.documentLayout;
+            this.documentTitleEdit.TabIndex = 12;
             // 
             // LayoutControl9
             // 
             this.documentLayout.AllowCustomizationMenu = false;
-            this.documentLayout.Controls.Add(this.aiys);
+            this.documentLayout.Controls.Add(this.documentTitleEdit);
             this.documentLayout.Controls.Add(this.documentBodyEditor);
             this.documentLayout.Controls.Add(this.documentSubjectEdit);
             this.documentLayout.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1042,13 +1042,13 @@ namespace TalroVan {
             // 
             this.documentBodyEditor.ActiveViewType = DevExpress.XtraRichEdit.RichEditViewType.Simple;
             this.documentBodyEditor.Location = new System.Drawing.Point(12, 76);
-            this.documentBodyEditor.MenuManager = this.aitv;
+            this.documentBodyEditor.MenuManager = this.ribbonControl;
             this.documentBodyEditor.Name = "RichEditControl3";
             this.documentBodyEditor.Options.HorizontalScrollbar.Visibility = DevExpress.XtraRichEdit.RichEditScrollbarVisibility.Hidden;
-            this.aiva.SetShowSpellCheckMenu(this.documentBodyEditor, false);
+            this.spellChecker.SetShowSpellCheckMenu(this.documentBodyEditor, false);
             this.documentBodyEditor.Size = new System.Drawing.Size(757, 316);
-            this.documentBodyEditor.SpellChecker = this.aiva;
-            this.aiva.SetSpellCheckerOptions(this.documentBodyEditor, optionsSpelling13);
+            this.documentBodyEditor.SpellChecker = this.spellChecker;
+            this.spellChecker.SetSpellCheckerOptions(this.documentBodyEditor, optionsSpelling13);
             this.documentBodyEditor.TabIndex = 11;
             this.documentBodyEditor.Enter += new System.EventHandler(this.ajch);
             // 
@@ -1056,9 +1056,9 @@ namespace TalroVan {
             // 
             this.documentSubjectEdit.Location = new System.Drawing.Point(92, 12);
             this.documentSubjectEdit.Name = "TextEdit2";
-            this.aiva.SetShowSpellCheckMenu(this.documentSubjectEdit, true);
+            this.spellChecker.SetShowSpellCheckMenu(this.documentSubjectEdit, true);
             this.documentSubjectEdit.Size = new System.Drawing.Size(677, 20);
-            this.aiva.SetSpellCheckerOptions(this.documentSubjectEdit, optionsSpelling14);
+            this.spellChecker.SetSpellCheckerOptions(this.documentSubjectEdit, optionsSpelling14);
             this.documentSubjectEdit.StyleController = this.documentLayout;
             this.documentSubjectEdit.TabIndex = 4;
             // 
@@ -1100,7 +1100,7 @@ namespace TalroVan {
             // 
             // LayoutControlItem12
             // 
-            this.documentSubjectItem.Control = this.aiys;
+            this.documentSubjectItem.Control = this.documentTitleEdit;
             this.documentSubjectItem.CustomizationFormText = "Result:";
             this.documentSubjectItem.Location = new System.Drawing.Point(0, 24);
             this.documentSubjectItem.Name = "LayoutControlItem12";
@@ -1112,58 +1112,58 @@ namespace TalroVan {
             // 
             // RichEditControl1
             // 
-            this.aizc.ActiveViewType = DevExpress.XtraRichEdit.RichEditViewType.Simple;
-            this.aizc.Location = new System.Drawing.Point(12, 52);
-            this.aizc.MenuManager = this.aitv;
-            this.aizc.Name = "RichEditControl1";
-            this.aizc.Options.HorizontalScrollbar.Visibility = DevExpress.XtraRichEdit.RichEditScrollbarVisibility.Hidden;
-            this.aiva.SetShowSpellCheckMenu(this.aizc, false);
-            this.aizc.Size = new System.Drawing.Size(753, 313);
-            this.aizc.SpellChecker = this.aiva;
-            this.aiva.SetSpellCheckerOptions(this.aizc, optionsSpelling15);
-            this.aizc.TabIndex = 12;
-            this.aizc.Enter += new System.EventHandler(this.ajci);
+            this.attachmentsEditor.ActiveViewType = DevExpress.XtraRichEdit.RichEditViewType.Simple;
+            this.attachmentsEditor.Location = new System.Drawing.Point(12, 52);
+            this.attachmentsEditor.MenuManager = this.ribbonControl;
+            this.attachmentsEditor.Name = "RichEditControl1";
+            this.attachmentsEditor.Options.HorizontalScrollbar.Visibility = DevExpress.XtraRichEdit.RichEditScrollbarVisibility.Hidden;
+            this.spellChecker.SetShowSpellCheckMenu(this.attachmentsEditor, false);
+            this.attachmentsEditor.Size = new System.Drawing.Size(753, 313);
+            this.attachmentsEditor.SpellChecker = this.spellChecker;
+            this.spellChecker.SetSpellCheckerOptions(this.attachmentsEditor, optionsSpelling15);
+            this.attachmentsEditor.TabIndex = 12;
+            this.attachmentsEditor.Enter += new System.EventHandler(this.ajci);
             // 
             // TextEdit15
             // 
-            this.aizd.Location = new System.Drawing.Point(192, 12);
-            this.aizd.Name = "TextEdit15";
-            this.aiva.SetShowSpellCheckMenu(this.aizd, true);
-            this.aizd.Size = new System.Drawing.Size(573, 20);
-            this.aiva.SetSpellCheckerOptions(this.aizd, optionsSpelling16);
-            this.aizd.StyleController = this.attachmentsLayout;
-            this.aizd.TabIndex = 5;
+            this.attachmentsTitleEdit.Location = new System.Drawing.Point(192, 12);
+            this.attachmentsTitleEdit.Name = "TextEdit15";
+            this.spellChecker.SetShowSpellCheckMenu(this.attachmentsTitleEdit, true);
+            this.attachmentsTitleEdit.Size = new System.Drawing.Size(573, 20);
+            this.spellChecker.SetSpellCheckerOptions(this.attachmentsTitleEdit, optionsSpelling16);
+            this.attachmentsTitleEdit.StyleController = this.attachmentsLayout;
+            this.attachmentsTitleEdit.TabIndex = 5;
             // 
             // LayoutControl7
             // 
             this.attachmentsLayout.AllowCustomizationMenu = false;
-            this.attachmentsLayout.Controls.Add(this.aizc);
-            this.attachmentsLayout.Controls.Add(this.aizd);
+            this.attachmentsLayout.Controls.Add(this.attachmentsEditor);
+            this.attachmentsLayout.Controls.Add(this.attachmentsTitleEdit);
             this.attachmentsLayout.Dock = System.Windows.Forms.DockStyle.Fill;
             this.attachmentsLayout.Location = new System.Drawing.Point(2, 25);
             this.attachmentsLayout.Name = "LayoutControl7";
             this.attachmentsLayout.OptionsView.AllowHotTrack = true;
             this.attachmentsLayout.OptionsView.DrawItemBorders = true;
-            this.attachmentsLayout.Root = this.aize;
+            this.attachmentsLayout.Root = this.attachmentsLayoutGroup;
             this.attachmentsLayout.Size = new System.Drawing.Size(777, 377);
             this.attachmentsLayout.TabIndex = 0;
             this.attachmentsLayout.Text = "LayoutControl7";
             // 
             // LayoutControlGroup1
             // 
-            this.aize.CustomizationFormText = "LayoutControlGroup1";
-            this.aize.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.attachmentsLayoutGroup.CustomizationFormText = "LayoutControlGroup1";
+            this.attachmentsLayoutGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.attachmentsEditorItem,
-            this.aizg});
-            this.aize.Location = new System.Drawing.Point(0, 0);
-            this.aize.Name = "LayoutControlGroup1";
-            this.aize.Size = new System.Drawing.Size(777, 377);
-            this.aize.Text = "LayoutControlGroup1";
-            this.aize.TextVisible = false;
+            this.attachmentsTitleItem});
+            this.attachmentsLayoutGroup.Location = new System.Drawing.Point(0, 0);
+            this.attachmentsLayoutGroup.Name = "LayoutControlGroup1";
+            this.attachmentsLayoutGroup.Size = new System.Drawing.Size(777, 377);
+            this.attachmentsLayoutGroup.Text = "LayoutControlGroup1";
+            this.attachmentsLayoutGroup.TextVisible = false;
             // 
             // LayoutControlItem10
             // 
-            this.attachmentsEditorItem.Control = this.aizd;
+            this.attachmentsEditorItem.Control = this.attachmentsTitleEdit;
             this.attachmentsEditorItem.CustomizationFormText = "New Column caption:";
             this.attachmentsEditorItem.Location = new System.Drawing.Point(0, 0);
             this.attachmentsEditorItem.Name = "LayoutControlItem1";
@@ -1175,28 +1175,28 @@ namespace TalroVan {
             // 
             // LayoutControlItem11
             // 
-            this.aizg.Control = this.aizc;
-            this.aizg.CustomizationFormText = "New Column description:";
-            this.aizg.Location = new System.Drawing.Point(0, 24);
-            this.aizg.Name = "LayoutControlItem11";
-            this.aizg.Size = new System.Drawing.Size(757, 333);
-            this.aizg.Text = "New Column description:";
-            this.aizg.TextLocation = DevExpress.Utils.Locations.Top;
-            this.aizg.TextSize = new System.Drawing.Size(231, 13);
+            this.attachmentsTitleItem.Control = this.attachmentsEditor;
+            this.attachmentsTitleItem.CustomizationFormText = "New Column description:";
+            this.attachmentsTitleItem.Location = new System.Drawing.Point(0, 24);
+            this.attachmentsTitleItem.Name = "LayoutControlItem11";
+            this.attachmentsTitleItem.Size = new System.Drawing.Size(757, 333);
+            this.attachmentsTitleItem.Text = "New Column description:";
+            this.attachmentsTitleItem.TextLocation = DevExpress.Utils.Locations.Top;
+            this.attachmentsTitleItem.TextSize = new System.Drawing.Size(231, 13);
             // 
             // RichEditControl2
             // 
-            this.aizk.ActiveViewType = DevExpress.XtraRichEdit.RichEditViewType.Simple;
-            this.aizk.Location = new System.Drawing.Point(12, 100);
-            this.aizk.MenuManager = this.aitv;
-            this.aizk.Name = "RichEditControl2";
-            this.aizk.Options.HorizontalScrollbar.Visibility = DevExpress.XtraRichEdit.RichEditScrollbarVisibility.Hidden;
-            this.aiva.SetShowSpellCheckMenu(this.aizk, false);
-            this.aizk.Size = new System.Drawing.Size(757, 292);
-            this.aizk.SpellChecker = this.aiva;
-            this.aiva.SetSpellCheckerOptions(this.aizk, optionsSpelling17);
-            this.aizk.TabIndex = 12;
-            this.aizk.Enter += new System.EventHandler(this.ajcj);
+            this.scheduleNotesEditor.ActiveViewType = DevExpress.XtraRichEdit.RichEditViewType.Simple;
+            this.scheduleNotesEditor.Location = new System.Drawing.Point(12, 100);
+            this.scheduleNotesEditor.MenuManager = this.ribbonControl;
+            this.scheduleNotesEditor.Name = "RichEditControl2";
+            this.scheduleNotesEditor.Options.HorizontalScrollbar.Visibility = DevExpress.XtraRichEdit.RichEditScrollbarVisibility.Hidden;
+            this.spellChecker.SetShowSpellCheckMenu(this.scheduleNotesEditor, false);
+            this.scheduleNotesEditor.Size = new System.Drawing.Size(757, 292);
+            this.scheduleNotesEditor.SpellChecker = this.spellChecker;
+            this.spellChecker.SetSpellCheckerOptions(this.scheduleNotesEditor, optionsSpelling17);
+            this.scheduleNotesEditor.TabIndex = 12;
+            this.scheduleNotesEditor.Enter += new System.EventHandler(this.ajcj);
             // 
             // ChangeFontColorItem1
             // 
@@ -1207,27 +1207,27 @@ namespace TalroVan {
             // 
             // ChangeFontBackColorItem1
             // 
-            this.aivc.Glyph = ((System.Drawing.Image)(resources.GetObject("aivc.Glyph")));
-            this.aivc.Id = 124;
-            this.aivc.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivc.LargeGlyph")));
-            this.aivc.Name = "ChangeFontBackColorItem1";
-            this.aivc.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
+            this.changeFontBackColorCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivc.Glyph")));
+            this.changeFontBackColorCommand.Id = 124;
+            this.changeFontBackColorCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivc.LargeGlyph")));
+            this.changeFontBackColorCommand.Name = "ChangeFontBackColorItem1";
+            this.changeFontBackColorCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
             // 
             // ToggleFontBoldItem1
             // 
-            this.aivd.Glyph = ((System.Drawing.Image)(resources.GetObject("aivd.Glyph")));
-            this.aivd.Id = 125;
-            this.aivd.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivd.LargeGlyph")));
-            this.aivd.Name = "ToggleFontBoldItem1";
-            this.aivd.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
+            this.toggleBoldCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivd.Glyph")));
+            this.toggleBoldCommand.Id = 125;
+            this.toggleBoldCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivd.LargeGlyph")));
+            this.toggleBoldCommand.Name = "ToggleFontBoldItem1";
+            this.toggleBoldCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
             // 
             // ToggleFontItalicItem1
             // 
-            this.aive.Glyph = ((System.Drawing.Image)(resources.GetObject("aive.Glyph")));
-            this.aive.Id = 126;
-            this.aive.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aive.LargeGlyph")));
-            this.aive.Name = "ToggleFontItalicItem1";
-            this.aive.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
+            this.toggleItalicCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aive.Glyph")));
+            this.toggleItalicCommand.Id = 126;
+            this.toggleItalicCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aive.LargeGlyph")));
+            this.toggleItalicCommand.Name = "ToggleFontItalicItem1";
+            this.toggleItalicCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
             // 
             // ToggleFontUnderlineItem1
             // 
@@ -1239,10 +1239,10 @@ namespace TalroVan {
             // 
             // ToggleFontDoubleUnderlineItem1
             // 
-            this.aivg.Glyph = ((System.Drawing.Image)(resources.GetObject("aivg.Glyph")));
-            this.aivg.Id = 128;
-            this.aivg.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivg.LargeGlyph")));
-            this.aivg.Name = "ToggleFontDoubleUnderlineItem1";
+            this.toggleDoubleUnderlineCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivg.Glyph")));
+            this.toggleDoubleUnderlineCommand.Id = 128;
+            this.toggleDoubleUnderlineCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivg.LargeGlyph")));
+            this.toggleDoubleUnderlineCommand.Name = "ToggleFontDoubleUnderlineItem1";
             // 
             // ToggleFontStrikeoutItem1
             // 
@@ -1254,10 +1254,10 @@ namespace TalroVan {
             // 
             // ToggleFontDoubleStrikeoutItem1
             // 
-            this.aivi.Glyph = ((System.Drawing.Image)(resources.GetObject("aivi.Glyph")));
-            this.aivi.Id = 130;
-            this.aivi.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivi.LargeGlyph")));
-            this.aivi.Name = "ToggleFontDoubleStrikeoutItem1";
+            this.toggleDoubleStrikeoutCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivi.Glyph")));
+            this.toggleDoubleStrikeoutCommand.Id = 130;
+            this.toggleDoubleStrikeoutCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivi.LargeGlyph")));
+            this.toggleDoubleStrikeoutCommand.Name = "ToggleFontDoubleStrikeoutItem1";
             // 
             // ToggleFontSuperscriptItem1
             // 
@@ -1269,25 +1269,25 @@ namespace TalroVan {
             // 
             // ToggleFontSubscriptItem1
             // 
-            this.aivk.Glyph = ((System.Drawing.Image)(resources.GetObject("aivk.Glyph")));
-            this.aivk.Id = 132;
-            this.aivk.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivk.LargeGlyph")));
-            this.aivk.Name = "ToggleFontSubscriptItem1";
-            this.aivk.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
+            this.toggleSubscriptCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivk.Glyph")));
+            this.toggleSubscriptCommand.Id = 132;
+            this.toggleSubscriptCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivk.LargeGlyph")));
+            this.toggleSubscriptCommand.Name = "ToggleFontSubscriptItem1";
+            this.toggleSubscriptCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
             // 
             // FontSizeIncreaseItem1
             // 
-            this.aivl.Glyph = ((System.Drawing.Image)(resources.GetObject("aivl.Glyph")));
-            this.aivl.Id = 133;
-            this.aivl.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivl.LargeGlyph")));
-            this.aivl.Name = "FontSizeIncreaseItem1";
+            this.fontSizeIncreaseCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivl.Glyph")));
+            this.fontSizeIncreaseCommand.Id = 133;
+            this.fontSizeIncreaseCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivl.LargeGlyph")));
+            this.fontSizeIncreaseCommand.Name = "FontSizeIncreaseItem1";
             // 
             // FontSizeDecreaseItem1
             // 
-            this.aivm.Glyph = ((System.Drawing.Image)(resources.GetObject("aivm.Glyph")));
-            this.aivm.Id = 134;
-            this.aivm.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivm.LargeGlyph")));
-            this.aivm.Name = "FontSizeDecreaseItem1";
+            this.fontSizeDecreaseCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivm.Glyph")));
+            this.fontSizeDecreaseCommand.Id = 134;
+            this.fontSizeDecreaseCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivm.LargeGlyph")));
+            this.fontSizeDecreaseCommand.Name = "FontSizeDecreaseItem1";
             // 
             // ShowFontFormItem1
             // 
@@ -1300,25 +1300,25 @@ namespace TalroVan {
             // 
             // BarButtonGroup5
             // 
-            this.aivo.Caption = "BarButtonGroup5";
-            this.aivo.Id = 136;
-            this.aivo.ItemLinks.Add(this.showFontFormCommand);
-            this.aivo.ItemLinks.Add(this.aivc);
-            this.aivo.ItemLinks.Add(this.aivd);
-            this.aivo.ItemLinks.Add(this.aive);
-            this.aivo.ItemLinks.Add(this.toggleUnderlineCommand);
-            this.aivo.ItemLinks.Add(this.toggleStrikeoutCommand);
-            this.aivo.ItemLinks.Add(this.toggleSuperscriptCommand);
-            this.aivo.ItemLinks.Add(this.aivk);
-            this.aivo.Name = "BarButtonGroup5";
+            this.fontButtonGroup.Caption = "BarButtonGroup5";
+            this.fontButtonGroup.Id = 136;
+            this.fontButtonGroup.ItemLinks.Add(this.showFontFormCommand);
+            this.fontButtonGroup.ItemLinks.Add(this.changeFontBackColorCommand);
+            this.fontButtonGroup.ItemLinks.Add(this.toggleBoldCommand);
+            this.fontButtonGroup.ItemLinks.Add(this.toggleItalicCommand);
+            this.fontButtonGroup.ItemLinks.Add(this.toggleUnderlineCommand);
+            this.fontButtonGroup.ItemLinks.Add(this.toggleStrikeoutCommand);
+            this.fontButtonGroup.ItemLinks.Add(this.toggleSuperscriptCommand);
+            this.fontButtonGroup.ItemLinks.Add(this.toggleSubscriptCommand);
+            this.fontButtonGroup.Name = "BarButtonGroup5";
             // 
             // CutItem1
             // 
-            this.aivp.Glyph = ((System.Drawing.Image)(resources.GetObject("aivp.Glyph")));
-            this.aivp.Id = 138;
-            this.aivp.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivp.LargeGlyph")));
-            this.aivp.Name = "CutItem1";
-            this.aivp.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
+            this.cutCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivp.Glyph")));
+            this.cutCommand.Id = 138;
+            this.cutCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivp.LargeGlyph")));
+            this.cutCommand.Name = "CutItem1";
+            this.cutCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
             // 
             // CopyItem1
             // 
@@ -1330,27 +1330,27 @@ namespace TalroVan {
             // 
             // PasteItem1
             // 
-            this.aivr.Glyph = ((System.Drawing.Image)(resources.GetObject("aivr.Glyph")));
-            this.aivr.Id = 140;
-            this.aivr.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivr.LargeGlyph")));
-            this.aivr.Name = "PasteItem1";
-            this.aivr.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
+            this.pasteCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivr.Glyph")));
+            this.pasteCommand.Id = 140;
+            this.pasteCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivr.LargeGlyph")));
+            this.pasteCommand.Name = "PasteItem1";
+            this.pasteCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
             // 
             // ToggleParagraphAlignmentLeftItem1
             // 
-            this.aivs.Glyph = ((System.Drawing.Image)(resources.GetObject("aivs.Glyph")));
-            this.aivs.Id = 141;
-            this.aivs.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivs.LargeGlyph")));
-            this.aivs.Name = "ToggleParagraphAlignmentLeftItem1";
-            this.aivs.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
+            this.alignLeftCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivs.Glyph")));
+            this.alignLeftCommand.Id = 141;
+            this.alignLeftCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivs.LargeGlyph")));
+            this.alignLeftCommand.Name = "ToggleParagraphAlignmentLeftItem1";
+            this.alignLeftCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
             // 
             // ToggleParagraphAlignmentCenterItem1
             // 
-            this.aivt.Glyph = ((System.Drawing.Image)(resources.GetObject("aivt.Glyph")));
-            this.aivt.Id = 142;
-            this.aivt.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivt.LargeGlyph")));
-            this.aivt.Name = "ToggleParagraphAlignmentCenterItem1";
-            this.aivt.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
+            this.alignCenterCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivt.Glyph")));
+            this.alignCenterCommand.Id = 142;
+            this.alignCenterCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivt.LargeGlyph")));
+            this.alignCenterCommand.Name = "ToggleParagraphAlignmentCenterItem1";
+            this.alignCenterCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
             // 
             // ToggleParagraphAlignmentRightItem1
             // 
@@ -1385,11 +1385,11 @@ namespace TalroVan {
             // 
             // ToggleMultiLevelListItem1
             // 
-            this.aivy.Glyph = ((System.Drawing.Image)(resources.GetObject("aivy.Glyph")));
-            this.aivy.Id = 147;
-            this.aivy.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivy.LargeGlyph")));
-            this.aivy.Name = "ToggleMultiLevelListItem1";
-            this.aivy.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
+            this.multiLevelListCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aivy.Glyph")));
+            this.multiLevelListCommand.Id = 147;
+            this.multiLevelListCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aivy.LargeGlyph")));
+            this.multiLevelListCommand.Name = "ToggleMultiLevelListItem1";
+            this.multiLevelListCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
             // 
             // DecreaseIndentItem1
             // 
@@ -1429,11 +1429,11 @@ namespace TalroVan {
             // 
             // FileOpenItem1
             // 
-            this.aiwe.Glyph = ((System.Drawing.Image)(resources.GetObject("aiwe.Glyph")));
-            this.aiwe.Id = 153;
-            this.aiwe.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aiwe.LargeGlyph")));
-            this.aiwe.Name = "FileOpenItem1";
-            this.aiwe.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
+            this.openFileCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aiwe.Glyph")));
+            this.openFileCommand.Id = 153;
+            this.openFileCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aiwe.LargeGlyph")));
+            this.openFileCommand.Name = "FileOpenItem1";
+            this.openFileCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
             // 
             // FileSaveItem1
             // 
@@ -1633,9 +1633,9 @@ namespace TalroVan {
             this.editGroup,
             this.fontGroup,
             this.clipboardGroup,
-            this.aixa,
+            this.paragraphGroup,
             this.commonGroup,
-            this.aixc});
+            this.actionsGroup});
             this.homeRibbonPage.Name = "HomeRibbonPage1";
             // 
             // RibbonPageGroup5
@@ -1667,30 +1667,30 @@ namespace TalroVan {
             // 
             this.fontGroup.ItemLinks.Add(this.changeFontNameCommand, false, string.Empty, string.Empty, true);
             this.fontGroup.ItemLinks.Add(this.changeFontSizeCommand, false, string.Empty, string.Empty, true);
-            this.fontGroup.ItemLinks.Add(this.aivo);
+            this.fontGroup.ItemLinks.Add(this.fontButtonGroup);
             this.fontGroup.Name = "FontRibbonGalleryItem1RibbonPageGroup";
             this.fontGroup.RichEditControl = this.documentEditor;
             this.fontGroup.ShowCaptionButtonMode = DevExpress.XtraBars.Commands.Ribbon.ShowCaptionButtonMode.ShowAssignedCommands;
             // 
             // ClipboardRibbonPageGroup1
             // 
-            this.clipboardGroup.ItemLinks.Add(this.aivp);
+            this.clipboardGroup.ItemLinks.Add(this.cutCommand);
             this.clipboardGroup.ItemLinks.Add(this.copyCommand);
-            this.clipboardGroup.ItemLinks.Add(this.aivr);
+            this.clipboardGroup.ItemLinks.Add(this.pasteCommand);
             this.clipboardGroup.Name = "ClipboardRibbonPageGroup1";
             this.clipboardGroup.RichEditControl = this.documentEditor;
             // 
             // ParagraphRibbonPageGroup1
             // 
-            this.aixa.ItemLinks.Add(this.aivs);
-            this.aixa.ItemLinks.Add(this.aivt);
-            this.aixa.ItemLinks.Add(this.alignJustifyCommand);
-            this.aixa.ItemLinks.Add(this.numberingListCommand);
-            this.aixa.ItemLinks.Add(this.bulletedListCommand);
-            this.aixa.ItemLinks.Add(this.aivy);
-            this.aixa.Name = "ParagraphRibbonPageGroup1";
-            this.aixa.RichEditControl = this.documentEditor;
-            this.aixa.ShowCaptionButtonMode = DevExpress.XtraBars.Commands.Ribbon.ShowCaptionButtonMode.ShowAssignedCommands;
+            this.paragraphGroup.ItemLinks.Add(this.alignLeftCommand);
+            this.paragraphGroup.ItemLinks.Add(this.alignCenterCommand);
+            this.paragraphGroup.ItemLinks.Add(this.alignJustifyCommand);
+            this.paragraphGroup.ItemLinks.Add(this.numberingListCommand);
+            this.paragraphGroup.ItemLinks.Add(this.bulletedListCommand);
+            this.paragraphGroup.ItemLinks.Add(this.multiLevelListCommand);
+            this.paragraphGroup.Name = "ParagraphRibbonPageGroup1";
+            this.paragraphGroup.RichEditControl = this.documentEditor;
+            this.paragraphGroup.ShowCaptionButtonMode = DevExpress.XtraBars.Commands.Ribbon.ShowCaptionButtonMode.ShowAssignedCommands;
             // 
             // CommonRibbonPageGroup1
             // 
@@ -1698,32 +1698,32 @@ namespace TalroVan {
             this.commonGroup.ItemLinks.Add(this.replaceCommand);
             this.commonGroup.ItemLinks.Add(this.saveButton);
             this.commonGroup.ItemLinks.Add(this.saveFileCommand);
-            this.commonGroup.ItemLinks.Add(this.aiwe);
+            this.commonGroup.ItemLinks.Add(this.openFileCommand);
             this.commonGroup.ItemLinks.Add(this.printCommand);
             this.commonGroup.Name = "CommonRibbonPageGroup1";
             this.commonGroup.RichEditControl = this.documentEditor;
             // 
             // RibbonPageGroup10
             // 
-            this.aixc.ItemLinks.Add(this.aiul);
-            this.aixc.Name = "RibbonPageGroup10";
-            this.aixc.ShowCaptionButton = false;
-            this.aixc.Text = "RibbonPageGroup10";
+            this.actionsGroup.ItemLinks.Add(this.importButton);
+            this.actionsGroup.Name = "RibbonPageGroup10";
+            this.actionsGroup.ShowCaptionButton = false;
+            this.actionsGroup.Text = "RibbonPageGroup10";
             // 
             // RepositoryItemFontEdit1
             // 
-            this.aixd.AutoHeight = false;
-            this.aixd.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.headerFontRepository.AutoHeight = false;
+            this.headerFontRepository.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.aixd.Name = "RepositoryItemFontEdit1";
+            this.headerFontRepository.Name = "RepositoryItemFontEdit1";
             // 
             // RepositoryItemRichEditFontSizeEdit1
             // 
-            this.aixe.AutoHeight = false;
-            this.aixe.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.headerFontSizeRepository.AutoHeight = false;
+            this.headerFontSizeRepository.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.aixe.Control = null;
-            this.aixe.Items.AddRange(new object[] {
+            this.headerFontSizeRepository.Control = null;
+            this.headerFontSizeRepository.Items.AddRange(new object[] {
             8,
             9,
             10,
@@ -1740,7 +1740,7 @@ namespace TalroVan {
             36,
             48,
             72});
-            this.aixe.Name = "RepositoryItemRichEditFontSizeEdit1";
+            this.headerFontSizeRepository.Name = "RepositoryItemRichEditFontSizeEdit1";
             // 
             // RepositoryItemFontEdit2
             // 
@@ -1751,11 +1751,11 @@ namespace TalroVan {
             // 
             // RepositoryItemRichEditFontSizeEdit2
             // 
-            this.aixg.AutoHeight = false;
-            this.aixg.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.bodyFontSizeRepository.AutoHeight = false;
+            this.bodyFontSizeRepository.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.aixg.Control = null;
-            this.aixg.Items.AddRange(new object[] {
+            this.bodyFontSizeRepository.Control = null;
+            this.bodyFontSizeRepository.Items.AddRange(new object[] {
             8,
             9,
             10,
@@ -1772,7 +1772,7 @@ namespace TalroVan {
             36,
             48,
             72});
-            this.aixg.Name = "RepositoryItemRichEditFontSizeEdit2";
+            this.bodyFontSizeRepository.Name = "RepositoryItemRichEditFontSizeEdit2";
             // 
             // RepositoryItemFontEdit3
             // 
@@ -1783,11 +1783,11 @@ namespace TalroVan {
             // 
             // RepositoryItemRichEditFontSizeEdit3
             // 
-            this.aixi.AutoHeight = false;
-            this.aixi.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.footerFontSizeRepository.AutoHeight = false;
+            this.footerFontSizeRepository.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.aixi.Control = null;
-            this.aixi.Name = "RepositoryItemRichEditFontSizeEdit3";
+            this.footerFontSizeRepository.Control = null;
+            this.footerFontSizeRepository.Name = "RepositoryItemRichEditFontSizeEdit3";
             // 
             // People
             // 
@@ -1799,7 +1799,7 @@ namespace TalroVan {
             this.categoriesCheckedEdit.Properties.DisplayMember = "PeopleInPeopleInProjectsCollection->People.Name";
             this.categoriesCheckedEdit.Properties.SelectAllItemVisible = false;
             this.categoriesCheckedEdit.Size = new System.Drawing.Size(207, 20);
-            this.categoriesCheckedEdit.StyleController = this.aitt;
+            this.categoriesCheckedEdit.StyleController = this.mainLayout;
             this.categoriesCheckedEdit.TabIndex = 12;
             this.categoriesCollection.ObjectType = typeof(PeopleInProject);
             // 
@@ -1815,7 +1815,7 @@ namespace TalroVan {
     "";
             this.tagsCheckedEdit.Properties.SelectAllItemVisible = false;
             this.tagsCheckedEdit.Size = new System.Drawing.Size(354, 20);
-            this.tagsCheckedEdit.StyleController = this.aitt;
+            this.tagsCheckedEdit.StyleController = this.mainLayout;
             this.tagsCheckedEdit.TabIndex = 12;
             // 
             // NotesTimeEdit
@@ -1826,54 +1826,54 @@ namespace TalroVan {
             this.timeEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.timeEdit.Size = new System.Drawing.Size(207, 20);
-            this.timeEdit.StyleController = this.aitt;
+            this.timeEdit.StyleController = this.mainLayout;
             this.timeEdit.TabIndex = 7;
             // 
             // NotesDateTextEdit
             // 
-            this.aixp.EditValue = null;
-            this.aixp.Location = new System.Drawing.Point(104, 84);
-            this.aixp.Name = "NotesDateTextEdit";
-            this.aixp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.dateEdit.EditValue = null;
+            this.dateEdit.Location = new System.Drawing.Point(104, 84);
+            this.dateEdit.Name = "NotesDateTextEdit";
+            this.dateEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.aixp.Properties.Mask.EditMask = "g";
-            this.aixp.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
-            this.aixp.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.dateEdit.Properties.Mask.EditMask = "g";
+            this.dateEdit.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.dateEdit.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.aixp.Size = new System.Drawing.Size(354, 20);
-            this.aixp.StyleController = this.aitt;
-            this.aixp.TabIndex = 6;
+            this.dateEdit.Size = new System.Drawing.Size(354, 20);
+            this.dateEdit.StyleController = this.mainLayout;
+            this.dateEdit.TabIndex = 6;
             // 
             // LayoutControlGroup1
             // 
-            this.aixs.CustomizationFormText = "Root";
-            this.aixs.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.aixt,
+            this.generalGroup.CustomizationFormText = "Root";
+            this.generalGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.nameItem,
             this.codeItem,
             this.numberItem,
             this.dateItem,
-            this.aixx,
-            this.aixy,
+            this.timeItem,
+            this.categoriesItem,
             this.tagsItem,
             this.descriptionItem,
             this.notesItem});
-            this.aixs.Location = new System.Drawing.Point(0, 0);
-            this.aixs.Name = "Root";
-            this.aixs.Size = new System.Drawing.Size(781, 404);
-            this.aixs.Text = "Root";
-            this.aixs.TextVisible = false;
+            this.generalGroup.Location = new System.Drawing.Point(0, 0);
+            this.generalGroup.Name = "Root";
+            this.generalGroup.Size = new System.Drawing.Size(781, 404);
+            this.generalGroup.Text = "Root";
+            this.generalGroup.TextVisible = false;
             // 
             // LayoutControlItem7
             // 
-            this.aixt.Control = this.numberEdit;
-            this.aixt.CustomizationFormText = "Feature author:";
-            this.aixt.Location = new System.Drawing.Point(0, 24);
-            this.aixt.Name = "LayoutControlItem7";
-            this.aixt.Size = new System.Drawing.Size(761, 24);
-            this.aixt.Text = "Feature author:";
-            this.aixt.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.aixt.TextSize = new System.Drawing.Size(87, 13);
-            this.aixt.TextToControlDistance = 5;
+            this.nameItem.Control = this.numberEdit;
+            this.nameItem.CustomizationFormText = "Feature author:";
+            this.nameItem.Location = new System.Drawing.Point(0, 24);
+            this.nameItem.Name = "LayoutControlItem7";
+            this.nameItem.Size = new System.Drawing.Size(761, 24);
+            this.nameItem.Text = "Feature author:";
+            this.nameItem.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.nameItem.TextSize = new System.Drawing.Size(87, 13);
+            this.nameItem.TextToControlDistance = 5;
             // 
             // LayoutControlItem3
             // 
@@ -1889,7 +1889,7 @@ namespace TalroVan {
             // 
             // LayoutControlItem5
             // 
-            this.numberItem.Control = this.aixp;
+            this.numberItem.Control = this.dateEdit;
             this.numberItem.CustomizationFormText = "Notes date:";
             this.numberItem.Location = new System.Drawing.Point(0, 72);
             this.numberItem.Name = "LayoutControlItem5";
@@ -1913,26 +1913,26 @@ namespace TalroVan {
             // 
             // LayoutControlItem4
             // 
-            this.aixx.Control = this.descriptionEditor;
-            this.aixx.CustomizationFormText = "Discussion notes:";
-            this.aixx.Location = new System.Drawing.Point(0, 120);
-            this.aixx.Name = "LayoutControlItem4";
-            this.aixx.Size = new System.Drawing.Size(761, 264);
-            this.aixx.Text = "Discussion notes:";
-            this.aixx.TextLocation = DevExpress.Utils.Locations.Top;
-            this.aixx.TextSize = new System.Drawing.Size(77, 13);
+            this.timeItem.Control = this.descriptionEditor;
+            this.timeItem.CustomizationFormText = "Discussion notes:";
+            this.timeItem.Location = new System.Drawing.Point(0, 120);
+            this.timeItem.Name = "LayoutControlItem4";
+            this.timeItem.Size = new System.Drawing.Size(761, 264);
+            this.timeItem.Text = "Discussion notes:";
+            this.timeItem.TextLocation = DevExpress.Utils.Locations.Top;
+            this.timeItem.TextSize = new System.Drawing.Size(77, 13);
             // 
             // LayoutControlItem9
             // 
-            this.aixy.Control = this.aixm;
-            this.aixy.CustomizationFormText = "Notes:";
-            this.aixy.Location = new System.Drawing.Point(450, 48);
-            this.aixy.Name = "LayoutControlItem9";
-            this.aixy.Size = new System.Drawing.Size(311, 24);
-            this.aixy.Text = "Notes:";
-            this.aixy.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
-            this.aixy.TextSize = new System.Drawing.Size(95, 20);
-            this.aixy.TextToControlDistance = 5;
+            this.categoriesItem.Control = this.referenceEdit;
+            this.categoriesItem.CustomizationFormText = "Notes:";
+            this.categoriesItem.Location = new System.Drawing.Point(450, 48);
+            this.categoriesItem.Name = "LayoutControlItem9";
+            this.categoriesItem.Size = new System.Drawing.Size(311, 24);
+            this.categoriesItem.Text = "Notes:";
+            this.categoriesItem.TextAlignMode = DevExpress.XtraLayout.TextAlignModeItem.CustomSize;
+            this.categoriesItem.TextSize = new System.Drawing.Size(95, 20);
+            this.categoriesItem.TextToControlDistance = 5;
             // 
             // LayoutControlItem6
             // 
@@ -1960,7 +1960,7 @@ namespace TalroVan {
             // 
             // LayoutControlItem3
             // 
-            this.notesItem.Control = this.aitu;
+            this.notesItem.Control = this.nameEdit;
             this.notesItem.CustomizationFormText = "Feature name:";
             this.notesItem.Location = new System.Drawing.Point(0, 0);
             this.notesItem.Name = "LayoutControlItem3";
@@ -1986,44 +1986,44 @@ namespace TalroVan {
             // 
             // Tab145
             // 
-            this.fourthTabPage.Controls.Add(this.aiza);
+            this.fourthTabPage.Controls.Add(this.attachmentsGroupControl);
             this.fourthTabPage.Name = "Tab145";
             this.fourthTabPage.Size = new System.Drawing.Size(781, 404);
             this.fourthTabPage.Text = "Miscellaneous";
-            this.aiza.AppearanceCaption.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Italic);
-            this.aiza.AppearanceCaption.Options.UseFont = true;
-            this.aiza.Controls.Add(this.attachmentsLayout);
-            this.aiza.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.aiza.Location = new System.Drawing.Point(0, 0);
-            this.aiza.Name = "GroupControl1";
-            this.aiza.Size = new System.Drawing.Size(781, 404);
-            this.aiza.TabIndex = 0;
-            this.aiza.Text = "In this section it is designed to hold a miscellaneous notes (between others). A" +
+            this.attachmentsGroupControl.AppearanceCaption.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Italic);
+            this.attachmentsGroupControl.AppearanceCaption.Options.UseFont = true;
+            this.attachmentsGroupControl.Controls.Add(this.attachmentsLayout);
+            this.attachmentsGroupControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.attachmentsGroupControl.Location = new System.Drawing.Point(0, 0);
+            this.attachmentsGroupControl.Name = "GroupControl1";
+            this.attachmentsGroupControl.Size = new System.Drawing.Size(781, 404);
+            this.attachmentsGroupControl.TabIndex = 0;
+            this.attachmentsGroupControl.Text = "In this section it is designed to hold a miscellaneous notes (between others). A" +
     "s an example, the application opportunities are touched upon here.";
             // 
             // Tab174
             // 
-            this.aizh.Controls.Add(this.aizi);
-            this.aizh.Name = "Tab174";
-            this.aizh.Size = new System.Drawing.Size(781, 404);
-            this.aizh.Text = "Class settings";
+            this.fifthTabPage.Controls.Add(this.scheduleLayout);
+            this.fifthTabPage.Name = "Tab174";
+            this.fifthTabPage.Size = new System.Drawing.Size(781, 404);
+            this.fifthTabPage.Text = "Class settings";
             // 
             // LayoutControl6
             // 
-            this.aizi.AllowCustomizationMenu = false;
-            this.aizi.Controls.Add(this.scheduleTypeCombo);
-            this.aizi.Controls.Add(this.aizk);
-            this.aizi.Controls.Add(this.aizl);
-            this.aizi.Controls.Add(this.scheduleCountEdit);
-            this.aizi.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.aizi.Location = new System.Drawing.Point(0, 0);
-            this.aizi.Name = "LayoutControl6";
-            this.aizi.OptionsView.AllowHotTrack = true;
-            this.aizi.OptionsView.DrawItemBorders = true;
-            this.aizi.Root = this.aizn;
-            this.aizi.Size = new System.Drawing.Size(781, 404);
-            this.aizi.TabIndex = 0;
-            this.aizi.Text = "LayoutControl6";
+            this.scheduleLayout.AllowCustomizationMenu = false;
+            this.scheduleLayout.Controls.Add(this.scheduleTypeCombo);
+            this.scheduleLayout.Controls.Add(this.scheduleNotesEditor);
+            this.scheduleLayout.Controls.Add(this.schedulePriorityCombo);
+            this.scheduleLayout.Controls.Add(this.scheduleCountEdit);
+            this.scheduleLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.scheduleLayout.Location = new System.Drawing.Point(0, 0);
+            this.scheduleLayout.Name = "LayoutControl6";
+            this.scheduleLayout.OptionsView.AllowHotTrack = true;
+            this.scheduleLayout.OptionsView.DrawItemBorders = true;
+            this.scheduleLayout.Root = this.scheduleGroup;
+            this.scheduleLayout.Size = new System.Drawing.Size(781, 404);
+            this.scheduleLayout.TabIndex = 0;
+            this.scheduleLayout.Text = "LayoutControl6";
             // 
             // TagStyleComboBoxEdit
             // 
@@ -2038,24 +2038,24 @@ namespace TalroVan {
             "Real work(stadart stiles: Consolas, NetBibliography, bold)"});
             this.scheduleTypeCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.scheduleTypeCombo.Size = new System.Drawing.Size(623, 20);
-            this.scheduleTypeCombo.StyleController = this.aizi;
+            this.scheduleTypeCombo.StyleController = this.scheduleLayout;
             this.scheduleTypeCombo.TabIndex = 14;
             // 
             // TagStyleComboBoxEdit1
             // 
-            this.aizl.Location = new System.Drawing.Point(146, 36);
-            this.aizl.Name = "TagStyleComboBoxEdit1";
-            this.aizl.Properties.Appearance.Options.UseTextOptions = true;
-            this.aizl.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.aizl.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.schedulePriorityCombo.Location = new System.Drawing.Point(146, 36);
+            this.schedulePriorityCombo.Name = "TagStyleComboBoxEdit1";
+            this.schedulePriorityCombo.Properties.Appearance.Options.UseTextOptions = true;
+            this.schedulePriorityCombo.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.schedulePriorityCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.aizl.Properties.Items.AddRange(new object[] {
+            this.schedulePriorityCombo.Properties.Items.AddRange(new object[] {
             "Basics(stadart stiles: Arial font, classic scheme)",
             "Real work(stadart stiles: Consolas, NetBibliography, bold)"});
-            this.aizl.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.aizl.Size = new System.Drawing.Size(623, 20);
-            this.aizl.StyleController = this.aizi;
-            this.aizl.TabIndex = 9;
+            this.schedulePriorityCombo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.schedulePriorityCombo.Size = new System.Drawing.Size(623, 20);
+            this.schedulePriorityCombo.StyleController = this.scheduleLayout;
+            this.schedulePriorityCombo.TabIndex = 9;
             // 
             // ActiveEntityTabLayoutLevelSpinEdit
             // 
@@ -2068,37 +2068,37 @@ namespace TalroVan {
             this.scheduleCountEdit.Properties.MinValue = new decimal(new int[] { 1, 0, 0, 0});
             this.scheduleCountEdit.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.scheduleCountEdit.Size = new System.Drawing.Size(623, 20);
-            this.scheduleCountEdit.StyleController = this.aizi;
+            this.scheduleCountEdit.StyleController = this.scheduleLayout;
             this.scheduleCountEdit.TabIndex = 4;
             // 
             // LayoutControlGroup3
             // 
-            this.aizn.CustomizationFormText = "Root";
-            this.aizn.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.aizo,
+            this.scheduleGroup.CustomizationFormText = "Root";
+            this.scheduleGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.scheduleTypeItem,
             this.scheduleNotesItem,
             this.schedulePriorityItem,
-            this.aizr});
-            this.aizn.Location = new System.Drawing.Point(0, 0);
-            this.aizn.Name = "Root";
-            this.aizn.Size = new System.Drawing.Size(781, 404);
-            this.aizn.Text = "Root";
-            this.aizn.TextVisible = false;
+            this.scheduleCountItem});
+            this.scheduleGroup.Location = new System.Drawing.Point(0, 0);
+            this.scheduleGroup.Name = "Root";
+            this.scheduleGroup.Size = new System.Drawing.Size(781, 404);
+            this.scheduleGroup.Text = "Root";
+            this.scheduleGroup.TextVisible = false;
             // 
             // LayoutControlItem2
             // 
-            this.aizo.Control = this.scheduleCountEdit;
-            this.aizo.CustomizationFormText = "LayoutControlItem2";
-            this.aizo.Location = new System.Drawing.Point(0, 0);
-            this.aizo.Name = "ActiveEntityTabLayoutLevelLayoutControlItem";
-            this.aizo.Size = new System.Drawing.Size(761, 24);
-            this.aizo.Text = "Active entity tab layout level(last passed tab always activates - take string tag" +
+            this.scheduleTypeItem.Control = this.scheduleCountEdit;
+            this.scheduleTypeItem.CustomizationFormText = "LayoutControlItem2";
+            this.scheduleTypeItem.Location = new System.Drawing.Point(0, 0);
+            this.scheduleTypeItem.Name = "ActiveEntityTabLayoutLevelLayoutControlItem";
+            this.scheduleTypeItem.Size = new System.Drawing.Size(761, 24);
+            this.scheduleTypeItem.Text = "Active entity tab layout level(last passed tab always activates - take string tag" +
     " for example):";
-            this.aizo.TextSize = new System.Drawing.Size(130, 13);
+            this.scheduleTypeItem.TextSize = new System.Drawing.Size(130, 13);
             // 
             // LayoutControlItem2
             // 
-            this.scheduleNotesItem.Control = this.aizl;
+            this.scheduleNotesItem.Control = this.schedulePriorityCombo;
             this.scheduleNotesItem.CustomizationFormText = "Mail body:";
             this.scheduleNotesItem.Location = new System.Drawing.Point(0, 24);
             this.scheduleNotesItem.Name = "TagStyleLayoutControlItem";
@@ -2108,7 +2108,7 @@ namespace TalroVan {
             // 
             // LayoutControlItem3
             // 
-            this.schedulePriorityItem.Control = this.aizk;
+            this.schedulePriorityItem.Control = this.scheduleNotesEditor;
             this.schedulePriorityItem.CustomizationFormText = "Show navigation region:";
             this.schedulePriorityItem.Location = new System.Drawing.Point(0, 72);
             this.schedulePriorityItem.Name = "ShowNavigationRegionLayoutControlItem";
@@ -2119,20 +2119,20 @@ namespace TalroVan {
             // 
             // LayoutControlItem1
             // 
-            this.aizr.Control = this.scheduleTypeCombo;
-            this.aizr.CustomizationFormText = "Mail subject:";
-            this.aizr.Location = new System.Drawing.Point(0, 48);
-            this.aizr.Name = "TabSkinStyleLayoutControlItem";
-            this.aizr.Size = new System.Drawing.Size(761, 24);
-            this.aizr.Text = "Tab skin style:";
-            this.aizr.TextSize = new System.Drawing.Size(130, 13);
+            this.scheduleCountItem.Control = this.scheduleTypeCombo;
+            this.scheduleCountItem.CustomizationFormText = "Mail subject:";
+            this.scheduleCountItem.Location = new System.Drawing.Point(0, 48);
+            this.scheduleCountItem.Name = "TabSkinStyleLayoutControlItem";
+            this.scheduleCountItem.Size = new System.Drawing.Size(761, 24);
+            this.scheduleCountItem.Text = "Tab skin style:";
+            this.scheduleCountItem.TextSize = new System.Drawing.Size(130, 13);
             // 
             // TreeListTab
             // 
-            this.aizs.Controls.Add(this.treeList);
-            this.aizs.Name = "TreeListTab";
-            this.aizs.Size = new System.Drawing.Size(781, 404);
-            this.aizs.Text = "Property item";
+            this.sixthTabPage.Controls.Add(this.treeList);
+            this.sixthTabPage.Name = "TreeListTab";
+            this.sixthTabPage.Size = new System.Drawing.Size(781, 404);
+            this.sixthTabPage.Text = "Property item";
             // 
             // TreeList1
             // 
@@ -2299,44 +2299,44 @@ namespace TalroVan {
             // 
             // RedoItem2
             // 
-            this.aizx.Caption = "Repeat";
-            this.aizx.Glyph = ((System.Drawing.Image)(resources.GetObject("aizx.Glyph")));
-            this.aizx.Id = 131;
-            this.aizx.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Y));
-            this.aizx.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aizx.LargeGlyph")));
-            this.aizx.Name = "aizx";
+            this.redoTabCommand.Caption = "Repeat";
+            this.redoTabCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aizx.Glyph")));
+            this.redoTabCommand.Id = 131;
+            this.redoTabCommand.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Y));
+            this.redoTabCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aizx.LargeGlyph")));
+            this.redoTabCommand.Name = "aizx";
             toolTipTitleItem6.Text = StringResolver.ResolveString(953018102);
             toolTipItem6.Text = "Repeat";
             superToolTip6.Items.Add(toolTipTitleItem6);
             superToolTip6.Items.Add(toolTipItem6);
-            this.aizx.SuperTip = superToolTip6;
+            this.redoTabCommand.SuperTip = superToolTip6;
             // 
             // PrintItem3
             // 
-            this.aizy.Caption = "Print";
-            this.aizy.Glyph = ((System.Drawing.Image)(resources.GetObject("aizy.Glyph")));
-            this.aizy.Id = 127;
-            this.aizy.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aizy.LargeGlyph")));
-            this.aizy.Name = "aizy";
+            this.quickPrintSecondCommand.Caption = "Print";
+            this.quickPrintSecondCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aizy.Glyph")));
+            this.quickPrintSecondCommand.Id = 127;
+            this.quickPrintSecondCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aizy.LargeGlyph")));
+            this.quickPrintSecondCommand.Name = "aizy";
             toolTipTitleItem7.Text = "Print";
             toolTipItem7.Text = StringResolver.ResolveString(953017686);
             superToolTip7.Items.Add(toolTipTitleItem7);
             superToolTip7.Items.Add(toolTipItem7);
-            this.aizy.SuperTip = superToolTip7;
+            this.quickPrintSecondCommand.SuperTip = superToolTip7;
             // 
             // FileSaveItem1
             // 
-            this.aizz.Caption = "Save";
-            this.aizz.Glyph = ((System.Drawing.Image)(resources.GetObject("aizz.Glyph")));
-            this.aizz.Id = 125;
-            this.aizz.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S));
-            this.aizz.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aizz.LargeGlyph")));
-            this.aizz.Name = "aizz";
+            this.saveTabCommand.Caption = "Save";
+            this.saveTabCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("aizz.Glyph")));
+            this.saveTabCommand.Id = 125;
+            this.saveTabCommand.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S));
+            this.saveTabCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("aizz.LargeGlyph")));
+            this.saveTabCommand.Name = "aizz";
             toolTipTitleItem8.Text = StringResolver.ResolveString(953016903);
             toolTipItem8.Text = "Save";
             superToolTip8.Items.Add(toolTipTitleItem8);
             superToolTip8.Items.Add(toolTipItem8);
-            this.aizz.SuperTip = superToolTip8;
+            this.saveTabCommand.SuperTip = superToolTip8;
             // 
             // OpenItem3
             // 
@@ -2356,36 +2356,36 @@ namespace TalroVan {
             // 
             // RibbonPageGroup8
             // 
-            this.ajab.Name = "RibbonPageGroup8";
-            this.ajab.ShowCaptionButton = false;
-            this.ajab.Text = "Editor";
+            this.fileTabGroup.Name = "RibbonPageGroup8";
+            this.fileTabGroup.ShowCaptionButton = false;
+            this.fileTabGroup.Text = "Editor";
             // 
             // PreviewItem1
             // 
-            this.ajac.Caption = "Preview";
-            this.ajac.Glyph = ((System.Drawing.Image)(resources.GetObject("ajac.Glyph")));
-            this.ajac.Id = 129;
-            this.ajac.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajac.LargeGlyph")));
-            this.ajac.Name = "ajac";
+            this.printPreviewTabCommand.Caption = "Preview";
+            this.printPreviewTabCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("ajac.Glyph")));
+            this.printPreviewTabCommand.Id = 129;
+            this.printPreviewTabCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajac.LargeGlyph")));
+            this.printPreviewTabCommand.Name = "ajac";
             toolTipTitleItem10.Text = "Preview";
             toolTipItem10.Text = StringResolver.ResolveString(953018349);
             superToolTip10.Items.Add(toolTipTitleItem10);
             superToolTip10.Items.Add(toolTipItem10);
-            this.ajac.SuperTip = superToolTip10;
+            this.printPreviewTabCommand.SuperTip = superToolTip10;
             // 
             // PrintItem2
             // 
-            this.ajad.Caption = "Print";
-            this.ajad.Glyph = ((System.Drawing.Image)(resources.GetObject("ajad.Glyph")));
-            this.ajad.Id = 128;
-            this.ajad.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P));
-            this.ajad.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajad.LargeGlyph")));
-            this.ajad.Name = "ajad";
+            this.printTabCommand.Caption = "Print";
+            this.printTabCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("ajad.Glyph")));
+            this.printTabCommand.Id = 128;
+            this.printTabCommand.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P));
+            this.printTabCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajad.LargeGlyph")));
+            this.printTabCommand.Name = "ajad";
             toolTipTitleItem11.Text = StringResolver.ResolveString(953017527);
             toolTipItem11.Text = StringResolver.ResolveString(953017513);
             superToolTip11.Items.Add(toolTipTitleItem11);
             superToolTip11.Items.Add(toolTipItem11);
-            this.ajad.SuperTip = superToolTip11;
+            this.printTabCommand.SuperTip = superToolTip11;
             // 
             // UndoItem2
             // 
@@ -2417,18 +2417,18 @@ namespace TalroVan {
             // 
             // CopyItem3
             // 
-            this.ajag.Caption = "Copy";
-            this.ajag.Glyph = ((System.Drawing.Image)(resources.GetObject("ajag.Glyph")));
-            this.ajag.Id = 71;
-            this.ajag.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C));
-            this.ajag.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajag.LargeGlyph")));
-            this.ajag.Name = "ajag";
-            this.ajag.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
+            this.copyTabCommand.Caption = "Copy";
+            this.copyTabCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("ajag.Glyph")));
+            this.copyTabCommand.Id = 71;
+            this.copyTabCommand.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C));
+            this.copyTabCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajag.LargeGlyph")));
+            this.copyTabCommand.Name = "ajag";
+            this.copyTabCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
             toolTipTitleItem14.Text = StringResolver.ResolveString(953014520);
             toolTipItem14.Text = StringResolver.ResolveString(953014508);
             superToolTip14.Items.Add(toolTipTitleItem14);
             superToolTip14.Items.Add(toolTipItem14);
-            this.ajag.SuperTip = superToolTip14;
+            this.copyTabCommand.SuperTip = superToolTip14;
             // 
             // CommonRibbonPageGroup2
             // 
@@ -2450,51 +2450,51 @@ namespace TalroVan {
             // 
             // FontRibbonPageGroup2
             // 
-            this.ajak.Name = "FontRibbonPageGroup2";
-            this.ajak.RichEditControl = null;
-            this.ajak.Text = "";
+            this.fontTabGroup.Name = "FontRibbonPageGroup2";
+            this.fontTabGroup.RichEditControl = null;
+            this.fontTabGroup.Text = "";
             // 
             // CutItem2
             // 
-            this.ajal.Caption = "Cut";
-            this.ajal.Glyph = ((System.Drawing.Image)(resources.GetObject("ajal.Glyph")));
-            this.ajal.Id = 120;
-            this.ajal.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X));
-            this.ajal.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajal.LargeGlyph")));
-            this.ajal.Name = "ajal";
+            this.cutTabCommand.Caption = "Cut";
+            this.cutTabCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("ajal.Glyph")));
+            this.cutTabCommand.Id = 120;
+            this.cutTabCommand.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X));
+            this.cutTabCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajal.LargeGlyph")));
+            this.cutTabCommand.Name = "ajal";
             toolTipTitleItem15.Text = StringResolver.ResolveString(953014678);
             toolTipItem15.Text = StringResolver.ResolveString(953014661);
             superToolTip15.Items.Add(toolTipTitleItem15);
             superToolTip15.Items.Add(toolTipItem15);
-            this.ajal.SuperTip = superToolTip15;
+            this.cutTabCommand.SuperTip = superToolTip15;
             // 
             // PasteItem2
             // 
-            this.ajam.Caption = "Paste";
-            this.ajam.Glyph = ((System.Drawing.Image)(resources.GetObject("ajam.Glyph")));
-            this.ajam.Id = 122;
-            this.ajam.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V));
-            this.ajam.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajam.LargeGlyph")));
-            this.ajam.Name = "ajam";
+            this.pasteTabCommand.Caption = "Paste";
+            this.pasteTabCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("ajam.Glyph")));
+            this.pasteTabCommand.Id = 122;
+            this.pasteTabCommand.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V));
+            this.pasteTabCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajam.LargeGlyph")));
+            this.pasteTabCommand.Name = "ajam";
             toolTipTitleItem16.Text = StringResolver.ResolveString(953014358);
             toolTipItem16.Text = StringResolver.ResolveString(953014347);
             superToolTip16.Items.Add(toolTipTitleItem16);
             superToolTip16.Items.Add(toolTipItem16);
-            this.ajam.SuperTip = superToolTip16;
+            this.pasteTabCommand.SuperTip = superToolTip16;
             // 
             // OpenItem4
             // 
-            this.ajan.Caption = "Open";
-            this.ajan.Glyph = ((System.Drawing.Image)(resources.GetObject("ajan.Glyph")));
-            this.ajan.Id = 124;
-            this.ajan.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O));
-            this.ajan.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajan.LargeGlyph")));
-            this.ajan.Name = "ajan";
+            this.openSecondCommand.Caption = "Open";
+            this.openSecondCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("ajan.Glyph")));
+            this.openSecondCommand.Id = 124;
+            this.openSecondCommand.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O));
+            this.openSecondCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajan.LargeGlyph")));
+            this.openSecondCommand.Name = "ajan";
             toolTipTitleItem17.Text = StringResolver.ResolveString(953017019);
             toolTipItem17.Text = "Open";
             superToolTip17.Items.Add(toolTipTitleItem17);
             superToolTip17.Items.Add(toolTipItem17);
-            this.ajan.SuperTip = superToolTip17;
+            this.openSecondCommand.SuperTip = superToolTip17;
             // 
             // CopyItem2
             // 
@@ -2512,18 +2512,18 @@ namespace TalroVan {
             // 
             // CutItem1
             // 
-            this.ajap.Caption = "Cut";
-            this.ajap.Glyph = ((System.Drawing.Image)(resources.GetObject("ajap.Glyph")));
-            this.ajap.Id = 70;
-            this.ajap.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X));
-            this.ajap.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajap.LargeGlyph")));
-            this.ajap.Name = "ajap";
-            this.ajap.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
+            this.cutSecondCommand.Caption = "Cut";
+            this.cutSecondCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("ajap.Glyph")));
+            this.cutSecondCommand.Id = 70;
+            this.cutSecondCommand.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X));
+            this.cutSecondCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajap.LargeGlyph")));
+            this.cutSecondCommand.Name = "ajap";
+            this.cutSecondCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
             toolTipTitleItem19.Text = StringResolver.ResolveString(953014678);
             toolTipItem19.Text = StringResolver.ResolveString(953014661);
             superToolTip19.Items.Add(toolTipTitleItem19);
             superToolTip19.Items.Add(toolTipItem19);
-            this.ajap.SuperTip = superToolTip19;
+            this.cutSecondCommand.SuperTip = superToolTip19;
             // 
             // ClipboardRibbonPageGroup3
             // 
@@ -2533,48 +2533,48 @@ namespace TalroVan {
             // 
             // PrintItem1
             // 
-            this.ajar.Caption = "Print";
-            this.ajar.Glyph = ((System.Drawing.Image)(resources.GetObject("ajar.Glyph")));
-            this.ajar.Id = 49;
-            this.ajar.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P));
-            this.ajar.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajar.LargeGlyph")));
-            this.ajar.Name = "ajar";
-            this.ajar.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
+            this.printSecondCommand.Caption = "Print";
+            this.printSecondCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("ajar.Glyph")));
+            this.printSecondCommand.Id = 49;
+            this.printSecondCommand.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P));
+            this.printSecondCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajar.LargeGlyph")));
+            this.printSecondCommand.Name = "ajar";
+            this.printSecondCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
             toolTipTitleItem20.Text = StringResolver.ResolveString(952997006);
             toolTipItem20.LeftIndent = 6;
             toolTipItem20.Text = StringResolver.ResolveString(952996963);
             superToolTip20.Items.Add(toolTipTitleItem20);
             superToolTip20.Items.Add(toolTipItem20);
-            this.ajar.SuperTip = superToolTip20;
+            this.printSecondCommand.SuperTip = superToolTip20;
             // 
             // PasteItem1
             // 
-            this.ajas.Caption = "Paste";
-            this.ajas.Glyph = ((System.Drawing.Image)(resources.GetObject("ajas.Glyph")));
-            this.ajas.Id = 72;
-            this.ajas.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V));
-            this.ajas.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajas.LargeGlyph")));
-            this.ajas.Name = "ajas";
-            this.ajas.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
+            this.pasteSecondCommand.Caption = "Paste";
+            this.pasteSecondCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("ajas.Glyph")));
+            this.pasteSecondCommand.Id = 72;
+            this.pasteSecondCommand.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V));
+            this.pasteSecondCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajas.LargeGlyph")));
+            this.pasteSecondCommand.Name = "ajas";
+            this.pasteSecondCommand.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
             toolTipTitleItem21.Text = StringResolver.ResolveString(953014358);
             toolTipItem21.Text = StringResolver.ResolveString(953014347);
             superToolTip21.Items.Add(toolTipTitleItem21);
             superToolTip21.Items.Add(toolTipItem21);
-            this.ajas.SuperTip = superToolTip21;
+            this.pasteSecondCommand.SuperTip = superToolTip21;
             // 
             // OpenItem2
             // 
-            this.ajat.Caption = "New";
-            this.ajat.Glyph = ((System.Drawing.Image)(resources.GetObject("ajat.Glyph")));
-            this.ajat.Id = 123;
-            this.ajat.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N));
-            this.ajat.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajat.LargeGlyph")));
-            this.ajat.Name = "ajat";
+            this.newFileSecondCommand.Caption = "New";
+            this.newFileSecondCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("ajat.Glyph")));
+            this.newFileSecondCommand.Id = 123;
+            this.newFileSecondCommand.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N));
+            this.newFileSecondCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajat.LargeGlyph")));
+            this.newFileSecondCommand.Name = "ajat";
             toolTipTitleItem22.Text = StringResolver.ResolveString(953017139);
             toolTipItem22.Text = StringResolver.ResolveString(953017126);
             superToolTip22.Items.Add(toolTipTitleItem22);
             superToolTip22.Items.Add(toolTipItem22);
-            this.ajat.SuperTip = superToolTip22;
+            this.newFileSecondCommand.SuperTip = superToolTip22;
             // 
             // UndoItem1
             // 
@@ -2604,56 +2604,56 @@ namespace TalroVan {
             // 
             // PreviewItem1
             // 
-            this.ajax.Caption = "Preview";
-            this.ajax.Glyph = ((System.Drawing.Image)(resources.GetObject("ajax.Glyph")));
-            this.ajax.Id = 50;
-            this.ajax.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajax.LargeGlyph")));
-            this.ajax.Name = "ajax";
+            this.printPreviewSecondCommand.Caption = "Preview";
+            this.printPreviewSecondCommand.Glyph = ((System.Drawing.Image)(resources.GetObject("ajax.Glyph")));
+            this.printPreviewSecondCommand.Id = 50;
+            this.printPreviewSecondCommand.LargeGlyph = ((System.Drawing.Image)(resources.GetObject("ajax.LargeGlyph")));
+            this.printPreviewSecondCommand.Name = "ajax";
             toolTipTitleItem24.Text = "Preview";
             toolTipItem24.Text = StringResolver.ResolveString(953018349);
             superToolTip24.Items.Add(toolTipTitleItem24);
             superToolTip24.Items.Add(toolTipItem24);
-            this.ajax.SuperTip = superToolTip24;
+            this.printPreviewSecondCommand.SuperTip = superToolTip24;
             // 
             // CommonRibbonPageGroup1
             // 
-            this.ajay.Name = "CommonRibbonPageGroup1";
-            this.ajay.RichEditControl = null;
-            this.ajay.Text = "";
+            this.commonSecondGroup.Name = "CommonRibbonPageGroup1";
+            this.commonSecondGroup.RichEditControl = null;
+            this.commonSecondGroup.Text = "";
             // 
             // RichEditBarController1
             // 
             this.richEditBarController.BarItems.Add(this.changeFontNameCommand);
             this.richEditBarController.BarItems.Add(this.changeFontSizeCommand);
             this.richEditBarController.BarItems.Add(this.changeFontColorCommand);
-            this.richEditBarController.BarItems.Add(this.aivc);
-            this.richEditBarController.BarItems.Add(this.aivd);
-            this.richEditBarController.BarItems.Add(this.aive);
+            this.richEditBarController.BarItems.Add(this.changeFontBackColorCommand);
+            this.richEditBarController.BarItems.Add(this.toggleBoldCommand);
+            this.richEditBarController.BarItems.Add(this.toggleItalicCommand);
             this.richEditBarController.BarItems.Add(this.toggleUnderlineCommand);
-            this.richEditBarController.BarItems.Add(this.aivg);
+            this.richEditBarController.BarItems.Add(this.toggleDoubleUnderlineCommand);
             this.richEditBarController.BarItems.Add(this.toggleStrikeoutCommand);
-            this.richEditBarController.BarItems.Add(this.aivi);
+            this.richEditBarController.BarItems.Add(this.toggleDoubleStrikeoutCommand);
             this.richEditBarController.BarItems.Add(this.toggleSuperscriptCommand);
-            this.richEditBarController.BarItems.Add(this.aivk);
-            this.richEditBarController.BarItems.Add(this.aivl);
-            this.richEditBarController.BarItems.Add(this.aivm);
+            this.richEditBarController.BarItems.Add(this.toggleSubscriptCommand);
+            this.richEditBarController.BarItems.Add(this.fontSizeIncreaseCommand);
+            this.richEditBarController.BarItems.Add(this.fontSizeDecreaseCommand);
             this.richEditBarController.BarItems.Add(this.showFontFormCommand);
-            this.richEditBarController.BarItems.Add(this.aivp);
+            this.richEditBarController.BarItems.Add(this.cutCommand);
             this.richEditBarController.BarItems.Add(this.copyCommand);
-            this.richEditBarController.BarItems.Add(this.aivr);
-            this.richEditBarController.BarItems.Add(this.aivs);
-            this.richEditBarController.BarItems.Add(this.aivt);
+            this.richEditBarController.BarItems.Add(this.pasteCommand);
+            this.richEditBarController.BarItems.Add(this.alignLeftCommand);
+            this.richEditBarController.BarItems.Add(this.alignCenterCommand);
             this.richEditBarController.BarItems.Add(this.alignRightCommand);
             this.richEditBarController.BarItems.Add(this.alignJustifyCommand);
             this.richEditBarController.BarItems.Add(this.numberingListCommand);
             this.richEditBarController.BarItems.Add(this.bulletedListCommand);
-            this.richEditBarController.BarItems.Add(this.aivy);
+            this.richEditBarController.BarItems.Add(this.multiLevelListCommand);
             this.richEditBarController.BarItems.Add(this.decreaseIndentCommand);
             this.richEditBarController.BarItems.Add(this.increaseIndentCommand);
             this.richEditBarController.BarItems.Add(this.showWhitespaceCommand);
             this.richEditBarController.BarItems.Add(this.showParagraphFormCommand);
             this.richEditBarController.BarItems.Add(this.newFileCommand);
-            this.richEditBarController.BarItems.Add(this.aiwe);
+            this.richEditBarController.BarItems.Add(this.openFileCommand);
             this.richEditBarController.BarItems.Add(this.saveFileCommand);
             this.richEditBarController.BarItems.Add(this.saveFileAsCommand);
             this.richEditBarController.BarItems.Add(this.quickPrintCommand);
@@ -2694,26 +2694,26 @@ namespace TalroVan {
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(786, 526);
-            this.Controls.Add(this.aitr);
-            this.Controls.Add(this.aitv);
+            this.Controls.Add(this.tabControl);
+            this.Controls.Add(this.ribbonControl);
             this.Name = "qp";
             this.ShowIcon = false;
             this.Text = "&Edit feature description (Ctrl+Shift+X)";
             this.Load += new System.EventHandler(this.ajce);
-            ((System.ComponentModel.ISupportInitialize)(this.aitr)).EndInit();
-            this.aitr.ResumeLayout(false);
-            this.aits.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.aitt)).EndInit();
-            this.aitt.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.aitu.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aitv)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabControl)).EndInit();
+            this.tabControl.ResumeLayout(false);
+            this.firstTabPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.mainLayout)).EndInit();
+            this.mainLayout.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.nameEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ribbonControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fontNameRepository)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aiud.VistaTimeProperties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aiud)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateRepository.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateRepository)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.calcRepository)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fontNameEditRepository)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fontSizeRepository)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixm.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.codeEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numberEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.detailNameEdit.Properties)).EndInit();
@@ -2730,7 +2730,7 @@ namespace TalroVan {
             ((System.ComponentModel.ISupportInitialize)(this.detailEmailItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.detailNotesItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.detailSpacerItem)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aiys.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.documentTitleEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.documentLayout)).EndInit();
             this.documentLayout.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.documentSubjectEdit.Properties)).EndInit();
@@ -2738,51 +2738,51 @@ namespace TalroVan {
             ((System.ComponentModel.ISupportInitialize)(this.documentTitleItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.documentBodyItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.documentSubjectItem)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizd.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentsTitleEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.attachmentsLayout)).EndInit();
             this.attachmentsLayout.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.aize)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentsLayoutGroup)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.attachmentsEditorItem)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizg)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixd)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixe)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentsTitleItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.headerFontRepository)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.headerFontSizeRepository)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bodyFontRepository)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixg)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bodyFontSizeRepository)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.footerFontRepository)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixi)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.footerFontSizeRepository)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.categoriesCheckedEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.categoriesCollection)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tagsCheckedEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.timeEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixp.Properties.VistaTimeProperties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixp.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixs)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixt)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEdit.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dateEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.generalGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nameItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.codeItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numberItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dateItem)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixx)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aixy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.timeItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.categoriesItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tagsItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.descriptionItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.notesItem)).EndInit();
             this.secondTabPage.ResumeLayout(false);
             this.thirdTabPage.ResumeLayout(false);
             this.fourthTabPage.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.aiza)).EndInit();
-            this.aiza.ResumeLayout(false);
-            this.aizh.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.aizi)).EndInit();
-            this.aizi.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.attachmentsGroupControl)).EndInit();
+            this.attachmentsGroupControl.ResumeLayout(false);
+            this.fifthTabPage.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.scheduleLayout)).EndInit();
+            this.scheduleLayout.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.scheduleTypeCombo.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizl.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.schedulePriorityCombo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.scheduleCountEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizn)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.scheduleGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.scheduleTypeItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.scheduleNotesItem)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.schedulePriorityItem)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.aizr)).EndInit();
-            this.aizs.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.scheduleCountItem)).EndInit();
+            this.sixthTabPage.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.treeList)).EndInit();
             this.contextMenu.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.itemsCollection)).EndInit();

@@ -21,6 +21,25 @@ namespace TalroVan
     {
         public string FilePath { get; set; }
 
+        // The columns of the attachment trees of AttachmentEditorForm3 and ProjectAttachmentForm.
+        public string EventTitle { get; set; }
+
+        public System.DateTime? DateOccured { get; set; }
+
+        public string RegistredBy { get; set; }
+
+        public string ReletedTo { get; set; }
+
+        public string EventRemarks { get; set; }
+
+        public string Name { get; set; }
+
+        public string Value { get; set; }
+
+        public bool? IsSecureStoredProperty { get; set; }
+
+        public bool? IsLOF { get; set; }
+
         public override string ToString()
         {
             return System.IO.Path.GetFileName(FilePath ?? string.Empty);
@@ -29,6 +48,9 @@ namespace TalroVan
 
     public class PeopleInProject : XPObject
     {
+        public string PersonName { get; set; }
+
+        public string TaskName { get; set; }
     }
 
     public class FlagEntityForAnalysis : XPObject
@@ -44,6 +66,14 @@ namespace TalroVan
     }
 
     public class TestAboutServiceProvided : XPObject
+    {
+    }
+
+    public class TestAboutProducingEntity : XPObject
+    {
+    }
+
+    public class TestAboutInteractionWithEntity : XPObject
     {
     }
 }

@@ -1,0 +1,123 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraLayout;
+using DevExpress.XtraRichEdit.Design;
+using DevExpress.XtraRichEdit.UI;
+using TalroVan;
+
+// The designer is AttachFileForm's with its names scrambled: each item has the Id and place of
+// an AttachFileForm item (some also its hidden name or caption), and its handler does that item's
+// job. The project id is displayMode, the constructor's paramParentID.
+public sealed partial class AttachmentEditorForm3
+{
+    private RepositoryItemRichEditFontSizeEdit dec;
+    private ToggleFontStrikeoutItem del;
+    private PasteItem dev;
+    private SpinEdit dir;
+    private LayoutControlItem div;
+
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && components != null)
+            components.Dispose();
+        base.Dispose(disposing);
+    }
+
+    /// <summary>
+    /// The form's Load, the tree's MouseDown and the toggle item share this handler. Load shows the
+    /// project's attachment record; a right click on the tree opens its menu at the node; the
+    /// toggle shows or hides the tree's page.
+    /// </summary>
+    private void dlj(object sender, EventArgs e)
+    {
+        if (e is MouseEventArgs mouse)
+            RecordForms.ShowTreeMenu(mainTreeList, mouse);
+        else if (e is ItemClickEventArgs)
+            printTabPage.PageVisible = !printTabPage.PageVisible;
+        else
+            RecordForms.Load(this, ProjectAttachment = ProjectAttachment ?? RecordForms.FindRecord<AttachFileToProject>(displayMode));
+    }
+
+    // The editors' Enter and the items that go to an editor point the rich-text commands at it.
+
+    private void dlk(object sender, EventArgs e)
+    {
+        richEditBarController.RichEditControl = mainRichEdit;
+    }
+
+    private void dll(object sender, EventArgs e)
+    {
+        richEditBarController.RichEditControl = notesRichEdit;
+    }
+
+    private void dlm(object sender, EventArgs e)
+    {
+        richEditBarController.RichEditControl = attachmentNotesRichEdit;
+    }
+
+    private void dln(object sender, EventArgs e)
+    {
+        richEditBarController.RichEditControl = previewRichEdit;
+    }
+
+    /// <summary>Links a file to the project (the tree menu's first item and its ribbon item).</summary>
+    private void dlo(object sender, EventArgs e)
+    {
+        RecordForms.LinkFile(displayMode, sourceCollection);
+    }
+
+    private void dlp(object sender, EventArgs e)
+    {
+        RecordForms.DeleteSelected(mainTreeList, sourceCollection);
+    }
+
+    /// <summary>
+    /// The save item stores what the editors hold in the attachment record; the tree menu's
+    /// delete item, which shares this handler, deletes the focused link.
+    /// </summary>
+    private void dlq(object sender, EventArgs e)
+    {
+        if (e is ItemClickEventArgs)
+            RecordForms.Save(this, ProjectAttachment = ProjectAttachment ?? RecordForms.FindRecord<AttachFileToProject>(displayMode));
+        else
+            RecordForms.DeleteSelected(mainTreeList, sourceCollection);
+    }
+
+    private void dlr(object sender, ItemClickEventArgs e)
+    {
+        RecordForms.InsertPicture(richEditBarController.RichEditControl);
+    }
+
+    private void dls(object sender, ItemClickEventArgs e)
+    {
+        RecordForms.ExportPdf(richEditBarController.RichEditControl);
+    }
+
+    private void dlt(object sender, ItemClickEventArgs e)
+    {
+        richEditBarController.RichEditControl.ShowPrintPreview();
+    }
+
+    /// <summary>Focuses the most recent link, the last in the tree.</summary>
+    private void dlu(object sender, ItemClickEventArgs e)
+    {
+        RecordForms.FocusLast(mainTreeList);
+    }
+
+    private void dlv(object sender, ItemClickEventArgs e)
+    {
+        RecordForms.OpenLink(mainTreeList);
+    }
+
+    private void dlw(object sender, ItemClickEventArgs e)
+    {
+        sourceCollection.Reload();
+    }
+
+    private void dlx(object sender, ItemClickEventArgs e)
+    {
+        RecordForms.ExportTree(mainTreeList);
+    }
+}
