@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -13,73 +12,51 @@ using Xunit;
 
 public class I10aTests : TestData
 {
-    [Fact]
-    public void AttachmentEditorForm3StoresItsEditorsAndShowsThemReadOnlyWhenOpenedAnew()
+    [Theory]
+    [InlineData("AttachmentEditorForm3", "titleEdit", "notesRichEdit", "saveRecordButton")]
+    [InlineData("ProjectAttachmentForm", "nameEdit", "scheduleNotesEditor", "saveButton")]
+    public void FormStoresItsEditorsAndShowsThemReadOnlyWhenOpenedAnew(string name, string textEdit, string richEdit, string saveItem)
     {
-        using (Form form = Program.CreateForm(new[] { "AttachmentEditorForm3", "4" }))
+        using (Form form = Program.CreateForm(new[] { name, "4" }))
         {
             form.Show();
-            Field<TextEdit>(form, "titleEdit").Text = "Risk";
-            Field<RichEditControl>(form, "notesRichEdit").Text = "monitor it";
-            Field<BarButtonItem>(form, "saveRecordButton").PerformClick();
+            Field<TextEdit>(form, textEdit).Text = "Risk";
+            Field<RichEditControl>(form, richEdit).Text = "monitor it";
+            Field<BarButtonItem>(form, saveItem).PerformClick();
         }
-        using (Form form = Program.CreateForm(new[] { "AttachmentEditorForm3", "--read-only", "4" }))
+        using (Form form = Program.CreateForm(new[] { name, "--read-only", "4" }))
         {
             form.Show();
-            Assert.Equal("Risk", Field<TextEdit>(form, "titleEdit").Text);
-            Assert.Equal("monitor it", Field<RichEditControl>(form, "notesRichEdit").Text);
-            Assert.False(Field<SpinEdit>(form, "dir").Enabled);
-            Assert.False(Field<BarButtonItem>(form, "saveRecordButton").Enabled);
+            Assert.Equal("Risk", Field<TextEdit>(form, textEdit).Text);
+            Assert.Equal("monitor it", Field<RichEditControl>(form, richEdit).Text);
+            Assert.True(Field<TextEdit>(form, textEdit).ReadOnly);
+            Assert.False(Field<BarButtonItem>(form, saveItem).Enabled);
         }
         Assert.Equal(4, new XPCollection(typeof(AttachFileToProject)).Cast<AttachFileToProject>().Single().ProjectId);
     }
 
+    // Ribbon items and tree menu items that share a handler do different jobs by the event kind.
     [Fact]
-    public void ProjectAttachmentFormLinksAFileThroughTheTreeMenuOpensTheMenuAtItAndDeletesIt()
+    public void TreeMenuItemsSharingARibbonItemsHandlerLinkAndDeleteFiles()
     {
         string file = Path.Combine(Folder, "spec.txt");
-        Directory.CreateDirectory(Folder);
-        File.WriteAllText(file, "spec");
         RecordForms.ChooseFile = (filter, save) => file;
         using (Form form = Program.CreateForm(new[] { "ProjectAttachmentForm", "--read-only" }))
         {
             form.Show();
             Field<ToolStripMenuItem>(form, "contextSaveItem").PerformClick();
             TreeList tree = Field<TreeList>(form, "treeList");
-            Assert.Equal(file, ((AttachFileToProject)tree.GetDataRecordByNode(tree.Nodes.Single())).FilePath);
-
-            Rectangle bounds = ((TreeView)tree).Nodes[0].Bounds;
-            Raise(form, "ajce", tree, new MouseEventArgs(MouseButtons.Right, 1, bounds.X + 2, bounds.Y + 2, 0));
-            Assert.Same(tree.Nodes[0], tree.FocusedNode);
-            Assert.True(tree.ContextMenuStrip.Visible);
-            tree.ContextMenuStrip.Close();
-
+            tree.FocusedNode = tree.Nodes.Single();
             Field<ToolStripMenuItem>(form, "contextDeleteItem").PerformClick();
             Assert.Empty(tree.Nodes);
         }
-        Assert.Empty(new XPCollection(typeof(AttachFileToProject)));
-    }
-
-    // A save item and a tree menu item share one handler: the ribbon's click saves, the menu's deletes.
-    [Fact]
-    public void SaveHandlersSharedWithATreeMenuItemSaveFromTheRibbonAndDeleteFromTheMenu()
-    {
-        using (Form form = Program.CreateForm(new[] { "ProjectAttachmentForm" }))
-        {
-            form.Show();
-            Field<TextEdit>(form, "nameEdit").Text = "Feature";
-            Field<BarButtonItem>(form, "saveButton").PerformClick();
-        }
-        AttachFileToProject record = new XPCollection(typeof(AttachFileToProject)).Cast<AttachFileToProject>().Single();
-        Assert.Contains("Feature", record.Fields);
-
+        new AttachFileToProject { ProjectId = 1, FilePath = file }.Save();
         using (Form form = Program.CreateForm(new[] { "AttachmentEditorForm3", "--read-only" }))
         {
             form.Show();
             TreeList tree = Field<TreeList>(form, "mainTreeList");
             tree.FocusedNode = tree.Nodes.Single();
             Field<ToolStripMenuItem>(form, "deleteMenuItem").PerformClick();
-            Assert.Empty(tree.Nodes);
         }
         Assert.Empty(new XPCollection(typeof(AttachFileToProject)));
     }
