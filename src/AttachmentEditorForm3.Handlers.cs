@@ -9,7 +9,8 @@ using TalroVan;
 
 // The designer is AttachFileForm's with its names scrambled: each item has the Id and place of
 // an AttachFileForm item (some also its hidden name or caption), and its handler does that item's
-// job. The project id is displayMode, the constructor's paramParentID.
+// job; only the tree menu's delete item, named and labelled so, deletes. The project id is
+// displayMode, the constructor's paramParentID.
 public sealed partial class AttachmentEditorForm3
 {
     private RepositoryItemRichEditFontSizeEdit dec;
