@@ -48,6 +48,25 @@ namespace TalroVan
 
         public string StorageType { get; set; }
 
+        // The columns of the attachment trees of AttachmentEditorForm3 and ProjectAttachmentForm.
+        public string EventTitle { get; set; }
+
+        public System.DateTime? DateOccured { get; set; }
+
+        public string RegistredBy { get; set; }
+
+        public string ReletedTo { get; set; }
+
+        public string EventRemarks { get; set; }
+
+        public string Name { get; set; }
+
+        public string Value { get; set; }
+
+        public bool? IsSecureStoredProperty { get; set; }
+
+        public bool? IsLOF { get; set; }
+
         public override string ToString()
         {
             return System.IO.Path.GetFileName(FilePath ?? string.Empty);
@@ -72,6 +91,10 @@ namespace TalroVan
         public string Rol_cons_Entity { get; set; }
 
         public string Rol_parti_Entity { get; set; }
+
+        public string PersonName { get; set; }
+
+        public string TaskName { get; set; }
     }
 
     public class FlagEntityForAnalysis : XPObject
@@ -91,6 +114,14 @@ namespace TalroVan
     }
 
     public class TestAboutExchangeEntityProvided : XPObject
+    {
+    }
+
+    public class TestAboutProducingEntity : XPObject
+    {
+    }
+
+    public class TestAboutInteractionWithEntity : XPObject
     {
     }
 }
