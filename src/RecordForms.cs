@@ -117,14 +117,84 @@ internal static class RecordForms
             editor.Document.Images.Insert(editor.Document.CaretPosition, Image.FromFile(path));
     }
 
-    /// <summary>Links a file that the user chooses to the project, and shows it in the list.</summary>
-    internal static void LinkFile(int projectId, XPCollection links)
+    /// <summary>Links a file (one that the user chooses, unless given) to the project, and shows it in the list.</summary>
+    internal static void LinkFile(int projectId, XPCollection links, string path = null)
     {
-        string path = ChooseFile("All files|*.*", false);
+        path = path ?? ChooseFile("All files|*.*", false);
         if (path == null)
             return;
         new AttachFileToProject { ProjectId = projectId, FilePath = path }.Save();
         links.Reload();
+    }
+
+    /// <summary>Shows in the editor the text of a document file that the user chooses.</summary>
+    internal static void OpenDocument(RichEditControl editor)
+    {
+        string path = ChooseFile("Rich Text (*.rtf)|*.rtf|Text (*.txt)|*.txt", false);
+        if (path != null)
+            LoadDocument(editor, path);
+    }
+
+    /// <summary>Shows the file's text in the editor: formatted for a .rtf file, else plain.</summary>
+    internal static void LoadDocument(RichEditControl editor, string path)
+    {
+        editor.LoadFile(path, path.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase) ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText);
+    }
+
+    /// <summary>Puts a link to a file that the user chooses (its file URI) into the editor, at the caret.</summary>
+    internal static void InsertLink(RichEditControl editor)
+    {
+        string path = ChooseFile("All files|*.*", false);
+        if (path != null)
+            editor.SelectedText = new Uri(path).AbsoluteUri;
+    }
+
+    /// <summary>Asks for a symbol; null when none is chosen.</summary>
+    internal static Func<string> ChooseSymbol = () =>
+    {
+        using (var form = new Form { FormBorderStyle = FormBorderStyle.FixedDialog, ClientSize = new Size(120, 200) })
+        {
+            var list = new ListBox { Dock = DockStyle.Fill };
+            list.Items.AddRange("\u00a9\u00ae\u2122\u00a7\u00b6\u00b0\u00b1\u00d7\u00f7\u20ac\u00a3\u00a5\u2022\u2026\u2014\u2190\u2192\u2191\u2193".Select(c => (object)c.ToString()).ToArray());
+            list.DoubleClick += (sender, e) => form.DialogResult = DialogResult.OK;
+            form.Controls.Add(list);
+            return form.ShowDialog() == DialogResult.OK ? (string)list.SelectedItem : null;
+        }
+    };
+
+    /// <summary>Puts a symbol that the user chooses into the editor, at the caret.</summary>
+    internal static void InsertSymbol(RichEditControl editor)
+    {
+        string symbol = ChooseSymbol();
+        if (symbol != null)
+            editor.SelectedText = symbol;
+    }
+
+    /// <summary>
+    /// Puts a frame of empty cells, drawn with box characters, into the editor at the caret: a table
+    /// of rows and columns, or with one cell a text box.
+    /// </summary>
+    internal static void InsertFrame(RichEditControl editor, int rows, int columns)
+    {
+        string Line(string left, string middle, string right) => left + string.Join(middle, Enumerable.Repeat(new string('\u2500', 10), columns)) + right + "\n";
+        string text = (editor.SelectionStart > 0 && editor.Text[editor.SelectionStart - 1] != '\n' ? "\n" : "") + Line("\u250c", "\u252c", "\u2510");
+        for (int row = 0; row < rows; row++)
+            text += "\u2502" + string.Join("\u2502", Enumerable.Repeat(new string(' ', 10), columns)) + "\u2502\n" + (row < rows - 1 ? Line("\u251c", "\u253c", "\u2524") : Line("\u2514", "\u2534", "\u2518"));
+        editor.SelectedText = text;
+    }
+
+    /// <summary>
+    /// Sets the state of the project's analysis task when it is in one of the states given (in any
+    /// state when none is given), stores it and shows it in the list of tasks.
+    /// </summary>
+    internal static void ChangeTask(int projectId, XPCollection tasks, TaskState state, params TaskState[] from)
+    {
+        FlagEntityForAnalysis task = FindRecord<FlagEntityForAnalysis>(projectId);
+        if (from.Length > 0 && !from.Contains(task.State))
+            return;
+        task.State = state;
+        task.Save();
+        tasks.Reload();
     }
 
     /// <summary>The record of the tree's focused node; null when none is focused.</summary>

@@ -31,8 +31,19 @@ namespace TalroVan
     {
     }
 
-    public class FlagEntityForAnalysis : XPObject
+    // A project's analysis task, which the document forms' task items run, pause, resume, skip
+    // and stop.
+    public class FlagEntityForAnalysis : ProjectRecord
     {
+        public TaskState State { get; set; }
+    }
+
+    public enum TaskState
+    {
+        Stopped,
+        Running,
+        Paused,
+        Skipped
     }
 
     public class TestAboutAnEntity : XPObject
@@ -44,6 +55,10 @@ namespace TalroVan
     }
 
     public class TestAboutServiceProvided : XPObject
+    {
+    }
+
+    public class TestAboutUsingAnEntity : XPObject
     {
     }
 }

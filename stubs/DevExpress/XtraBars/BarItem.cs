@@ -94,7 +94,7 @@ namespace DevExpress.XtraBars
 
         internal BarItemLink CreateLink()
         {
-            var link = new BarItemLink(this);
+            var link = this is BarSubItem ? new BarSubItemLink(this) : new BarItemLink(this);
             links.Add(link);
             OnLinkCreated(link);
             return link;
@@ -156,6 +156,24 @@ namespace DevExpress.XtraBars
             Entry.Enabled = Item.Enabled;
             Entry.Available = Item.Visibility == BarItemVisibility.Always;
             Entry.Checked = Item.IsChecked;
+        }
+    }
+
+    // The place of a sub item: an entry whose drop-down holds the sub item's entries.
+    public class BarSubItemLink : BarItemLink
+    {
+        internal BarSubItemLink(BarItem item) : base(item)
+        {
+        }
+
+        // Opens the menus that hold the entry, then its own drop-down.
+        public void OpenMenu()
+        {
+            var entries = new Stack<ToolStripDropDownItem>();
+            for (ToolStripItem entry = Entry; entry is ToolStripDropDownItem menu; entry = entry.OwnerItem)
+                entries.Push(menu);
+            while (entries.Count > 0)
+                entries.Pop().ShowDropDown();
         }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for DevExpress XtraRichEdit: the commands of the rich edit bar items, on the selection
 // of the rich text box. Lists and indents are written into the text (a bullet, a number or a tab
 // at the start of each selected line), as the rich text box of Mono draws no bullets or indents.
-// ExportToPdf hands the text on to PDFsharp.
+// ExportToPdf hands the text on to PDFsharp. The page setup form keeps the orientation and margin
+// that printing uses.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -22,6 +23,8 @@ namespace DevExpress.XtraRichEdit
         const string FileFilter = "Rich Text (*.rtf)|*.rtf|Text (*.txt)|*.txt";
         string fileName;
         int printedChars;
+        bool landscape;
+        int margin = 100;
 
         Font CurrentFont => SelectionFont ?? Font;
 
@@ -152,6 +155,8 @@ namespace DevExpress.XtraRichEdit
         internal PrintDocument CreatePrintDocument()
         {
             var document = new PrintDocument();
+            document.DefaultPageSettings.Landscape = landscape;
+            document.DefaultPageSettings.Margins = new Margins(margin, margin, margin, margin);
             document.BeginPrint += (sender, e) => printedChars = 0;
             document.PrintPage += (sender, e) =>
             {
@@ -175,6 +180,24 @@ namespace DevExpress.XtraRichEdit
             using (var dialog = new PrintDialog { Document = document })
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                     document.Print();
+        }
+
+        // Asks for the pages' orientation and margin (hundredths of an inch), which printing and the
+        // preview use from then on.
+        public void ShowPageSetupForm()
+        {
+            using (var form = new Form { Text = "Page Setup", FormBorderStyle = FormBorderStyle.FixedDialog, ClientSize = new Size(300, 70) })
+            {
+                var landscapeBox = new CheckBox { Bounds = new Rectangle(10, 10, 130, 20), Text = "Landscape", Checked = landscape };
+                var marginBox = new NumericUpDown { Bounds = new Rectangle(150, 10, 140, 20), Maximum = 500, Value = margin };
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(210, 40, 80, 24) };
+                form.Controls.AddRange(new Control[] { landscapeBox, marginBox, ok });
+                form.AcceptButton = ok;
+                if (form.ShowDialog(this) != DialogResult.OK)
+                    return;
+                landscape = landscapeBox.Checked;
+                margin = (int)marginBox.Value;
+            }
         }
 
         public void ShowPrintPreview()

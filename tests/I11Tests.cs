@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Specialized;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraTreeList;
+using TalroVan;
+using Xunit;
+
+public class I11Tests : TestData
+{
+    [Fact]
+    public void DocumentEditorForm2StoresItsDocumentAndShowsItReadOnlyWhenOpenedAnew()
+    {
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "4" }))
+        {
+            form.Show();
+            Field<TextEdit>(form, "titleEdit").Text = "Minutes";
+            Field<RichEditControl>(form, "summaryEditor").Text = "agreed";
+            Field<BarButtonItem>(form, "saveDocumentItem").PerformClick();
+        }
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "--read-only", "4" }))
+        {
+            form.Show();
+            Assert.Equal("Minutes", Field<TextEdit>(form, "titleEdit").Text);
+            Assert.Equal("agreed", Field<RichEditControl>(form, "summaryEditor").Text);
+            Assert.True(Field<RichEditControl>(form, "summaryEditor").ReadOnly);
+            Assert.False(Field<BarButtonItem>(form, "saveDocumentItem").Enabled);
+        }
+    }
+
+    [Fact]
+    public void DocumentEditorForm2TaskItemsMoveTheTaskOnlyFromTheStatesTheyApplyTo()
+    {
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "--read-only", "4" }))
+        {
+            form.Show();
+            TaskState Click(string item)
+            {
+                Field<BarButtonItem>(form, item).PerformClick();
+                return RecordForms.FindRecord<FlagEntityForAnalysis>(4).State;
+            }
+            Assert.Equal(TaskState.Stopped, Click("pauseItem"));
+            Assert.Equal(TaskState.Running, Click("runItem"));
+            Assert.Equal(TaskState.Running, Click("resumeItem"));
+            Assert.Equal(TaskState.Paused, Click("pauseItem"));
+            Assert.Equal(TaskState.Paused, Click("runItem"));
+            Assert.Equal(TaskState.Skipped, Click("skipItem"));
+            Assert.Equal(TaskState.Skipped, Click("stopItem"));
+            Assert.Single(Field<XPCollection>(form, "taskCollection"));
+        }
+    }
+
+    [Fact]
+    public void DocumentEditorForm2PastesFilesAsLinksOfTheProjectAndCopiesTheFocusedOne()
+    {
+        string file = Path.Combine(Folder, "plan.txt");
+        Directory.CreateDirectory(Folder);
+        File.WriteAllText(file, "plan");
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "--read-only", "4" }))
+        {
+            form.Show();
+            Clipboard.SetFileDropList(new StringCollection { file });
+            Field<ToolStripMenuItem>(form, "pasteContextItem").PerformClick();
+            TreeList tree = Field<TreeList>(form, "treeList");
+            tree.FocusedNode = tree.Nodes.Single();
+            Assert.Equal(4, RecordForms.Selected<AttachFileToProject>(tree).ProjectId);
+
+            Clipboard.Clear();
+            Field<ToolStripMenuItem>(form, "copyContextItem").PerformClick();
+            Assert.Equal(new[] { file }, Clipboard.GetFileDropList().Cast<string>());
+        }
+    }
+}
