@@ -11,6 +11,7 @@ using DevExpress.Xpo;
 
 #endregion
 
+namespace TalroVan {
 public sealed partial class DocumentEditorForm3 : System.Windows.Forms.Form
 {
     private void InitializeComponent()
@@ -3026,4 +3027,5 @@ public sealed partial class DocumentEditorForm3 : System.Windows.Forms.Form
         ((System.ComponentModel.ISupportInitialize)(xpoCollectionD)).EndInit();
         ResumeLayout(false);
     }
+}
 }

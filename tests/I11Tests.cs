@@ -75,4 +75,25 @@ public class I11Tests : TestData
             Assert.Equal(new[] { file }, Clipboard.GetFileDropList().Cast<string>());
         }
     }
+
+    [Fact]
+    public void DocumentEditorForm3ShowsTheFileFocusedInTheTreeInTheEditorEntered()
+    {
+        string file = Path.Combine(Folder, "plan.txt");
+        Directory.CreateDirectory(Folder);
+        File.WriteAllText(file, "the plan");
+        XpoDefault.StorePath = AppPaths.GetDataPath() + "store.xml";
+        new AttachFileToProject { ProjectId = 2, FilePath = file }.Save();
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm3", "--read-only", "2" }))
+        {
+            form.Show();
+            RichEditControl editor = Field<RichEditControl>(form, "richEditorC");
+            Raise(form, "OnRichEditorCActivate", editor, EventArgs.Empty);
+            TreeList tree = Field<TreeList>(form, "treeList");
+            tree.FocusedNode = tree.Nodes.Single();
+            Field<ToolStripMenuItem>(form, "contextMenuItem1").PerformClick();
+            Assert.Equal("the plan", editor.Text);
+            Assert.Equal("", Field<RichEditControl>(form, "richEditor").Text);
+        }
+    }
 }

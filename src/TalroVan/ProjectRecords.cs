@@ -61,4 +61,8 @@ namespace TalroVan
     public class TestAboutUsingAnEntity : XPObject
     {
     }
+
+    public class TestAboutServicingEntity : XPObject
+    {
+    }
 }
