@@ -96,4 +96,26 @@ public class I11Tests : TestData
             Assert.Equal("", Field<RichEditControl>(form, "richEditor").Text);
         }
     }
+
+    [Fact]
+    public void ProjectDocumentFormAttachesAFileShowsItsColumnsAndDeletesItsRow()
+    {
+        string file = Path.Combine(Folder, "offer", "price.txt");
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        File.WriteAllText(file, "1234");
+        RecordForms.ChooseFile = (filter, save) => file;
+        using (Form form = Program.CreateForm(new[] { "ProjectDocumentForm", "5" }))
+        {
+            form.Show();
+            Field<ToolStripMenuItem>(form, "addFileToTreeToolStripMenuItem").PerformClick();
+            TreeList tree = Field<TreeList>(form, "treeListFilesAppointment");
+            var node = tree.Nodes.Single();
+            Assert.Equal(new object[] { "price.txt", file, 4L, "offer" }, tree.Columns.Where(c => c.FieldName != "DateAdd").Select(c => node.GetValue(c)));
+
+            tree.FocusedNode = node;
+            Field<BarButtonItem>(form, "barButtonItemDeleteRow").PerformClick();
+            Assert.Empty(tree.Nodes);
+        }
+        Assert.Empty(new XPCollection(typeof(AttachFileToProject)));
+    }
 }

@@ -21,6 +21,18 @@ namespace TalroVan
     {
         public string FilePath { get; set; }
 
+        // When the file was attached.
+        public System.DateTime DateAdd { get; set; } = System.DateTime.Now;
+
+        // The file's name, path, folder name and size in bytes, as the files trees show them.
+        public string ShortFileName => System.IO.Path.GetFileName(FilePath ?? string.Empty);
+
+        public string FullFileName => FilePath;
+
+        public string NameOfFolder => System.IO.Path.GetFileName(System.IO.Path.GetDirectoryName(FilePath ?? string.Empty));
+
+        public long Size => System.IO.File.Exists(FilePath) ? new System.IO.FileInfo(FilePath).Length : 0;
+
         public override string ToString()
         {
             return System.IO.Path.GetFileName(FilePath ?? string.Empty);
@@ -29,6 +41,9 @@ namespace TalroVan
 
     public class PeopleInProject : XPObject
     {
+        public int Id => Oid;
+
+        public string FullName { get; set; }
     }
 
     // A project's analysis task, which the document forms' task items run, pause, resume, skip
@@ -63,6 +78,11 @@ namespace TalroVan
     }
 
     public class TestAboutServicingEntity : XPObject
+    {
+    }
+
+    // The record of a project that its appointment card (ProjectDocumentForm) shows.
+    public class TestAboutInteractionWithEntity : ProjectRecord
     {
     }
 }
