@@ -14,22 +14,26 @@ using Xunit;
 public class I11Tests : TestData
 {
     [Fact]
-    public void DocumentEditorForm2StoresItsDocumentAndShowsItReadOnlyWhenOpenedAnew()
+    public void DocumentEditorForm2OpensADocumentInTheEditorEnteredAndInsertsATableAfterIt()
     {
+        string file = Path.Combine(Folder, "notes.txt");
+        Directory.CreateDirectory(Folder);
+        File.WriteAllText(file, "notes");
+        RecordForms.ChooseFile = (filter, save) => file;
         using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "4" }))
         {
             form.Show();
-            Field<TextEdit>(form, "titleEdit").Text = "Minutes";
-            Field<RichEditControl>(form, "summaryEditor").Text = "agreed";
-            Field<BarButtonItem>(form, "saveDocumentItem").PerformClick();
-        }
-        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "--read-only", "4" }))
-        {
-            form.Show();
-            Assert.Equal("Minutes", Field<TextEdit>(form, "titleEdit").Text);
-            Assert.Equal("agreed", Field<RichEditControl>(form, "summaryEditor").Text);
-            Assert.True(Field<RichEditControl>(form, "summaryEditor").ReadOnly);
-            Assert.False(Field<BarButtonItem>(form, "saveDocumentItem").Enabled);
+            RichEditControl editor = Field<RichEditControl>(form, "notesEditor");
+            Raise(form, "notesEditor_Enter", editor, EventArgs.Empty);
+            Field<BarButtonItem>(form, "openDocumentItem").PerformClick();
+            Assert.Equal("notes", editor.Text);
+            Assert.Equal("", Field<RichEditControl>(form, "richEditor").Text);
+
+            editor.Select(editor.TextLength, 0);
+            Field<BarButtonItem>(form, "insertTableItem").PerformClick();
+            string[] lines = editor.Lines;
+            Assert.Equal("notes", lines[0]);
+            Assert.Equal(7, lines.Count(l => l.Length > 0 && "\u250c\u2502\u251c\u2514".Contains(l[0])));
         }
     }
 
