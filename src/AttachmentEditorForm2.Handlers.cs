@@ -162,7 +162,7 @@ public sealed partial class AttachmentEditorForm2
 
     private void HyperlinkItemClick(object sender, ItemClickEventArgs e)
     {
-        RecordForms.InsertHyperlink(richEditBarController.RichEditControl);
+        RecordForms.InsertLink(richEditBarController.RichEditControl);
     }
 
     private void SymbolItemClick(object sender, ItemClickEventArgs e)

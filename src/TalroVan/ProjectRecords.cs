@@ -67,6 +67,18 @@ namespace TalroVan
 
         public bool? IsLOF { get; set; }
 
+        // When the file was attached.
+        public System.DateTime DateAdd { get; set; } = System.DateTime.Now;
+
+        // The file's name, path, folder name and size in bytes, as the files trees show them.
+        public string ShortFileName => System.IO.Path.GetFileName(FilePath ?? string.Empty);
+
+        public string FullFileName => FilePath;
+
+        public string NameOfFolder => System.IO.Path.GetFileName(System.IO.Path.GetDirectoryName(FilePath ?? string.Empty));
+
+        public long Size => System.IO.File.Exists(FilePath) ? new System.IO.FileInfo(FilePath).Length : 0;
+
         public override string ToString()
         {
             return System.IO.Path.GetFileName(FilePath ?? string.Empty);
@@ -95,10 +107,25 @@ namespace TalroVan
         public string PersonName { get; set; }
 
         public string TaskName { get; set; }
+
+        public int Id => Oid;
+
+        public string FullName { get; set; }
     }
 
-    public class FlagEntityForAnalysis : XPObject
+    // A project's analysis task, which the document forms' task items run, pause, resume, skip
+    // and stop.
+    public class FlagEntityForAnalysis : ProjectRecord
     {
+        public TaskState State { get; set; }
+    }
+
+    public enum TaskState
+    {
+        Stopped,
+        Running,
+        Paused,
+        Skipped
     }
 
     public class TestAboutAnEntity : XPObject
@@ -121,7 +148,16 @@ namespace TalroVan
     {
     }
 
-    public class TestAboutInteractionWithEntity : XPObject
+    public class TestAboutUsingAnEntity : XPObject
+    {
+    }
+
+    public class TestAboutServicingEntity : XPObject
+    {
+    }
+
+    // The record of a project that its appointment card (ProjectDocumentForm) shows.
+    public class TestAboutInteractionWithEntity : ProjectRecord
     {
     }
 }

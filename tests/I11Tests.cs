@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Specialized;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraTreeList;
+using TalroVan;
+using Xunit;
+
+public class I11Tests : TestData
+{
+    [Fact]
+    public void DocumentEditorForm2OpensADocumentInTheEditorEnteredAndInsertsATableAfterIt()
+    {
+        string file = Path.Combine(Folder, "notes.txt");
+        Directory.CreateDirectory(Folder);
+        File.WriteAllText(file, "notes");
+        RecordForms.ChooseFile = (filter, save) => file;
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "4" }))
+        {
+            form.Show();
+            RichEditControl editor = Field<RichEditControl>(form, "notesEditor");
+            Raise(form, "notesEditor_Enter", editor, EventArgs.Empty);
+            Field<BarButtonItem>(form, "openDocumentItem").PerformClick();
+            Assert.Equal("notes", editor.Text);
+            Assert.Equal("", Field<RichEditControl>(form, "richEditor").Text);
+
+            editor.Select(editor.TextLength, 0);
+            Field<BarButtonItem>(form, "insertTableItem").PerformClick();
+            string[] lines = editor.Lines;
+            Assert.Equal("notes", lines[0]);
+            Assert.Equal(7, lines.Count(l => l.Length > 0 && "\u250c\u2502\u251c\u2514".Contains(l[0])));
+        }
+    }
+
+    [Fact]
+    public void DocumentEditorForm2TaskItemsMoveTheTaskOnlyFromTheStatesTheyApplyTo()
+    {
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "--read-only", "4" }))
+        {
+            form.Show();
+            TaskState Click(string item)
+            {
+                Field<BarButtonItem>(form, item).PerformClick();
+                return RecordForms.FindRecord<FlagEntityForAnalysis>(4).State;
+            }
+            Assert.Equal(TaskState.Stopped, Click("pauseItem"));
+            Assert.Equal(TaskState.Running, Click("runItem"));
+            Assert.Equal(TaskState.Running, Click("resumeItem"));
+            Assert.Equal(TaskState.Paused, Click("pauseItem"));
+            Assert.Equal(TaskState.Paused, Click("runItem"));
+            Assert.Equal(TaskState.Skipped, Click("skipItem"));
+            Assert.Equal(TaskState.Skipped, Click("stopItem"));
+            Assert.Single(Field<XPCollection>(form, "taskCollection"));
+        }
+    }
+
+    [Fact]
+    public void DocumentEditorForm2PastesFilesAsLinksOfTheProjectAndCopiesTheFocusedOne()
+    {
+        string file = Path.Combine(Folder, "plan.txt");
+        Directory.CreateDirectory(Folder);
+        File.WriteAllText(file, "plan");
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "--read-only", "4" }))
+        {
+            form.Show();
+            Clipboard.SetFileDropList(new StringCollection { file });
+            Field<ToolStripMenuItem>(form, "pasteContextItem").PerformClick();
+            TreeList tree = Field<TreeList>(form, "treeList");
+            tree.FocusedNode = tree.Nodes.Single();
+            Assert.Equal(4, RecordForms.Selected<AttachFileToProject>(tree).ProjectId);
+
+            Clipboard.Clear();
+            Field<ToolStripMenuItem>(form, "copyContextItem").PerformClick();
+            Assert.Equal(new[] { file }, Clipboard.GetFileDropList().Cast<string>());
+        }
+    }
+
+    [Fact]
+    public void DocumentEditorForm3ShowsTheFileFocusedInTheTreeInTheEditorEntered()
+    {
+        string file = Path.Combine(Folder, "plan.txt");
+        Directory.CreateDirectory(Folder);
+        File.WriteAllText(file, "the plan");
+        XpoDefault.StorePath = AppPaths.GetDataPath() + "store.xml";
+        new AttachFileToProject { ProjectId = 2, FilePath = file }.Save();
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm3", "--read-only", "2" }))
+        {
+            form.Show();
+            RichEditControl editor = Field<RichEditControl>(form, "richEditorC");
+            Raise(form, "OnRichEditorCActivate", editor, EventArgs.Empty);
+            TreeList tree = Field<TreeList>(form, "treeList");
+            tree.FocusedNode = tree.Nodes.Single();
+            Field<ToolStripMenuItem>(form, "contextMenuItem1").PerformClick();
+            Assert.Equal("the plan", editor.Text);
+            Assert.Equal("", Field<RichEditControl>(form, "richEditor").Text);
+        }
+    }
+
+    [Fact]
+    public void ProjectDocumentFormAttachesAFileShowsItsColumnsAndDeletesItsRow()
+    {
+        string file = Path.Combine(Folder, "offer", "price.txt");
+        Directory.CreateDirectory(Path.GetDirectoryName(file));
+        File.WriteAllText(file, "1234");
+        RecordForms.ChooseFile = (filter, save) => file;
+        using (Form form = Program.CreateForm(new[] { "ProjectDocumentForm", "5" }))
+        {
+            form.Show();
+            Field<ToolStripMenuItem>(form, "addFileToTreeToolStripMenuItem").PerformClick();
+            TreeList tree = Field<TreeList>(form, "treeListFilesAppointment");
+            var node = tree.Nodes.Single();
+            Assert.Equal(new object[] { "price.txt", file, 4L, "offer" }, tree.Columns.Where(c => c.FieldName != "DateAdd").Select(c => node.GetValue(c)));
+
+            tree.FocusedNode = node;
+            Field<BarButtonItem>(form, "barButtonItemDeleteRow").PerformClick();
+            Assert.Empty(tree.Nodes);
+        }
+        Assert.Empty(new XPCollection(typeof(AttachFileToProject)));
+    }
+}
