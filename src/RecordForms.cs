@@ -117,6 +117,16 @@ internal static class RecordForms
             editor.Document.Images.Insert(editor.Document.CaretPosition, Image.FromFile(path));
     }
 
+    /// <summary>
+    /// Gives the editor's selection the font name and size chosen in the ribbon (a null keeps the
+    /// selection's own).
+    /// </summary>
+    internal static void ApplyFont(RichEditControl editor, object name, object size)
+    {
+        Font font = editor.SelectionFont ?? editor.Font;
+        editor.SelectionFont = new Font(name == null ? font.FontFamily.Name : Convert.ToString(name), size == null ? font.Size : Convert.ToSingle(size), font.Style);
+    }
+
     /// <summary>Links a file that the user chooses to the project, and shows it in the list.</summary>
     internal static void LinkFile(int projectId, XPCollection links)
     {

@@ -27,6 +27,31 @@ namespace TalroVan
         }
     }
 
+    // The project's information: the record the project record window (MainForm) edits.
+    public class ProjectInformation : ProjectRecord
+    {
+    }
+
+    public class ProblemStatement : XPObject
+    {
+    }
+
+    public class PrincipleOfOperation : XPObject
+    {
+    }
+
+    public class ProjectSchedule : XPObject
+    {
+    }
+
+    public class GroupInfo : XPObject
+    {
+    }
+
+    public class WhatWeDoProject : XPObject
+    {
+    }
+
     public class PeopleInProject : XPObject
     {
     }

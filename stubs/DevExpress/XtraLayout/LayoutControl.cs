@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraLayout: a layout control that places the controls of its root
-// group's items top to bottom, each after its item's caption.
+// group's items top to bottom, each after its item's caption, and hides those of its hidden items.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -19,6 +19,9 @@ namespace DevExpress.XtraLayout
 
         public LayoutOptionsView OptionsView { get; } = new LayoutOptionsView();
 
+        // Items kept out of the layout: their controls are not shown.
+        public LayoutGroupItemCollection HiddenItems { get; } = new LayoutGroupItemCollection();
+
         public LayoutControlGroup Root
         {
             get => root;
@@ -28,6 +31,9 @@ namespace DevExpress.XtraLayout
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
+            foreach (BaseLayoutItem item in HiddenItems)
+                if (item is LayoutControlItem hidden && hidden.Control != null)
+                    hidden.Control.Visible = false;
             if (root == null)
                 return;
             int y = Gap;

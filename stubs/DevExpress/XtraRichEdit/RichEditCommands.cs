@@ -169,7 +169,7 @@ namespace DevExpress.XtraRichEdit
             CreatePrintDocument().Print();
         }
 
-        internal void ShowPrintDialog()
+        public void ShowPrintDialog()
         {
             PrintDocument document = CreatePrintDocument();
             using (var dialog = new PrintDialog { Document = document })

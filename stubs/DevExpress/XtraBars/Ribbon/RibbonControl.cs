@@ -175,7 +175,7 @@ namespace DevExpress.XtraBars.Ribbon
             DropDownItems.Clear();
             foreach (RibbonPageGroup group in Groups)
             {
-                if (group.ItemLinks.Count == 0)
+                if (group.ItemLinks.Count == 0 || !group.Visible)
                     continue;
                 if (DropDownItems.Count > 0)
                     DropDownItems.Add(new ToolStripSeparator());
@@ -208,6 +208,8 @@ namespace DevExpress.XtraBars.Ribbon
     // A group of a page: its items' entries, set off from the other groups by a separator.
     public class RibbonPageGroup : Component, ISupportInitialize
     {
+        bool visible = true;
+
         public RibbonPageGroup()
         {
             ItemLinks = new RibbonPageGroupItemLinkCollection(this);
@@ -220,6 +222,13 @@ namespace DevExpress.XtraBars.Ribbon
         public bool AllowTextClipping { get; set; }
 
         public bool ShowCaptionButton { get; set; }
+
+        // A hidden group's items are left out of its page.
+        public bool Visible
+        {
+            get => visible;
+            set { visible = value; Page?.Rebuild(); }
+        }
 
         public RibbonPageGroupItemLinkCollection ItemLinks { get; }
 
