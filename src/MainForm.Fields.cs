@@ -206,17 +206,8 @@ public sealed partial class MainForm
 		this.projectId = projectId;
 		InitializeComponent();
 
-		this.TopStatement_txt.Properties.ReadOnly = !editMode;
-		this.Design_txt.Properties.ReadOnly = !editMode;
-		this.Application_txt.Properties.ReadOnly = !editMode;
-		this.ProblemStatement_txt.Properties.ReadOnly = !editMode;
-		this.DateOnly_txt.Properties.ReadOnly = !editMode;
-		this.TimeOfMeeting.Properties.ReadOnly = !editMode;
-		this.MeetingScheduleTime.Properties.ReadOnly = !editMode;
-		this.MeetingScheduleDate.Properties.ReadOnly = !editMode;
-		this.MeetingDate_txt.Properties.ReadOnly = !editMode;
-		this.richEditControl1.ReadOnly = !editMode;
-		this.ProblemStatement_Rich.ReadOnly = !editMode;
+		if (!editMode)
+			RecordForms.MakeReadOnly(this);
 		this.barButtonItem10.Enabled = editMode;
 		this.barButtonItem27.Enabled = editMode;
 		this.pasteToolStripMenuItem2.Enabled = editMode;

@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Xpo;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTreeList;
@@ -81,6 +82,18 @@ internal static class RecordForms
                 rich.RtfText = value;
             else
                 editor.GetType().GetProperty("EditValue").SetValue(editor, value);
+        }
+    }
+
+    /// <summary>Makes every editor of the form read-only (a rich editor itself, the others through their Properties).</summary>
+    internal static void MakeReadOnly(Form form)
+    {
+        foreach (var (_, editor) in Editors(form))
+        {
+            if (editor is RichEditControl rich)
+                rich.ReadOnly = true;
+            else
+                ((RepositoryItem)editor.GetType().GetProperty("Properties").GetValue(editor)).ReadOnly = true;
         }
     }
 

@@ -1,8 +1,12 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
+using DevExpress.XtraTreeList;
+using TalroVan;
 using Xunit;
 
 public class I12Tests : TestData
@@ -41,6 +45,50 @@ public class I12Tests : TestData
             Raise(form, "ProblemStatement_Rich_Enter", meeting, EventArgs.Empty);
             Field<ToolStripMenuItem>(form, "pasteToolStripMenuItem2").PerformClick();
             Assert.Equal("agenda", meeting.Text.TrimEnd());
+        }
+    }
+
+    [Fact]
+    public void MainForm2SendsTheFocusedFileAnewAndShowsItReadOnlyWhenOpenedAnew()
+    {
+        string file = Path.Combine(Folder, "offer-2.txt");
+        RecordForms.ChooseFile = (filter, save) => file;
+        using (Form form = Program.CreateForm(new[] { "MainForm2", "5" }))
+        {
+            new AttachFileToProject { ProjectId = 5, FilePath = Path.Combine(Folder, "offer-1.txt") }.Save();
+            Field<DevExpress.Xpo.XPCollection>(form, "attachFileToProjectCollection").Reload();
+            form.Show();
+            TreeList tree = Field<TreeList>(form, "treeListConsultationAttachment");
+            tree.FocusedNode = tree.Nodes.Single();
+            Field<ToolStripMenuItem>(form, "toolStripMenuItem4").PerformClick();
+        }
+        using (Form form = Program.CreateForm(new[] { "MainForm2", "--read-only", "5" }))
+        {
+            form.Show();
+            TreeList tree = Field<TreeList>(form, "treeListConsultationAttachment");
+            Assert.Equal(file, ((AttachFileToProject)tree.GetDataRecordByNode(tree.Nodes.Single())).FilePath);
+            Assert.False(Field<ToolStripMenuItem>(form, "toolStripMenuItem3").Enabled);
+            Assert.False(Field<DateEdit>(form, "deDeliveryDate").Enabled);
+            Assert.False(Field<BarButtonItem>(form, "barButtonItem1").Enabled);
+        }
+    }
+
+    [Fact]
+    public void MainForm2AppliesTheChosenSizeToTheEditorEnteredKeepingItsFontName()
+    {
+        using (Form form = Program.CreateForm(new[] { "MainForm2" }))
+        {
+            form.Show();
+            RichEditControl reason = Field<RichEditControl>(form, "rtbStatuReason");
+            reason.Text = "late delivery";
+            reason.SelectAll();
+            string name = reason.SelectionFont.Name;
+            Raise(form, "rtbStatuReason_Enter", reason, EventArgs.Empty);
+            Field<BarEditItem>(form, "biHomeFontSizeChoose").EditValue = 20;
+            Field<BarButtonItem>(form, "biHomeFontSizeSubmit").PerformClick();
+            Assert.Equal(20, reason.SelectionFont.Size);
+            Assert.Equal(name, reason.SelectionFont.Name);
+            Assert.NotEqual(20, Field<RichEditControl>(form, "richEditControl1").Font.Size);
         }
     }
 }

@@ -56,6 +56,11 @@ namespace TalroVan
     {
     }
 
+    // A project's output record: the record MainForm2 edits.
+    public class TestAboutProducingEntity : ProjectRecord
+    {
+    }
+
     public class FlagEntityForAnalysis : XPObject
     {
     }
