@@ -91,4 +91,24 @@ public class I12Tests : TestData
             Assert.NotEqual(20, Field<RichEditControl>(form, "richEditControl1").Font.Size);
         }
     }
+
+    [Fact]
+    public void MainForm3AddsAFileToTheListAndDownloadsACopyOfTheFocusedOne()
+    {
+        string file = Path.Combine(Folder, "minutes.txt"), copy = Path.Combine(Folder, "copy.txt");
+        Directory.CreateDirectory(Folder);
+        File.WriteAllText(file, "minutes");
+        using (Form form = Program.CreateForm(new[] { "MainForm3", "4" }))
+        {
+            form.Show();
+            RecordForms.ChooseFile = (filter, save) => file;
+            Field<ToolStripMenuItem>(form, "addToAllFilesListFolderToolStripMenuItem").PerformClick();
+            TreeList tree = Field<TreeList>(form, "treeAttachedFilesList");
+            tree.FocusedNode = tree.Nodes.Single();
+            RecordForms.ChooseFile = (filter, save) => save ? copy : null;
+            Field<ToolStripMenuItem>(form, "downloadAttachdeFileToolStripMenuItem").PerformClick();
+        }
+        Assert.Equal("minutes", File.ReadAllText(copy));
+        Assert.Equal(4, new DevExpress.Xpo.XPCollection(typeof(AttachFileToProject)).Cast<AttachFileToProject>().Single().ProjectId);
+    }
 }

@@ -65,7 +65,8 @@ namespace TalroVan
     {
     }
 
-    public class TestAboutAnEntity : XPObject
+    // A project's history record: the record MainForm3 edits.
+    public class TestAboutAnEntity : ProjectRecord
     {
     }
 
