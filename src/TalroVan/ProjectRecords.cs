@@ -94,6 +94,31 @@ namespace TalroVan
         Rejected
     }
 
+    // The project's information: the record the project record window (MainForm) edits.
+    public class ProjectInformation : ProjectRecord
+    {
+    }
+
+    public class ProblemStatement : XPObject
+    {
+    }
+
+    public class PrincipleOfOperation : XPObject
+    {
+    }
+
+    public class ProjectSchedule : XPObject
+    {
+    }
+
+    public class GroupInfo : XPObject
+    {
+    }
+
+    public class WhatWeDoProject : XPObject
+    {
+    }
+
     // A person of a project. AttachmentEditorForm's person lists show the name, AttachmentForm's
     // checked lists the role: consulted or taking part.
     public class PeopleInProject : XPObject
@@ -128,7 +153,8 @@ namespace TalroVan
         Skipped
     }
 
-    public class TestAboutAnEntity : XPObject
+    // A project's history record: the record MainForm3 edits.
+    public class TestAboutAnEntity : ProjectRecord
     {
     }
 
@@ -144,7 +170,8 @@ namespace TalroVan
     {
     }
 
-    public class TestAboutProducingEntity : XPObject
+    // A project's output record: the record MainForm2 edits.
+    public class TestAboutProducingEntity : ProjectRecord
     {
     }
 

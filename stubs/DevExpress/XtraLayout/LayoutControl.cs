@@ -1,6 +1,6 @@
 // Stand-in for DevExpress XtraLayout: a layout control that places the controls of its root
-// group's items top to bottom, each after its item's caption, and scrolls to those below its
-// bottom.
+// group's items top to bottom, each after its item's caption, hides those of its hidden items,
+// and scrolls to those below its bottom.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -25,6 +25,9 @@ namespace DevExpress.XtraLayout
 
         public LayoutOptionsView OptionsView { get; } = new LayoutOptionsView();
 
+        // Items kept out of the layout: their controls are not shown.
+        public LayoutGroupItemCollection HiddenItems { get; } = new LayoutGroupItemCollection();
+
         public LayoutControlGroup Root
         {
             get => root;
@@ -34,6 +37,9 @@ namespace DevExpress.XtraLayout
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
+            foreach (BaseLayoutItem item in HiddenItems)
+                if (item is LayoutControlItem hidden && hidden.Control != null)
+                    hidden.Control.Visible = false;
             if (root == null)
                 return;
             int y = Gap;

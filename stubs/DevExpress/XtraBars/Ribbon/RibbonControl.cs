@@ -175,7 +175,7 @@ namespace DevExpress.XtraBars.Ribbon
             DropDownItems.Clear();
             foreach (RibbonPageGroup group in Groups)
             {
-                if (group.ItemLinks.Count == 0)
+                if (group.ItemLinks.Count == 0 || !group.Visible)
                     continue;
                 group.Entry.DropDownItems.Clear();
                 foreach (BarItemLink link in group.ItemLinks)
@@ -210,6 +210,7 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonPageGroup : Component, ISupportInitialize
     {
         string text, name;
+        bool visible = true;
 
         public RibbonPageGroup()
         {
@@ -233,6 +234,13 @@ namespace DevExpress.XtraBars.Ribbon
         public bool AllowTextClipping { get; set; }
 
         public bool ShowCaptionButton { get; set; }
+
+        // A hidden group's items are left out of its page.
+        public bool Visible
+        {
+            get => visible;
+            set { visible = value; Page?.Rebuild(); }
+        }
 
         public RibbonPageGroupItemLinkCollection ItemLinks { get; }
 
