@@ -7,6 +7,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTreeList;
@@ -82,6 +84,23 @@ internal static class RecordForms
             else
                 editor.GetType().GetProperty("EditValue").SetValue(editor, value);
         }
+    }
+
+    /// <summary>
+    /// Makes the form's editors editable (edit mode) or read-only, and enables the items that change
+    /// the record or its files in edit mode only.
+    /// </summary>
+    internal static void SetEditMode(Form form, bool editMode, params BarItem[] changingItems)
+    {
+        foreach (var (name, editor) in Editors(form))
+        {
+            if (editor is RichEditControl rich)
+                rich.ReadOnly = !editMode;
+            else
+                ((RepositoryItem)editor.GetType().GetProperty("Properties").GetValue(editor)).ReadOnly = !editMode;
+        }
+        foreach (BarItem item in changingItems)
+            item.Enabled = editMode;
     }
 
     /// <summary>F7 in a spell-checked field checks its spelling.</summary>

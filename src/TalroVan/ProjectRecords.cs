@@ -21,6 +21,17 @@ namespace TalroVan
     {
         public string FilePath { get; set; }
 
+        // The columns of RichTextEditorForm's mail report; the full path is the file's.
+        public string PersonToEntityText { get; set; }
+
+        public string PersonCompany { get; set; }
+
+        public string FullNumber { get; set; }
+
+        public System.DateTime? DateOfMailing { get; set; }
+
+        public string FullPath => FilePath;
+
         public override string ToString()
         {
             return System.IO.Path.GetFileName(FilePath ?? string.Empty);
@@ -29,6 +40,8 @@ namespace TalroVan
 
     public class PeopleInProject : XPObject
     {
+        // What RichTextEditorForm's recipient lists show.
+        public string PersonFullName { get; set; }
     }
 
     public class FlagEntityForAnalysis : XPObject
@@ -44,6 +57,11 @@ namespace TalroVan
     }
 
     public class TestAboutServiceProvided : XPObject
+    {
+    }
+
+    // The request RichTextEditorForm edits.
+    public class TestAboutServicingEntity : ProjectRecord
     {
     }
 }
