@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
@@ -87,10 +88,25 @@ internal static class RecordForms
     }
 
     /// <summary>
-    /// Makes the form's editors editable (edit mode) or read-only, and enables the items that change
-    /// the record or its files in edit mode only.
+    /// Empties the form's editors: text, lists and rich text, and dates and times (no value); a spin
+    /// editor keeps its number, as it has no empty value.
     /// </summary>
-    internal static void SetEditMode(Form form, bool editMode, params BarItem[] changingItems)
+    internal static void Clear(Form form)
+    {
+        foreach (var (name, editor) in Editors(form))
+        {
+            if (editor is DateTimePicker)
+                editor.GetType().GetProperty("EditValue").SetValue(editor, null);
+            else if (!(editor is NumericUpDown))
+                editor.Text = string.Empty;
+        }
+    }
+
+    /// <summary>
+    /// Makes the form's editors editable (edit mode) or read-only, and enables the items (bar or
+    /// menu items) that change the record or its files in edit mode only.
+    /// </summary>
+    internal static void SetEditMode(Form form, bool editMode, params Component[] changingItems)
     {
         foreach (var (name, editor) in Editors(form))
         {
@@ -99,8 +115,13 @@ internal static class RecordForms
             else
                 ((RepositoryItem)editor.GetType().GetProperty("Properties").GetValue(editor)).ReadOnly = !editMode;
         }
-        foreach (BarItem item in changingItems)
-            item.Enabled = editMode;
+        foreach (Component item in changingItems)
+        {
+            if (item is BarItem barItem)
+                barItem.Enabled = editMode;
+            else
+                ((ToolStripItem)item).Enabled = editMode;
+        }
     }
 
     /// <summary>F7 in a spell-checked field checks its spelling.</summary>

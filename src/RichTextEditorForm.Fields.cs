@@ -256,6 +256,6 @@ public sealed partial class RichTextEditorForm
     {
         this.projectId = projectId;
         InitializeComponent();
-        RecordForms.SetEditMode(this, editMode, registerItem, importWizardItem, forwardItem, attachmentsItem);
+        RecordForms.SetEditMode(this, editMode, registerItem, importWizardItem, forwardItem, attachmentsItem, subjectMenuItem);
     }
 }

@@ -80,4 +80,80 @@ public class I13Tests : TestData
             Assert.Equal(file, XDocument.Load(export).Root.Element("node").Elements("value").Last().Value);
         }
     }
+
+    [Fact]
+    public void RichTextEditorForm2FindsTypedTextInTheDocumentBeingEdited()
+    {
+        using (Form form = Program.CreateForm(new[] { "RichTextEditorForm2" }))
+        {
+            form.Show();
+            RichEditControl notes = Field<RichEditControl>(form, "richEditControlInternalProcess");
+            notes.Text = "first line\nsecond line";
+            Raise(form, "richEditControlInternalProcess_Enter", notes, EventArgs.Empty);
+            AnswerDialog("second");
+            Field<BarButtonItem>(form, "findItem").PerformClick();
+            Assert.Equal(11, notes.SelectionStart);
+            Assert.Equal("second", notes.SelectedText);
+        }
+    }
+
+    [Fact]
+    public void RichTextEditorForm2LinksAFileUploadsItsNewVersionAndDeletesIt()
+    {
+        string first = Path.Combine(Folder, "v1.txt"), second = Path.Combine(Folder, "v2.txt");
+        RecordForms.ChooseFile = (filter, save) => first;
+        using (Form form = Program.CreateForm(new[] { "RichTextEditorForm2" }))
+        {
+            form.Show();
+            Field<BarButtonItem>(form, "barButtonItem20").PerformClick();
+            TreeList tree = Field<TreeList>(form, "treeList1");
+            tree.FocusedNode = tree.Nodes.Single();
+            RecordForms.ChooseFile = (filter, save) => second;
+            Field<ToolStripMenuItem>(form, "uploadNewVersionToolStripMenuItem").PerformClick();
+            Assert.Equal(second, new XPCollection(typeof(AttachFileToProject)).Cast<AttachFileToProject>().Single().FilePath);
+            tree.FocusedNode = tree.Nodes.Single();
+            Field<ToolStripMenuItem>(form, "deleteFileToolStripMenuItem").PerformClick();
+            Assert.Empty(tree.Nodes);
+        }
+        using (Form form = Program.CreateForm(new[] { "RichTextEditorForm2", "--read-only" }))
+            Assert.False(Field<ToolStripMenuItem>(form, "deleteFileToolStripMenuItem").Enabled);
+    }
+
+    [Fact]
+    public void RichTextEditorForm2StoresTheRecordWithoutDataAfterItWasFilled()
+    {
+        using (Form form = Program.CreateForm(new[] { "RichTextEditorForm2", "3" }))
+        {
+            form.Show();
+            Field<TextEdit>(form, "textEdit1").Text = "exchange";
+            Field<DateEdit>(form, "dateEdit3").EditValue = new DateTime(2024, 5, 6);
+            Field<BarButtonItem>(form, "barButtonItem19").PerformClick();
+            Field<BarButtonItem>(form, "withoutDataItem").PerformClick();
+            Assert.Null(Field<DateEdit>(form, "dateEdit3").EditValue);
+            Assert.Equal(1m, Field<SpinEdit>(form, "spinEdit2").Value);
+            Field<BarButtonItem>(form, "barButtonItem19").PerformClick();
+        }
+        using (Form form = Program.CreateForm(new[] { "RichTextEditorForm2", "3" }))
+        {
+            form.Show();
+            Assert.Equal("", Field<TextEdit>(form, "textEdit1").Text);
+            Assert.Null(Field<DateEdit>(form, "dateEdit3").EditValue);
+        }
+    }
+
+    /// <summary>Types the text into the next modal dialog (find) and presses its first button.</summary>
+    static void AnswerDialog(string text)
+    {
+        EventHandler answer = null;
+        answer = (sender, e) =>
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+            if (dialog == null)
+                return;
+            Application.Idle -= answer;
+            dialog.Controls.OfType<TextBox>().First().Text = text;
+            dialog.Controls.OfType<Button>().First().PerformClick();
+        };
+        Application.Idle += answer;
+    }
 }

@@ -64,4 +64,9 @@ namespace TalroVan
     public class TestAboutServicingEntity : ProjectRecord
     {
     }
+
+    // The record RichTextEditorForm2 edits.
+    public class TestAboutExchangeEntityProvided : ProjectRecord
+    {
+    }
 }

@@ -245,7 +245,10 @@ namespace DevExpress.XtraRichEdit
                     SelectedText = with.Text;
                 int found = Find(find.Text, Math.Min(SelectionStart + SelectionLength, TextLength), RichTextBoxFinds.None);
                 if (found < 0)
-                    Find(find.Text, 0, RichTextBoxFinds.None);
+                    found = Find(find.Text, 0, RichTextBoxFinds.None);
+                // Mono's Find gives the place of the match but leaves the selection as it was.
+                if (found >= 0)
+                    Select(found, find.Text.Length);
             }
         }
     }
