@@ -141,6 +141,44 @@ public class I13Tests : TestData
         }
     }
 
+    [Fact]
+    public void RichTextEditorForm3BulletsAndAlignsTheParagraphsOfTheDocumentBeingEdited()
+    {
+        using (Form form = Program.CreateForm(new[] { "RichTextEditorForm3" }))
+        {
+            form.Show();
+            RichEditControl editor = Field<RichEditControl>(form, "richEditControl3");
+            editor.Text = "one\ntwo";
+            editor.SelectAll();
+            editor.SelectionAlignment = HorizontalAlignment.Center;
+            Raise(form, "richEditControl3_Enter", editor, EventArgs.Empty);
+            Field<BarButtonItem>(form, "barButtonBullet").PerformClick();
+            Assert.Equal(new[] { "\u2022 one", "\u2022 two" }, editor.Lines);
+            editor.SelectAll();
+            Field<BarButtonItem>(form, "barButtonAlignLeft").PerformClick();
+            Assert.Equal(HorizontalAlignment.Left, editor.SelectionAlignment);
+            Assert.Equal("", Field<RichEditControl>(form, "richEditControl1").Text);
+        }
+    }
+
+    [Fact]
+    public void RichTextEditorForm3CopiesTheSelectedFileWhereTheUserNames()
+    {
+        string file = Path.Combine(Folder, "plan.txt"), copy = Path.Combine(Folder, "copy.txt");
+        Directory.CreateDirectory(Folder);
+        File.WriteAllText(file, "plan");
+        RecordForms.ChooseFile = (filter, save) => save ? copy : file;
+        using (Form form = Program.CreateForm(new[] { "RichTextEditorForm3" }))
+        {
+            form.Show();
+            Field<BarButtonItem>(form, "barButtonItem16").PerformClick();
+            TreeList tree = Field<TreeList>(form, "treeList2");
+            tree.FocusedNode = tree.Nodes.Single();
+            Field<ToolStripMenuItem>(form, "copyToolStripMenuItem").PerformClick();
+        }
+        Assert.Equal("plan", File.ReadAllText(copy));
+    }
+
     /// <summary>Types the text into the next modal dialog (find) and presses its first button.</summary>
     static void AnswerDialog(string text)
     {

@@ -56,7 +56,8 @@ namespace TalroVan
     {
     }
 
-    public class TestAboutServiceProvided : XPObject
+    // The record RichTextEditorForm3 edits.
+    public class TestAboutServiceProvided : ProjectRecord
     {
     }
 
