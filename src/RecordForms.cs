@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -10,6 +11,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Xpo;
 using DevExpress.XtraEditors;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
@@ -97,16 +99,17 @@ internal static class RecordForms
         }
     }
 
-    /// <summary>Empties each of the form's editors (a spin editor goes back to its least value).</summary>
+    /// <summary>
+    /// Empties the form's editors: text, lists and rich text, and dates and times (no value); a spin
+    /// editor keeps its number, as it has no empty value.
+    /// </summary>
     internal static void Clear(Form form)
     {
         foreach (var (_, editor) in Editors(form))
         {
-            if (editor is DateEdit date)
-                date.EditValue = null;
-            else if (editor is SpinEdit spin)
-                spin.EditValue = spin.Minimum;
-            else
+            if (editor is DateTimePicker)
+                editor.GetType().GetProperty("EditValue").SetValue(editor, null);
+            else if (!(editor is NumericUpDown))
                 editor.Text = string.Empty;
         }
     }
@@ -120,6 +123,22 @@ internal static class RecordForms
                 rich.ReadOnly = readOnly;
             else
                 ((RepositoryItem)editor.GetType().GetProperty("Properties").GetValue(editor)).ReadOnly = readOnly;
+        }
+    }
+
+    /// <summary>
+    /// Makes the form's editors editable (edit mode) or read-only, and enables the items (bar or
+    /// menu items) that change the record or its files in edit mode only.
+    /// </summary>
+    internal static void SetEditMode(Form form, bool editMode, params Component[] changingItems)
+    {
+        SetReadOnly(form, !editMode);
+        foreach (Component item in changingItems)
+        {
+            if (item is BarItem barItem)
+                barItem.Enabled = editMode;
+            else
+                ((ToolStripItem)item).Enabled = editMode;
         }
     }
 

@@ -79,6 +79,17 @@ namespace TalroVan
 
         public long Size => System.IO.File.Exists(FilePath) ? new System.IO.FileInfo(FilePath).Length : 0;
 
+        // The columns of RichTextEditorForm's mail report; the full path is the file's.
+        public string PersonToEntityText { get; set; }
+
+        public string PersonCompany { get; set; }
+
+        public string FullNumber { get; set; }
+
+        public System.DateTime? DateOfMailing { get; set; }
+
+        public string FullPath => FilePath;
+
         public override string ToString()
         {
             return System.IO.Path.GetFileName(FilePath ?? string.Empty);
@@ -136,6 +147,9 @@ namespace TalroVan
         public int Id => Oid;
 
         public string FullName { get; set; }
+
+        // What RichTextEditorForm's recipient lists show.
+        public string PersonFullName { get; set; }
     }
 
     // A project's analysis task, which the document forms' task items run, pause, resume, skip
@@ -162,11 +176,18 @@ namespace TalroVan
     {
     }
 
-    public class TestAboutServiceProvided : XPObject
+    // The record RichTextEditorForm3 edits.
+    public class TestAboutServiceProvided : ProjectRecord
     {
     }
 
-    public class TestAboutExchangeEntityProvided : XPObject
+    // The request RichTextEditorForm edits.
+    public class TestAboutServicingEntity : ProjectRecord
+    {
+    }
+
+    // The record RichTextEditorForm2 edits.
+    public class TestAboutExchangeEntityProvided : ProjectRecord
     {
     }
 
@@ -176,10 +197,6 @@ namespace TalroVan
     }
 
     public class TestAboutUsingAnEntity : XPObject
-    {
-    }
-
-    public class TestAboutServicingEntity : XPObject
     {
     }
 
