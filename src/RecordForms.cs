@@ -1,12 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
+using System.Net.Mail;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using DevExpress.Xpo;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpellChecker;
 using DevExpress.XtraTreeList;
@@ -82,6 +86,40 @@ internal static class RecordForms
             else
                 editor.GetType().GetProperty("EditValue").SetValue(editor, value);
         }
+    }
+
+    /// <summary>
+    /// Makes the form's editors editable (edit mode) or read-only, and enables the items (bar or
+    /// menu items) that change the record or its files in edit mode only.
+    /// </summary>
+    internal static void SetEditMode(Form form, bool editMode, params Component[] changingItems)
+    {
+        foreach (var (name, editor) in Editors(form))
+        {
+            if (editor is RichEditControl rich)
+                rich.ReadOnly = !editMode;
+            else
+                ((RepositoryItem)editor.GetType().GetProperty("Properties").GetValue(editor)).ReadOnly = !editMode;
+        }
+        foreach (Component item in changingItems)
+        {
+            if (item is BarItem barItem)
+                barItem.Enabled = editMode;
+            else
+                ((ToolStripItem)item).Enabled = editMode;
+        }
+    }
+
+    /// <summary>
+    /// Sends the mail through the mail server of the TALROVAN_SMTP setting (host:port), else the
+    /// one on this machine, localhost:25.
+    /// </summary>
+    internal static void SendMail(MailMessage mail)
+    {
+        string server = Environment.GetEnvironmentVariable("TALROVAN_SMTP");
+        string[] hostPort = (string.IsNullOrEmpty(server) ? "localhost:25" : server).Split(':');
+        using (var client = new SmtpClient(hostPort[0], int.Parse(hostPort[1])))
+            client.Send(mail);
     }
 
     /// <summary>F7 in a spell-checked field checks its spelling.</summary>

@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -61,5 +63,43 @@ public abstract class TestData : IDisposable
         IntPtr window = form.Handle;
         XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref window, 1);
         XCloseDisplay(display);
+    }
+
+    // A mail server that takes one mail and gives back what the client said.
+    protected static string ReceiveMail(TcpListener listener)
+    {
+        using (TcpClient client = listener.AcceptTcpClient())
+        using (NetworkStream stream = client.GetStream())
+        {
+            stream.ReadTimeout = 10000;
+            var reader = new StreamReader(stream, Encoding.ASCII);
+            var writer = new StreamWriter(stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
+            var received = new StringBuilder();
+            bool data = false;
+            writer.WriteLine("220 localhost");
+            for (string line; (line = reader.ReadLine()) != null;)
+            {
+                received.AppendLine(line);
+                if (data)
+                {
+                    data = line != ".";
+                    if (!data)
+                        writer.WriteLine("250 OK");
+                }
+                else if (line.StartsWith("DATA", StringComparison.OrdinalIgnoreCase))
+                {
+                    data = true;
+                    writer.WriteLine("354 End with a dot");
+                }
+                else if (line.StartsWith("QUIT", StringComparison.OrdinalIgnoreCase))
+                {
+                    writer.WriteLine("221 Bye");
+                    break;
+                }
+                else
+                    writer.WriteLine("250 OK");
+            }
+            return received.ToString();
+        }
     }
 }

@@ -59,4 +59,9 @@ namespace TalroVan
     public class TestAboutServiceProvided : XPObject
     {
     }
+
+    // The record DocumentWorkspaceForm edits: the project's log of mails sent and received.
+    public class TestAboutEchangeEntityReceived : ProjectRecord
+    {
+    }
 }
