@@ -101,4 +101,53 @@ public class I14Tests : TestData
         }
         Assert.Empty(new XPCollection(typeof(AttachFileToProject)));
     }
+
+    [Fact]
+    public void ProjectWorkspaceFormStoresItsEditorsAndShowsThemReadOnlyWhenOpenedAnew()
+    {
+        using (Form form = Program.CreateForm(new[] { "ProjectWorkspaceForm", "3" }))
+        {
+            form.Show();
+            Field<TextEdit>(form, "acqr").Text = "Depot";
+            Field<RichEditControl>(form, "acrz").Text = "usage notes";
+            Field<BarButtonItem>(form, "acwh").PerformClick();
+        }
+        using (Form form = Program.CreateForm(new[] { "ProjectWorkspaceForm", "--read-only", "3" }))
+        {
+            form.Show();
+            Assert.Equal("Depot", Field<TextEdit>(form, "acqr").Text);
+            Assert.Equal("usage notes", Field<RichEditControl>(form, "acrz").Text);
+            Assert.True(Field<TextEdit>(form, "acqr").ReadOnly);
+            Assert.False(Field<BarButtonItem>(form, "acwh").Enabled);
+        }
+        Assert.Equal(3, new XPCollection(typeof(EntityUsageInProject)).Cast<EntityUsageInProject>().Single().ProjectId);
+    }
+
+    [Fact]
+    public void ProjectWorkspaceFormsSharedHandlerShowsTheStoredRecordAgainOnItsItemAndOpensTheTreeMenuOnARightClick()
+    {
+        string file = Path.Combine(Folder, "usage.txt");
+        Directory.CreateDirectory(Folder);
+        File.WriteAllText(file, "usage");
+        RecordForms.ChooseFile = (filter, save) => file;
+        using (Form form = Program.CreateForm(new[] { "ProjectWorkspaceForm" }))
+        {
+            form.Show();
+            TextEdit recipient = Field<TextEdit>(form, "acqr");
+            recipient.Text = "stored";
+            Field<BarButtonItem>(form, "acwh").PerformClick();
+            recipient.Text = "changed";
+            Field<BarButtonItem>(form, "acwg").PerformClick();
+            Assert.Equal("stored", recipient.Text);
+
+            Field<BarButtonItem>(form, "acxf").PerformClick();
+            Field<DevExpress.XtraTab.XtraTabControl>(form, "acur").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "acuw");
+            TreeList tree = Field<TreeList>(form, "acwp");
+            Rectangle bounds = ((TreeView)tree).Nodes.Cast<TreeNode>().Single().Bounds;
+            Raise(form, "acxl", tree, new MouseEventArgs(MouseButtons.Right, 1, bounds.X + 2, bounds.Y + 2, 0));
+            Assert.Same(tree.Nodes[0], tree.FocusedNode);
+            Assert.True(tree.ContextMenuStrip.Visible);
+            tree.ContextMenuStrip.Close();
+        }
+    }
 }

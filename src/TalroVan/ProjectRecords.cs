@@ -64,4 +64,9 @@ namespace TalroVan
     public class TestAboutEchangeEntityReceived : ProjectRecord
     {
     }
+
+    // The record ProjectWorkspaceForm edits.
+    public class EntityUsageInProject : ProjectRecord
+    {
+    }
 }

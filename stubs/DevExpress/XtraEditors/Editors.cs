@@ -18,6 +18,8 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemTextEdit Properties { get; } = new RepositoryItemTextEdit();
 
+        public DevExpress.Utils.SuperToolTip SuperTip { get; set; }
+
         public object EditValue
         {
             get => Text;
