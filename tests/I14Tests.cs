@@ -81,10 +81,7 @@ public class I14Tests : TestData
     [Fact]
     public void DocumentWorkspaceFormLinksAFileToTheProtocolOpensItsMenuAtTheEntryAndDeletesIt()
     {
-        string file = Path.Combine(Folder, "minutes.txt");
-        Directory.CreateDirectory(Folder);
-        File.WriteAllText(file, "minutes");
-        RecordForms.ChooseFile = (filter, save) => file;
+        RecordForms.ChooseFile = (filter, save) => Path.Combine(Folder, "minutes.txt");
         using (Form form = Program.CreateForm(new[] { "DocumentWorkspaceForm" }))
         {
             form.Show();
@@ -126,10 +123,7 @@ public class I14Tests : TestData
     [Fact]
     public void ProjectWorkspaceFormsSharedHandlerShowsTheStoredRecordAgainOnItsItemAndOpensTheTreeMenuOnARightClick()
     {
-        string file = Path.Combine(Folder, "usage.txt");
-        Directory.CreateDirectory(Folder);
-        File.WriteAllText(file, "usage");
-        RecordForms.ChooseFile = (filter, save) => file;
+        RecordForms.ChooseFile = (filter, save) => Path.Combine(Folder, "usage.txt");
         using (Form form = Program.CreateForm(new[] { "ProjectWorkspaceForm" }))
         {
             form.Show();
