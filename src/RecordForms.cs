@@ -143,18 +143,23 @@ internal static class RecordForms
     }
 
     /// <summary>
-    /// Sends a mail from the user on this machine to the recipients (separated by commas) through
-    /// the mail server of the settings (AppPaths.GetMailServer).
+    /// Sends a mail from the user on this machine to the recipients (separated by commas).
     /// </summary>
     internal static void SendMail(string to, string subject, string body)
     {
-        string[] server = AppPaths.GetMailServer().Split(':');
-        using (var client = new SmtpClient(server[0], int.Parse(server[1])))
         using (var mail = new MailMessage { From = new MailAddress(Environment.UserName + "@" + Environment.MachineName), Subject = subject, Body = body })
         {
             mail.To.Add(to);
-            client.Send(mail);
+            SendMail(mail);
         }
+    }
+
+    /// <summary>Sends the mail through the mail server of the settings (AppPaths.GetMailServer).</summary>
+    internal static void SendMail(MailMessage mail)
+    {
+        string[] server = AppPaths.GetMailServer().Split(':');
+        using (var client = new SmtpClient(server[0], int.Parse(server[1])))
+            client.Send(mail);
     }
 
     /// <summary>F7 in a spell-checked field checks its spelling.</summary>

@@ -204,4 +204,14 @@ namespace TalroVan
     public class TestAboutInteractionWithEntity : ProjectRecord
     {
     }
+
+    // The record DocumentWorkspaceForm edits: the project's log of mails sent and received.
+    public class TestAboutEchangeEntityReceived : ProjectRecord
+    {
+    }
+
+    // The record ProjectWorkspaceForm edits.
+    public class EntityUsageInProject : ProjectRecord
+    {
+    }
 }
