@@ -48,10 +48,13 @@ internal static class RecordForms
         return text.Length > 0 ? text : null;
     };
 
-    /// <summary>The project's record of type T: the first one stored, or else a new one.</summary>
+    /// <summary>
+    /// The project's record of type T: the first one stored that a form saved its editors in, else
+    /// the first one stored (a linked file), or else a new one.
+    /// </summary>
     internal static T FindRecord<T>(int projectId) where T : ProjectRecord, new()
     {
-        return new XPCollection(typeof(T)).Cast<T>().FirstOrDefault(r => r.ProjectId == projectId) ?? new T { ProjectId = projectId };
+        return new XPCollection(typeof(T)).Cast<T>().Where(r => r.ProjectId == projectId).OrderBy(r => r.Fields == null).FirstOrDefault() ?? new T { ProjectId = projectId };
     }
 
     /// <summary>

@@ -37,6 +37,24 @@ public class AttachmentFormsTests : TestData
     }
 
     [Fact]
+    public void AttachFileFormSavedAfterAFileWasLinkedShowsItsOwnRecordWhenOpenedAnew()
+    {
+        RecordForms.ChooseFile = (filter, save) => "/tmp/plan.txt";
+        using (Form form = Program.CreateForm(new[] { "AttachFileForm", "--read-only" }))
+        {
+            form.Show();
+            Field<ToolStripMenuItem>(form, "openMenuItem").PerformClick();
+            Field<TextEdit>(form, "titleEdit").Text = "Report";
+            Raise(form, "HandleSave", form, EventArgs.Empty);
+        }
+        using (Form form = Program.CreateForm(new[] { "AttachFileForm" }))
+        {
+            form.Show();
+            Assert.Equal("Report", Field<TextEdit>(form, "titleEdit").Text);
+        }
+    }
+
+    [Fact]
     public void AttachFileFormLinksAFileOpensTheTreeMenuAtItAndDeletesIt()
     {
         string file = Path.Combine(Folder, "plan.txt");
