@@ -117,9 +117,7 @@ public sealed partial class AttachmentForm
     /// <summary>Puts a rich text or text file that the user chooses into the editor the commands point at.</summary>
     private void barItemImportDataProject_Click(object sender, ItemClickEventArgs e)
     {
-        string path = RecordForms.ChooseFile("Rich Text (*.rtf)|*.rtf|Text (*.txt)|*.txt", false);
-        if (path != null)
-            richEditBarController.RichEditControl.LoadFile(path, path.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase) ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText);
+        RecordForms.OpenDocument(richEditBarController.RichEditControl);
     }
 
     /// <summary>

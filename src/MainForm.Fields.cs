@@ -205,11 +205,6 @@ public sealed partial class MainForm
 	{
 		this.projectId = projectId;
 		InitializeComponent();
-
-		if (!editMode)
-			RecordForms.SetReadOnly(this, true);
-		this.barButtonItem10.Enabled = editMode;
-		this.barButtonItem27.Enabled = editMode;
-		this.pasteToolStripMenuItem2.Enabled = editMode;
+		RecordForms.SetEditMode(this, editMode, barButtonItem10, barButtonItem27, pasteToolStripMenuItem2);
 	}
 }

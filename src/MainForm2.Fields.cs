@@ -229,12 +229,6 @@ public sealed partial class MainForm2
 	{
 		this.projectId = projectId;
 		InitializeComponent();
-
-		if (!editMode)
-			RecordForms.SetReadOnly(this, true);
-		this.barButtonItem1.Enabled = editMode;
-		this.barButtonItem23.Enabled = editMode;
-		this.toolStripMenuItem3.Enabled = editMode;
-		this.toolStripMenuItem4.Enabled = editMode;
+		RecordForms.SetEditMode(this, editMode, barButtonItem1, barButtonItem23, toolStripMenuItem3, toolStripMenuItem4);
 	}
 }

@@ -225,10 +225,6 @@ public sealed partial class MainForm3
     {
         this.projectId = projectId;
         InitializeComponent();
-
-        if (!editMode)
-            RecordForms.SetReadOnly(this, true);
-        this.barButtonItem83.Enabled = editMode;
-        this.addToAllFilesListFolderToolStripMenuItem.Enabled = editMode;
+        RecordForms.SetEditMode(this, editMode, barButtonItem83, addToAllFilesListFolderToolStripMenuItem);
     }
 }

@@ -130,12 +130,14 @@ internal static class RecordForms
     }
 
     /// <summary>
-    /// Makes the form's editors editable (edit mode) or read-only, and enables the items (bar or
-    /// menu items) that change the record or its files in edit mode only.
+    /// Opens the form in edit mode (its editors as the designer made them) or read-only (every
+    /// editor locked), and enables the items (bar or menu items) that change the record or its files
+    /// in edit mode only.
     /// </summary>
     internal static void SetEditMode(Form form, bool editMode, params Component[] changingItems)
     {
-        SetReadOnly(form, !editMode);
+        if (!editMode)
+            SetReadOnly(form, true);
         foreach (Component item in changingItems)
         {
             if (item is BarItem barItem)
@@ -230,21 +232,14 @@ internal static class RecordForms
     {
         string path = ChooseFile("Rich Text (*.rtf)|*.rtf|Text (*.txt)|*.txt", false);
         if (path != null)
-            LoadDocument(editor, path);
-    }
-
-    /// <summary>Shows the file's text in the editor: formatted for a .rtf file, else plain.</summary>
-    internal static void LoadDocument(RichEditControl editor, string path)
-    {
-        editor.LoadFile(path, path.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase) ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText);
+            editor.LoadDocument(path);
     }
 
     /// <summary>Puts a link to a file that the user chooses (its file URI) into the editor, at the caret.</summary>
     internal static void InsertLink(RichEditControl editor)
     {
         string path = ChooseFile("All files|*.*", false);
-        if (path != null)
-            editor.SelectedText = new Uri(path).AbsoluteUri;
+        InsertText(editor, path == null ? null : new Uri(path).AbsoluteUri);
     }
 
     /// <summary>Asks for a symbol; null when none is chosen.</summary>
@@ -263,9 +258,7 @@ internal static class RecordForms
     /// <summary>Puts a symbol that the user chooses into the editor, at the caret.</summary>
     internal static void InsertSymbol(RichEditControl editor)
     {
-        string symbol = ChooseSymbol();
-        if (symbol != null)
-            editor.SelectedText = symbol;
+        InsertText(editor, ChooseSymbol());
     }
 
     /// <summary>

@@ -28,10 +28,7 @@ public sealed partial class RichTextEditorForm
     /// <summary>Imports a paper letter: the text of a file the user chooses becomes the mail's.</summary>
     private void ImportWizardItem_ItemClick(object sender, ItemClickEventArgs e)
     {
-        string path = RecordForms.ChooseFile("Rich Text (*.rtf)|*.rtf|Text (*.txt)|*.txt", false);
-        if (path == null)
-            return;
-        mailRichEdit.LoadFile(path, path.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase) ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText);
+        RecordForms.OpenDocument(mailRichEdit);
         ShowEditor(mailTabPage, mailRichEdit);
     }
 

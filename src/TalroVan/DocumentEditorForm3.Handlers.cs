@@ -44,7 +44,7 @@ namespace TalroVan {
             if (e is ItemClickEventArgs)
                 RecordForms.OpenDocument(richEditBarController.RichEditControl);
             else if (link?.FilePath != null)
-                RecordForms.LoadDocument(richEditBarController.RichEditControl, link.FilePath);
+                richEditBarController.RichEditControl.LoadDocument(link.FilePath);
         }
 
         /// <summary>The close button closes the form; the tree menu's item takes the focused file out of the project.</summary>

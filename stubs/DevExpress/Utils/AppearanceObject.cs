@@ -41,7 +41,6 @@ namespace DevExpress.Utils
     public enum HorzAlignment
     {
         Default,
-        Near,
         Center,
         Far
     }
@@ -49,16 +48,12 @@ namespace DevExpress.Utils
     public enum Locations
     {
         Default,
-        Left,
-        Top,
-        Right,
-        Bottom
+        Top
     }
 
     public enum FormatType
     {
         None,
-        Numeric,
         DateTime
     }
 

@@ -111,15 +111,12 @@ namespace DevExpress.XtraBars
         }
     }
 
-    // A key combination shown with an item; kept, not bound to the keyboard.
+    // A key combination shown with an item; not bound to the keyboard here.
     public class BarShortcut
     {
         public BarShortcut(Keys key)
         {
-            Key = key;
         }
-
-        public Keys Key { get; }
     }
 
     public class BarItemLinkCollection : ReadOnlyCollection<BarItemLink>

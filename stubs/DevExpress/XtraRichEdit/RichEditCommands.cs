@@ -121,15 +121,23 @@ namespace DevExpress.XtraRichEdit
             fileName = null;
         }
 
+        // A .rtf file holds formatted text, any other plain text.
+        static RichTextBoxStreamType StreamType(string path)
+        {
+            return path.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase) ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText;
+        }
+
+        public void LoadDocument(string path)
+        {
+            LoadFile(path, StreamType(path));
+            fileName = path;
+        }
+
         internal void LoadDocument()
         {
             using (var dialog = new OpenFileDialog { Filter = FileFilter })
-            {
-                if (dialog.ShowDialog(this) != DialogResult.OK)
-                    return;
-                LoadFile(dialog.FileName, dialog.FileName.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase) ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText);
-                fileName = dialog.FileName;
-            }
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                    LoadDocument(dialog.FileName);
         }
 
         internal void SaveDocument()
@@ -137,7 +145,7 @@ namespace DevExpress.XtraRichEdit
             if (fileName == null)
                 SaveDocumentAs();
             else
-                SaveFile(fileName, fileName.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase) ? RichTextBoxStreamType.RichText : RichTextBoxStreamType.PlainText);
+                SaveFile(fileName, StreamType(fileName));
         }
 
         internal void SaveDocumentAs()

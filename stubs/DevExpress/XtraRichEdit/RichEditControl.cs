@@ -14,8 +14,6 @@ namespace DevExpress.XtraRichEdit
 {
     public enum RichEditViewType
     {
-        PrintLayout,
-        Draft,
         Simple
     }
 

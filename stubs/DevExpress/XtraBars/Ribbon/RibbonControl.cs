@@ -29,8 +29,6 @@ namespace DevExpress.XtraBars.Ribbon
     public enum RibbonQuickAccessToolbarLocation
     {
         Default,
-        Above,
-        Below,
         Hidden
     }
 

@@ -153,10 +153,10 @@ namespace DevExpress.XtraEditors.Controls
 
     public enum ButtonPredefines
     {
-        Ellipsis,
         Combo
     }
 
+    // A button of an editor's box; the stand-in editors draw none.
     public class EditorButton
     {
         public EditorButton()
@@ -165,9 +165,6 @@ namespace DevExpress.XtraEditors.Controls
 
         public EditorButton(ButtonPredefines kind)
         {
-            Kind = kind;
         }
-
-        public ButtonPredefines Kind { get; }
     }
 }
