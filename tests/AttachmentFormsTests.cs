@@ -21,14 +21,27 @@ public class AttachmentFormsTests : TestData
         {
             form.Show();
             Field<TextEdit>(form, "titleEdit").Text = "Report";
-            Field<RichEditControl>(form, "notesEditor").Text = "first notes";
+            RichEditControl notes = Field<RichEditControl>(form, "notesEditor");
+            notes.Text = "first notes\n\u2022 \u041F\u0440\u0438\u0432\u0435\u0442 \u2192 ok \u250C\uFFFC";
+            notes.Select(notes.GetFirstCharIndexFromLine(1), 0);
+            Raise(form, "HandleNotesEvent", notes, EventArgs.Empty);
+            Field<BarButtonItem>(form, "alignCenterItem").PerformClick();
             Field<BarButtonItem>(form, "saveItem").PerformClick();
         }
         using (Form form = Program.CreateForm(new[] { "AttachFileForm", "--read-only", "7" }))
         {
             form.Show();
             Assert.Equal("Report", Field<TextEdit>(form, "titleEdit").Text);
-            Assert.Equal("first notes", Field<RichEditControl>(form, "notesEditor").Text);
+            RichEditControl notes = Field<RichEditControl>(form, "notesEditor");
+            Assert.Equal("first notes\n\u2022 \u041F\u0440\u0438\u0432\u0435\u0442 \u2192 ok \u250C\uFFFC", notes.Text);
+            notes.Select(notes.GetFirstCharIndexFromLine(1), 0);
+            Assert.Equal(HorizontalAlignment.Center, notes.SelectionAlignment);
+            notes.Select(0, 0);
+            Raise(form, "HandleNotesEvent", notes, EventArgs.Empty);
+            Field<BarButtonItem>(form, "alignCenterItem").PerformClick();
+            Field<BarButtonItem>(form, "bulletedListItem").PerformClick();
+            Assert.Equal(HorizontalAlignment.Left, notes.SelectionAlignment);
+            Assert.StartsWith("first notes", notes.Text);
             Assert.True(Field<TextEdit>(form, "titleEdit").ReadOnly);
             Assert.False(Field<BarButtonItem>(form, "saveItem").Enabled);
             Assert.Equal(BarItemVisibility.Never, Field<BarButtonItem>(form, "visibilityToggleItem").Visibility);

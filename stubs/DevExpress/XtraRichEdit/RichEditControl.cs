@@ -8,6 +8,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Linq;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraRichEdit
@@ -35,17 +37,52 @@ namespace DevExpress.XtraRichEdit
 
         public RichEditDocument Document { get; }
 
-        // The formatted text. The rich text box of Mono ends what it writes with one paragraph mark
-        // more than it reads back; that mark is left out, so that text read back is the text written.
+        // The formatted text. The rich text box of Mono writes a character above U+00FF as one \' escape
+        // with more digits than it reads back, writes no paragraph's alignment, and ends with one
+        // paragraph mark more than it reads back: such a character is written as a \u escape, each
+        // paragraph starts with its alignment and the last mark is left out, so that text read back
+        // is the text written.
         public string RtfText
         {
             get
             {
                 string rtf = Rtf;
                 int mark = rtf.LastIndexOf("\\par", StringComparison.Ordinal);
-                return mark >= 0 && rtf.Substring(mark + 4).Trim() == "}" ? rtf.Remove(mark, 4) : rtf;
+                if (mark >= 0 && rtf.Substring(mark + 4).Trim() == "}")
+                    rtf = rtf.Remove(mark, 4);
+                var written = new StringBuilder();
+                int at = 0;
+                foreach (char wide in Text.Where(c => c > 0xFF))
+                {
+                    string escape = "\\'" + ((int)wide).ToString("X2");
+                    int found = rtf.IndexOf(escape, at, StringComparison.Ordinal);
+                    if (found < 0)
+                        continue;
+                    written.Append(rtf, at, found - at).Append("\\u").Append((short)wide).Append('?');
+                    at = found + escape.Length;
+                }
+                rtf = written.Append(rtf, at, rtf.Length - at).ToString();
+                List<string> alignments = ParagraphAlignments();
+                int paragraph = 0;
+                // An escaped backslash is passed over, so that no text is taken for a paragraph mark.
+                return Regex.Replace(rtf, @"\\\\|\\pard?(?![a-z])", m => m.Value == "\\\\" ? m.Value : m.Value + alignments[Math.Min(paragraph++, alignments.Count - 1)]);
             }
             set => Rtf = value;
+        }
+
+        // The alignment of each paragraph as an RTF control word.
+        List<string> ParagraphAlignments()
+        {
+            int start = SelectionStart, length = SelectionLength, first = 0;
+            var alignments = new List<string>();
+            foreach (string paragraph in Text.Split('\n'))
+            {
+                Select(first, 0);
+                alignments.Add(SelectionAlignment == HorizontalAlignment.Center ? "\\qc" : SelectionAlignment == HorizontalAlignment.Right ? "\\qr" : "\\ql");
+                first += paragraph.Length + 1;
+            }
+            Select(start, length);
+            return alignments;
         }
 
         public RichEditViewType ActiveViewType { get; set; }

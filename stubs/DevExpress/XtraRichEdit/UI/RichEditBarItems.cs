@@ -1,12 +1,14 @@
 // Stand-in for DevExpress XtraRichEdit's command bar items. Each item kind is a bar item that runs
 // one command on the editor it is pointed at: by its RichEditBarController's RichEditControl, or
 // by the RichEditControl of the ribbon group it is placed in (whichever was set last). The
-// commands work on the selection of the RichEditControl stand-in (a rich text box); the font name
+// commands work on the selection of the RichEditControl stand-in (a rich text box), and those that
+// edit do nothing on a read-only editor; the font name
 // and size items are edit items whose drop-down lists their editor's choices.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Commands.Ribbon;
@@ -23,10 +25,15 @@ namespace DevExpress.XtraRichEdit.UI
     public class RichEditCommandItem : BarButtonItem, IRichEditItem
     {
         readonly Action<RichEditControl> command;
+        readonly bool edits;
 
-        internal RichEditCommandItem(Action<RichEditControl> command)
+        // An item that edits (edits true) runs no command on a read-only editor. The caption is the
+        // words of the item kind's name until the designer sets one.
+        internal RichEditCommandItem(Action<RichEditControl> command, bool edits = true)
         {
             this.command = command;
+            this.edits = edits;
+            Caption = Regex.Replace(GetType().Name.Substring(0, GetType().Name.Length - 4), "(?<=[a-z])(?=[A-Z])", " ");
         }
 
         public bool ActAsDropDown { get; set; }
@@ -37,7 +44,7 @@ namespace DevExpress.XtraRichEdit.UI
         {
             base.OnClick();
             RichEditControl control = ((IRichEditItem)this).Control;
-            if (control != null && command != null)
+            if (control != null && command != null && !(edits && control.ReadOnly))
                 command(control);
         }
     }
@@ -57,7 +64,7 @@ namespace DevExpress.XtraRichEdit.UI
     public class ChangeFontColorItem : RichEditCommandItem { public ChangeFontColorItem() : base(c => c.ChooseColor(false)) { } }
     public class ChangeFontBackColorItem : RichEditCommandItem { public ChangeFontBackColorItem() : base(c => c.ChooseColor(true)) { } }
     public class CutItem : RichEditCommandItem { public CutItem() : base(c => c.Cut()) { } }
-    public class CopyItem : RichEditCommandItem { public CopyItem() : base(c => c.Copy()) { } }
+    public class CopyItem : RichEditCommandItem { public CopyItem() : base(c => c.Copy(), false) { } }
     public class PasteItem : RichEditCommandItem { public PasteItem() : base(c => c.Paste()) { } }
     public class ToggleParagraphAlignmentLeftItem : RichEditCommandItem { public ToggleParagraphAlignmentLeftItem() : base(c => c.SelectionAlignment = HorizontalAlignment.Left) { } }
     public class ToggleParagraphAlignmentCenterItem : RichEditCommandItem { public ToggleParagraphAlignmentCenterItem() : base(c => c.SelectionAlignment = HorizontalAlignment.Center) { } }
@@ -75,14 +82,14 @@ namespace DevExpress.XtraRichEdit.UI
     public class ShowParagraphFormItem : RichEditCommandItem { public ShowParagraphFormItem() : base(null) { } }
     public class FileNewItem : RichEditCommandItem { public FileNewItem() : base(c => c.CreateNewDocument()) { } }
     public class FileOpenItem : RichEditCommandItem { public FileOpenItem() : base(c => c.LoadDocument()) { } }
-    public class FileSaveItem : RichEditCommandItem { public FileSaveItem() : base(c => c.SaveDocument()) { } }
-    public class FileSaveAsItem : RichEditCommandItem { public FileSaveAsItem() : base(c => c.SaveDocumentAs()) { } }
-    public class QuickPrintItem : RichEditCommandItem { public QuickPrintItem() : base(c => c.Print()) { } }
-    public class PrintItem : RichEditCommandItem { public PrintItem() : base(c => c.ShowPrintDialog()) { } }
-    public class PrintPreviewItem : RichEditCommandItem { public PrintPreviewItem() : base(c => c.ShowPrintPreview()) { } }
+    public class FileSaveItem : RichEditCommandItem { public FileSaveItem() : base(c => c.SaveDocument(), false) { } }
+    public class FileSaveAsItem : RichEditCommandItem { public FileSaveAsItem() : base(c => c.SaveDocumentAs(), false) { } }
+    public class QuickPrintItem : RichEditCommandItem { public QuickPrintItem() : base(c => c.Print(), false) { } }
+    public class PrintItem : RichEditCommandItem { public PrintItem() : base(c => c.ShowPrintDialog(), false) { } }
+    public class PrintPreviewItem : RichEditCommandItem { public PrintPreviewItem() : base(c => c.ShowPrintPreview(), false) { } }
     public class UndoItem : RichEditCommandItem { public UndoItem() : base(c => c.Undo()) { } }
     public class RedoItem : RichEditCommandItem { public RedoItem() : base(c => c.Redo()) { } }
-    public class FindItem : RichEditCommandItem { public FindItem() : base(c => c.ShowFindForm(false)) { } }
+    public class FindItem : RichEditCommandItem { public FindItem() : base(c => c.ShowFindForm(false), false) { } }
     public class ReplaceItem : RichEditCommandItem { public ReplaceItem() : base(c => c.ShowFindForm(true)) { } }
 
     // An edit item whose value, once chosen, is applied to the editor's selection.
@@ -100,7 +107,7 @@ namespace DevExpress.XtraRichEdit.UI
         internal override void OnEditValueChosen()
         {
             RichEditControl control = ((IRichEditItem)this).Control;
-            if (control != null && EditValue != null)
+            if (control != null && EditValue != null && !control.ReadOnly)
                 apply(control, EditValue);
         }
     }
