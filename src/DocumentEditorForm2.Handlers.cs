@@ -145,11 +145,12 @@ public sealed partial class DocumentEditorForm2
             Clipboard.SetFileDropList(new System.Collections.Specialized.StringCollection { link.FilePath });
     }
 
-    /// <summary>Attaches the files on the clipboard to the project.</summary>
+    /// <summary>Attaches the files on the clipboard to the project, when it holds files.</summary>
     private void pasteContextItem_Click(object sender, EventArgs e)
     {
-        foreach (string path in Clipboard.GetFileDropList().Cast<string>())
-            RecordForms.LinkFile(documentId, treeCollection, path);
+        if (Clipboard.ContainsFileDropList())
+            foreach (string path in Clipboard.GetFileDropList().Cast<string>())
+                RecordForms.LinkFile(documentId, treeCollection, path);
     }
 
     private void deleteContextItem_Click(object sender, EventArgs e)

@@ -205,6 +205,6 @@ public sealed partial class MainForm
 	{
 		this.projectId = projectId;
 		InitializeComponent();
-		RecordForms.SetEditMode(this, editMode, barButtonItem10, barButtonItem27, pasteToolStripMenuItem2);
+		RecordForms.SetEditMode(this, editMode, barButtonItem10, barButtonItem27, barButtonItem28, pasteToolStripMenuItem2);
 	}
 }

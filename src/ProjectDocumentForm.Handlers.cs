@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -85,7 +84,7 @@ public sealed partial class ProjectDocumentForm
     {
         AttachFileToProject file = RecordForms.Selected<AttachFileToProject>(treeListFilesAppointment);
         if (file?.FilePath != null)
-            Process.Start(Path.GetDirectoryName(file.FilePath));
+            RecordForms.OpenFile(Path.GetDirectoryName(file.FilePath));
     }
 
     private void addFileToTreeToolStripMenuItem_Click(object sender, EventArgs e)

@@ -305,7 +305,19 @@ internal static class RecordForms
     {
         AttachFileToProject link = Selected<AttachFileToProject>(tree);
         if (link?.FilePath != null)
-            Process.Start(link.FilePath);
+            OpenFile(link.FilePath);
+    }
+
+    /// <summary>
+    /// Opens a file or folder with its program: on Unix through the desktop's opener, xdg-open, as
+    /// Mono starts no file that is not executable.
+    /// </summary>
+    internal static void OpenFile(string path)
+    {
+        if (Environment.OSVersion.Platform == PlatformID.Unix)
+            Process.Start(new ProcessStartInfo("xdg-open", "\"" + path + "\"") { UseShellExecute = false });
+        else
+            Process.Start(path);
     }
 
     /// <summary>Deletes the record focused in the tree from the store and from the list.</summary>

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -59,5 +60,24 @@ public class I10aTests : TestData
             Field<ToolStripMenuItem>(form, "deleteMenuItem").PerformClick();
         }
         Assert.Empty(new XPCollection(typeof(AttachFileToProject)));
+    }
+
+    [Fact]
+    public void ProjectAttachmentFormExportsTheFileNamesItsTreeShows()
+    {
+        string export = Path.Combine(Folder, "links.xml");
+        Directory.CreateDirectory(Folder);
+        using (Form form = Program.CreateForm(new[] { "ProjectAttachmentForm" }))
+        {
+            form.Show();
+            foreach (string name in new[] { "spec.txt", "plan.txt" })
+            {
+                RecordForms.ChooseFile = (filter, save) => Path.Combine(Folder, name);
+                Field<BarButtonItem>(form, "attachButton").PerformClick();
+            }
+            RecordForms.ChooseFile = (filter, save) => export;
+            Field<BarButtonItem>(form, "refreshToolButton").PerformClick();
+        }
+        Assert.Equal(new[] { "spec.txt", "plan.txt" }, XDocument.Load(export).Root.Elements("node").Select(n => n.Element("value").Value));
     }
 }

@@ -68,9 +68,12 @@ public class I11Tests : TestData
         using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "--read-only", "4" }))
         {
             form.Show();
+            TreeList tree = Field<TreeList>(form, "treeList");
+            Clipboard.SetText("no files");
+            Field<ToolStripMenuItem>(form, "pasteContextItem").PerformClick();
+            Assert.Empty(tree.Nodes);
             Clipboard.SetFileDropList(new StringCollection { file });
             Field<ToolStripMenuItem>(form, "pasteContextItem").PerformClick();
-            TreeList tree = Field<TreeList>(form, "treeList");
             tree.FocusedNode = tree.Nodes.Single();
             Assert.Equal(4, RecordForms.Selected<AttachFileToProject>(tree).ProjectId);
 

@@ -10,7 +10,8 @@
 //   <nodes>
 //     <node>
 //       <value>value of column 0</value>
-//       <value>value of column 1</value>     one <value> per column, in Columns order, as text
+//       <value>value of column 1</value>     one <value> per column, as text (ExportToXml: per
+//                                            value the node shows, in the order shown)
 //       <node> ... </node>                   child nodes, nested the same way
 //     </node>
 //   </nodes>
@@ -151,7 +152,7 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        // Writes the nodes in the format ImportFromXml reads, each with the values of its columns.
+        // Writes the nodes in the format ImportFromXml reads, each with the values it shows.
         public void ExportToXml(string path)
         {
             new XDocument(Export(Nodes, "nodes")).Save(path);
@@ -163,7 +164,7 @@ namespace DevExpress.XtraTreeList
             foreach (TreeListNode node in nodes)
             {
                 XElement child = Export(node.Nodes, "node");
-                child.AddFirst(Columns.Select(c => new XElement("value", Convert.ToString(node.GetValue(c)))));
+                child.AddFirst(ShownValues(node).Select(v => new XElement("value", Convert.ToString(v))));
                 element.Add(child);
             }
             return element;
@@ -248,14 +249,20 @@ namespace DevExpress.XtraTreeList
             return TypeDescriptor.GetProperties(item)[fieldName]?.GetValue(item);
         }
 
-        internal string TextOf(TreeListNode node)
+        // The values the node shows: those of its visible columns, or its item (else its own values)
+        // when none of them reads one.
+        IEnumerable<object> ShownValues(TreeListNode node)
         {
             List<TreeListColumn> shown = Columns.Where(c => c.Visible)
                 .OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
-            IEnumerable<object> values = shown.Count > 0 && shown.Any(c => node.GetValue(c) != null)
+            return shown.Count > 0 && shown.Any(c => node.GetValue(c) != null)
                 ? shown.Select(c => node.GetValue(c))
                 : node.DataItem != null ? new[] { node.DataItem } : node.Values;
-            return string.Join(" | ", values.Select(v => Convert.ToString(v)));
+        }
+
+        internal string TextOf(TreeListNode node)
+        {
+            return string.Join(" | ", ShownValues(node).Select(v => Convert.ToString(v)));
         }
 
         internal void UpdateTexts()
