@@ -32,7 +32,7 @@ public class DiagramRibbonFormTests : TestData
     {
         NNode shape = Enumerable.Range(1, 9).Select(i => Field<NLibraryView>(form, "libraryView0" + i).Document.ActiveLayer.GetChildByName(Rule(name), 0)).First(s => s != null);
         NDrawingDocument page = Field<NDrawingDocument>(form, "PrimaryDocument01");
-        NShape copy = (NShape)page.DataObjectAdaptors.First().Adapt(new DataObject(new NNodeList { shape }))[0];
+        NShape copy = (NShape)page.DataObjectAdaptors.First().Adapt(new DataObject(new NNodeList(new[] { shape })))[0];
         copy.Location = new NPointF(x, y);
         page.ActiveLayer.AddChild(copy);
         return copy;

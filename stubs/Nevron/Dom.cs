@@ -206,10 +206,6 @@ namespace Nevron.Dom
     /// <summary>A plain ordered list of nodes (a selection, a batch, the nodes of a drop).</summary>
     public class NNodeList : Collection<NNode>
     {
-        public NNodeList()
-        {
-        }
-
         public NNodeList(IEnumerable<NNode> nodes)
         {
             foreach (NNode node in nodes)

@@ -188,8 +188,6 @@ namespace Nevron.Diagram
 
         public NRectangleF Bounds => NRectangleF.FromPoints(Corners);
 
-        public NPointF Center => ToScene(W / 2f, H / 2f);
-
         /// <summary>The local point of a side or corner of the rectangle.</summary>
         public NPointF Anchor(System.Drawing.ContentAlignment alignment)
         {

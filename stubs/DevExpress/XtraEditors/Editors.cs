@@ -52,8 +52,6 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public object MenuManager { get; set; }
-
         public object StyleController { get; set; }
     }
 
@@ -114,8 +112,6 @@ namespace DevExpress.XtraEditors
             get => Value;
             set => Value = Convert.ToDecimal(value);
         }
-
-        public object MenuManager { get; set; }
 
         public object StyleController { get; set; }
     }

@@ -1,10 +1,9 @@
 // Stand-in for DevExpress XtraTreeList: a tree view whose nodes hold one value per column and show
 // the values of the visible columns (by VisibleIndex) joined by " | " (a bound node whose columns
 // read no value shows its item).
-// Nodes come from DataSource (an IList: one node per item, values read by each column's FieldName,
-// parents found through KeyFieldName/ParentFieldName; rebuilt when the list reports a change, when
-// DataSource or the key fields are set, and on RefreshDataSource), from AppendNode between
-// BeginUnboundLoad and EndUnboundLoad, or from ImportFromXml.
+// Nodes come from DataSource (an IList: one root node per item, values read by each column's
+// FieldName; rebuilt when the list reports a change and when DataSource is set), from AppendNode
+// between BeginUnboundLoad and EndUnboundLoad, or from ImportFromXml.
 // ImportFromXml reads this format, replacing all nodes (and dropping DataSource); ExportToXml
 // writes it:
 //   <nodes>
@@ -33,8 +32,6 @@ namespace DevExpress.XtraTreeList
     public class TreeList : TreeView, ISupportInitialize
     {
         object dataSource;
-        string keyFieldName = string.Empty;
-        string parentFieldName = string.Empty;
 
         public TreeList()
         {
@@ -70,18 +67,6 @@ namespace DevExpress.XtraTreeList
             NodesIterator.DoOperation(new SelectOperation(Selection));
         }
 
-        public string KeyFieldName
-        {
-            get => keyFieldName;
-            set { keyFieldName = value ?? string.Empty; Build(); }
-        }
-
-        public string ParentFieldName
-        {
-            get => parentFieldName;
-            set { parentFieldName = value ?? string.Empty; Build(); }
-        }
-
         public object DataSource
         {
             get => dataSource;
@@ -94,11 +79,6 @@ namespace DevExpress.XtraTreeList
                     newList.ListChanged += OnListChanged;
                 Build();
             }
-        }
-
-        public void RefreshDataSource()
-        {
-            Build();
         }
 
         public TreeListNode FocusedNode
@@ -126,7 +106,7 @@ namespace DevExpress.XtraTreeList
         // Adds a node holding one value per column (parentNode null: a root node).
         public TreeListNode AppendNode(object[] values, TreeListNode parentNode)
         {
-            var node = new TreeListNode(this, parentNode, values, null);
+            var node = new TreeListNode(this, values, null);
             (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
             return node;
         }
@@ -206,40 +186,13 @@ namespace DevExpress.XtraTreeList
             {
                 Selection.Clear();
                 Nodes.Clear();
-                var made = new List<KeyValuePair<object, TreeListNode>>();
-                var byKey = new Dictionary<object, TreeListNode>();
                 foreach (object item in list)
-                {
-                    object key = Read(item, keyFieldName);
-                    var node = new TreeListNode(this, null, null, item);
-                    made.Add(new KeyValuePair<object, TreeListNode>(item, node));
-                    if (key != null && !byKey.ContainsKey(key))
-                        byKey.Add(key, node);
-                }
-                foreach (KeyValuePair<object, TreeListNode> pair in made)
-                {
-                    object parentKey = Read(pair.Key, parentFieldName);
-                    TreeListNode parent = null;
-                    if (parentKey != null && byKey.TryGetValue(parentKey, out TreeListNode found) && !IsSelfOrBelow(found, pair.Value))
-                        parent = found;
-                    pair.Value.ParentNode = parent;
-                    (parent == null ? Nodes : parent.Nodes).Add(pair.Value);
-                }
+                    Nodes.Add(new TreeListNode(this, null, item));
             }
             finally
             {
                 EndUpdate();
             }
-        }
-
-        // True when candidate is node itself or hangs below it, so that a loop of parents in the
-        // data cannot make a node its own ancestor.
-        static bool IsSelfOrBelow(TreeListNode candidate, TreeListNode node)
-        {
-            for (TreeListNode n = candidate; n != null; n = n.ParentNode)
-                if (n == node)
-                    return true;
-            return false;
         }
 
         internal static object Read(object item, string fieldName)

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress XtraTreeList: tree list nodes. Each node is shown by a TreeNode of the
-// tree view. A bound node reads and writes its item's properties by field name; an unbound node
+// tree view. A bound node reads its item's properties by field name; an unbound node
 // keeps one value per column of its tree.
 using System;
 using System.Collections.Generic;
@@ -14,18 +14,15 @@ namespace DevExpress.XtraTreeList.Nodes
     {
         object[] values;
 
-        internal TreeListNode(TreeList tree, TreeListNode parent, object[] values, object dataItem)
+        internal TreeListNode(TreeList tree, object[] values, object dataItem)
         {
             TreeList = tree;
-            ParentNode = parent;
             this.values = values == null ? new object[0] : (object[])values.Clone();
             DataItem = dataItem;
             Entry = new TreeNode { Tag = this };
             Nodes = new TreeListNodes(tree, this);
             UpdateText();
         }
-
-        public TreeListNode ParentNode { get; internal set; }
 
         public TreeListNodes Nodes { get; }
 
@@ -48,27 +45,6 @@ namespace DevExpress.XtraTreeList.Nodes
             if (DataItem != null)
                 return TreeList.Read(DataItem, fieldName);
             return index >= 0 && index < values.Length ? values[index] : null;
-        }
-
-        public void SetValue(object column, object value)
-        {
-            Locate(column, out string fieldName, out int index);
-            if (DataItem != null)
-            {
-                PropertyDescriptor property = string.IsNullOrEmpty(fieldName) ? null : TypeDescriptor.GetProperties(DataItem)[fieldName];
-                if (property == null || property.IsReadOnly)
-                    throw new ArgumentException("The bound item has no writable property for this column.", nameof(column));
-                property.SetValue(DataItem, value);
-            }
-            else
-            {
-                if (index < 0)
-                    throw new ArgumentException("The tree list has no such column.", nameof(column));
-                if (index >= values.Length)
-                    Array.Resize(ref values, index + 1);
-                values[index] = value;
-            }
-            UpdateText();
         }
 
         internal TreeList TreeList { get; }

@@ -9,7 +9,7 @@ using DevExpress.XtraTreeList;
 using TalroVan;
 using Xunit;
 
-public class I12Tests : TestData
+public class MainFormsTests : TestData
 {
     [Fact]
     public void MainFormStoresTheProjectInformationAndShowsItReadOnlyWhenOpenedAnew()

@@ -14,7 +14,7 @@ using DevExpress.XtraTreeList;
 using TalroVan;
 using Xunit;
 
-public class I10bTests : TestData
+public class AttachmentFormTests : TestData
 {
     [Fact]
     public async Task AttachmentFormSendsTheMailWrittenInItToAMailServerOnThisMachine()

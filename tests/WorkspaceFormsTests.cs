@@ -14,7 +14,7 @@ using DevExpress.XtraTreeList;
 using TalroVan;
 using Xunit;
 
-public class I14Tests : TestData
+public class WorkspaceFormsTests : TestData
 {
     [Fact]
     public async Task DocumentWorkspaceFormSendsTheMailToAServerOnThisMachineAndKeepsItInTheLog()

@@ -11,7 +11,7 @@ using DevExpress.XtraTreeList;
 using TalroVan;
 using Xunit;
 
-public class I13Tests : TestData
+public class RichTextEditorFormsTests : TestData
 {
     [Fact]
     public void RichTextEditorFormRegistersTheRequestAndShowsItReadOnlyWhenOpenedAnew()

@@ -11,7 +11,7 @@ using DevExpress.XtraTreeList;
 using TalroVan;
 using Xunit;
 
-public class I11Tests : TestData
+public class DocumentFormsTests : TestData
 {
     [Fact]
     public void DocumentEditorForm2OpensADocumentInTheEditorEnteredAndInsertsATableAfterIt()
