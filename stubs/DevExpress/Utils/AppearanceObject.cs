@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Utils' AppearanceObject: the colours and font of a painted element.
+// Stand-in for DevExpress Utils' AppearanceObject: the background and font of a painted element.
 using System.Drawing;
 
 namespace DevExpress.Utils
@@ -6,8 +6,6 @@ namespace DevExpress.Utils
     public class AppearanceObject
     {
         public Color BackColor { get; set; }
-
-        public Color ForeColor { get; set; }
 
         public Font Font { get; set; }
 
@@ -18,7 +16,6 @@ namespace DevExpress.Utils
         public void Assign(AppearanceObject source)
         {
             BackColor = source.BackColor;
-            ForeColor = source.ForeColor;
             Font = source.Font;
         }
     }

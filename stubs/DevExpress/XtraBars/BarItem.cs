@@ -20,12 +20,6 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item)
-        {
-            Item = item;
-        }
-
-        public BarItem Item { get; }
     }
 
     public class BarItem : Component
@@ -85,7 +79,7 @@ namespace DevExpress.XtraBars
 
         internal virtual void OnClick()
         {
-            ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+            ItemClick?.Invoke(this, new ItemClickEventArgs());
         }
 
         internal virtual string DisplayText => Caption;

@@ -333,7 +333,7 @@ namespace DevExpress.XtraTreeList
         public TreeListPaintAppearance PaintAppearance { get; }
     }
 
-    // The appearance rows are painted with now: the tree's own colours and font.
+    // The appearance rows are painted with now: the tree's own background and font.
     public class TreeListPaintAppearance
     {
         readonly TreeList tree;
@@ -343,6 +343,6 @@ namespace DevExpress.XtraTreeList
             this.tree = tree;
         }
 
-        public AppearanceObject Row => new AppearanceObject { BackColor = tree.BackColor, ForeColor = tree.ForeColor, Font = tree.Font };
+        public AppearanceObject Row => new AppearanceObject { BackColor = tree.BackColor, Font = tree.Font };
     }
 }
