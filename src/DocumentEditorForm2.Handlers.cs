@@ -1,5 +1,5 @@
 using System;
-using System.Linq;
+using System.Collections.Specialized;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
@@ -148,8 +148,9 @@ public sealed partial class DocumentEditorForm2
     /// <summary>Attaches the files on the clipboard to the project, when it holds files.</summary>
     private void pasteContextItem_Click(object sender, EventArgs e)
     {
-        if (Clipboard.ContainsFileDropList())
-            foreach (string path in Clipboard.GetFileDropList().Cast<string>())
+        // Mono says that it holds a file list whenever another program holds the clipboard, and gives none.
+        if (Clipboard.ContainsFileDropList() && Clipboard.GetFileDropList() is StringCollection files)
+            foreach (string path in files)
                 RecordForms.LinkFile(documentId, treeCollection, path);
     }
 

@@ -271,7 +271,14 @@ internal static class RecordForms
         string text = (editor.SelectionStart > 0 && editor.Text[editor.SelectionStart - 1] != '\n' ? "\n" : "") + Line("\u250c", "\u252c", "\u2510");
         for (int row = 0; row < rows; row++)
             text += "\u2502" + string.Join("\u2502", Enumerable.Repeat(new string(' ', 10), columns)) + "\u2502\n" + (row < rows - 1 ? Line("\u251c", "\u253c", "\u2524") : Line("\u2514", "\u2534", "\u2518"));
+        int start = editor.SelectionStart;
+        Font font = editor.SelectionFont ?? editor.Font;
         editor.SelectedText = text;
+        // In a fixed-width font, so that the walls stand over the joins; the text after it goes on in the font before.
+        editor.Select(start, text.Length);
+        editor.SelectionFont = new Font(FontFamily.GenericMonospace, font.Size);
+        editor.Select(start + text.Length, 0);
+        editor.SelectionFont = font;
     }
 
     /// <summary>

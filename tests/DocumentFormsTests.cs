@@ -34,6 +34,8 @@ public class DocumentFormsTests : TestData
             string[] lines = editor.Lines;
             Assert.Equal("notes", lines[0]);
             Assert.Equal(7, lines.Count(l => l.Length > 0 && "\u250c\u2502\u251c\u2514".Contains(l[0])));
+            int corner = editor.Text.IndexOf('\u2510'), wall = editor.Text.IndexOf('\n', corner + 2) - 1;
+            Assert.Equal(editor.GetPositionFromCharIndex(corner).X, editor.GetPositionFromCharIndex(wall).X);
         }
     }
 

@@ -39,12 +39,12 @@ public class MainFormsTests : TestData
             form.Show();
             RichEditControl first = Field<RichEditControl>(form, "richEditControl1");
             RichEditControl meeting = Field<RichEditControl>(form, "ProblemStatement_Rich");
-            first.Text = "agenda";
+            first.Text = "\u2022 agenda \u2192 ok";
             first.SelectAll();
             Field<ToolStripMenuItem>(form, "copyToolStripMenuItem2").PerformClick();
             Raise(form, "ProblemStatement_Rich_Enter", meeting, EventArgs.Empty);
             Field<ToolStripMenuItem>(form, "pasteToolStripMenuItem2").PerformClick();
-            Assert.Equal("agenda", meeting.Text.TrimEnd());
+            Assert.Equal("\u2022 agenda \u2192 ok", meeting.Text);
         }
     }
 

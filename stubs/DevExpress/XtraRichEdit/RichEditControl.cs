@@ -2,7 +2,8 @@
 // clipboard. A pasted picture takes one character (U+FFFC) of the text and is kept by the
 // document; Document.GetImages(range) gives the pictures whose character lies in the range.
 // The document also inserts text and keeps bookmarks (named ranges) while the control lives.
-// The commands of the rich edit bar items work on the selection (RichEditCommands.cs).
+// The commands of the rich edit bar items work on the selection (RichEditCommands.cs). Copy, cut
+// and paste, by command and by key, keep the characters above U+00FF that Mono's box writes wrongly.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -46,28 +47,36 @@ namespace DevExpress.XtraRichEdit
         {
             get
             {
-                string rtf = Rtf;
-                int mark = rtf.LastIndexOf("\\par", StringComparison.Ordinal);
-                if (mark >= 0 && rtf.Substring(mark + 4).Trim() == "}")
-                    rtf = rtf.Remove(mark, 4);
-                var written = new StringBuilder();
-                int at = 0;
-                foreach (char wide in Text.Where(c => c > 0xFF))
-                {
-                    string escape = "\\'" + ((int)wide).ToString("X2");
-                    int found = rtf.IndexOf(escape, at, StringComparison.Ordinal);
-                    if (found < 0)
-                        continue;
-                    written.Append(rtf, at, found - at).Append("\\u").Append((short)wide).Append('?');
-                    at = found + escape.Length;
-                }
-                rtf = written.Append(rtf, at, rtf.Length - at).ToString();
+                string rtf = Written(Rtf, Text);
                 List<string> alignments = ParagraphAlignments();
                 int paragraph = 0;
                 // An escaped backslash is passed over, so that no text is taken for a paragraph mark.
                 return Regex.Replace(rtf, @"\\\\|\\pard?(?![a-z])", m => m.Value == "\\\\" ? m.Value : m.Value + alignments[Math.Min(paragraph++, alignments.Count - 1)]);
             }
             set => Rtf = value;
+        }
+
+        // The rich text that the box writes of the text, without the last paragraph mark where it writes
+        // one more than the text holds, and with each character above U+00FF written as a \u escape in
+        // place of the \' escape that the box writes.
+        static string Written(string rtf, string text)
+        {
+            int marks = Regex.Matches(rtf, @"\\\\|\\par(?![a-z])").Cast<Match>().Count(m => m.Value != "\\\\");
+            int mark = rtf.LastIndexOf("\\par", StringComparison.Ordinal);
+            if (marks > text.Count(c => c == '\n') && mark >= 0 && rtf.Substring(mark + 4).Trim() == "}")
+                rtf = rtf.Remove(mark, 4);
+            var written = new StringBuilder();
+            int at = 0;
+            foreach (char wide in text.Where(c => c > 0xFF))
+            {
+                string escape = "\\'" + ((int)wide).ToString("X2");
+                int found = rtf.IndexOf(escape, at, StringComparison.Ordinal);
+                if (found < 0)
+                    continue;
+                written.Append(rtf, at, found - at).Append("\\u").Append((short)wide).Append('?');
+                at = found + escape.Length;
+            }
+            return written.Append(rtf, at, rtf.Length - at).ToString();
         }
 
         // The alignment of each paragraph as an RTF control word.
@@ -93,16 +102,58 @@ namespace DevExpress.XtraRichEdit
 
         public RichEditControlOptions Options { get; } = new RichEditControlOptions();
 
+        // Pastes the clipboard's picture, or its text when it gives none (Mono says that it holds a
+        // picture whenever another program holds the clipboard).
         public new void Paste()
         {
-            if (!Clipboard.ContainsImage())
+            Image image = Clipboard.ContainsImage() ? Clipboard.GetImage() : null;
+            if (image == null)
             {
+                // The box leaves the caret one character short of the end of pasted rich text.
+                int start = SelectionStart, kept = TextLength - SelectionLength;
                 base.Paste();
-                return;
+                Select(start + TextLength - kept, 0);
             }
-            Image image = Clipboard.GetImage();
-            if (image != null)
+            else
                 Document.Images.Insert(Document.CaretPosition, image);
+        }
+
+        // Puts the selection on the clipboard as text and as rich text that reads back as the selection.
+        public new void Copy()
+        {
+            var data = new DataObject(DataFormats.Text, SelectedText);
+            data.SetData(DataFormats.Rtf, Written(SelectedRtf, SelectedText));
+            Clipboard.SetDataObject(data);
+        }
+
+        public new void Cut()
+        {
+            Copy();
+            SelectedText = "";
+        }
+
+        // The keys of copy, cut and paste run the control's own commands, which the box's keys pass by;
+        // cut and paste leave a read-only control as it is.
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.Handled)
+                return;
+            if (e.KeyData == (Keys.Control | Keys.C) || e.KeyData == (Keys.Control | Keys.Insert))
+                Copy();
+            else if (e.KeyData == (Keys.Control | Keys.X) || e.KeyData == (Keys.Shift | Keys.Delete))
+            {
+                if (!ReadOnly)
+                    Cut();
+            }
+            else if (e.KeyData == (Keys.Control | Keys.V) || e.KeyData == (Keys.Shift | Keys.Insert))
+            {
+                if (!ReadOnly)
+                    Paste();
+            }
+            else
+                return;
+            e.Handled = true;
         }
     }
 
