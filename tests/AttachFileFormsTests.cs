@@ -114,17 +114,11 @@ public class AttachFileFormsTests : TestData
             Assert.StartsWith("%PDF", File.ReadAllText(pdf));
 
             int pages = 0;
-            EventHandler closePreview = null;
-            closePreview = (sender, e) =>
+            OnNextDialog(preview =>
             {
-                Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (preview == null)
-                    return;
-                Application.Idle -= closePreview;
                 pages = preview.Controls[0].Controls.Count;
                 preview.Close();
-            };
-            Application.Idle += closePreview;
+            });
             Field<BarButtonItem>(form, "printPreviewItem").PerformClick();
             Assert.Equal(1, pages);
         }

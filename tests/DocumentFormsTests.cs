@@ -40,6 +40,25 @@ public class DocumentFormsTests : TestData
     }
 
     [Fact]
+    public void DocumentEditorForm2ParagraphItemSetsTheAlignmentChosenInItsForm()
+    {
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "4" }))
+        {
+            form.Show();
+            RichEditControl editor = Field<RichEditControl>(form, "notesEditor");
+            Raise(form, "notesEditor_Enter", editor, EventArgs.Empty);
+            editor.Text = "centred";
+            OnNextDialog(dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single().SelectedItem = HorizontalAlignment.Center;
+                dialog.Controls.OfType<Button>().Single().PerformClick();
+            });
+            Field<BarButtonItem>(form, "showParagraphFormItem").PerformClick();
+            Assert.Equal(HorizontalAlignment.Center, editor.SelectionAlignment);
+        }
+    }
+
+    [Fact]
     public void DocumentEditorForm2TaskItemsMoveTheTaskOnlyFromTheStatesTheyApplyTo()
     {
         using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "--read-only", "4" }))

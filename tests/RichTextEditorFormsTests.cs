@@ -182,16 +182,10 @@ public class RichTextEditorFormsTests : TestData
     /// <summary>Types the text into the next modal dialog (find) and presses its first button.</summary>
     static void AnswerDialog(string text)
     {
-        EventHandler answer = null;
-        answer = (sender, e) =>
+        OnNextDialog(dialog =>
         {
-            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-            if (dialog == null)
-                return;
-            Application.Idle -= answer;
             dialog.Controls.OfType<TextBox>().First().Text = text;
             dialog.Controls.OfType<Button>().First().PerformClick();
-        };
-        Application.Idle += answer;
+        });
     }
 }

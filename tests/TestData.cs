@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -35,6 +36,21 @@ public abstract class TestData : IDisposable
     protected static void Raise(object owner, string handler, object sender, EventArgs e)
     {
         owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, new[] { sender, e });
+    }
+
+    /// <summary>Runs the action on the next modal dialog, once it shows.</summary>
+    protected static void OnNextDialog(Action<Form> action)
+    {
+        EventHandler shown = null;
+        shown = (sender, e) =>
+        {
+            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+            if (dialog == null)
+                return;
+            Application.Idle -= shown;
+            action(dialog);
+        };
+        Application.Idle += shown;
     }
 
     [DllImport("libX11")]

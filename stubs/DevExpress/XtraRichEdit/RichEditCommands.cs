@@ -78,6 +78,22 @@ namespace DevExpress.XtraRichEdit
             }
         }
 
+        // Sets the alignment of the selected paragraphs, which the formatted text keeps.
+        internal void ShowParagraphForm()
+        {
+            using (var form = new Form { Text = "Paragraph", FormBorderStyle = FormBorderStyle.FixedDialog, ClientSize = new Size(300, 70) })
+            {
+                var alignment = new ComboBox { Bounds = new Rectangle(10, 10, 280, 20), DropDownStyle = ComboBoxStyle.DropDownList };
+                alignment.Items.AddRange(new object[] { HorizontalAlignment.Left, HorizontalAlignment.Center, HorizontalAlignment.Right });
+                alignment.SelectedItem = SelectionAlignment;
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(210, 40, 80, 24) };
+                form.Controls.AddRange(new Control[] { alignment, ok });
+                form.AcceptButton = ok;
+                if (form.ShowDialog(this) == DialogResult.OK)
+                    SelectionAlignment = (HorizontalAlignment)alignment.SelectedItem;
+            }
+        }
+
         // Numbers or bullets the selected lines, or takes the marks off when the first has one.
         internal void ToggleList(bool numbered)
         {

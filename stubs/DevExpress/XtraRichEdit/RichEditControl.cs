@@ -109,7 +109,7 @@ namespace DevExpress.XtraRichEdit
             Image image = Clipboard.ContainsImage() ? Clipboard.GetImage() : null;
             if (image == null)
             {
-                // The box leaves the caret one character short of the end of pasted rich text.
+                // The caret goes after the pasted text; at the end of the text the box leaves it one short.
                 int start = SelectionStart, kept = TextLength - SelectionLength;
                 base.Paste();
                 Select(start + TextLength - kept, 0);

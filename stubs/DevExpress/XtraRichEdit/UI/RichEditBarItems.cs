@@ -76,10 +76,9 @@ namespace DevExpress.XtraRichEdit.UI
     public class ToggleMultiLevelListItem : RichEditCommandItem { public ToggleMultiLevelListItem() : base(c => c.ToggleList(true)) { } }
     public class DecreaseIndentItem : RichEditCommandItem { public DecreaseIndentItem() : base(c => c.ChangeIndent(false)) { } }
     public class IncreaseIndentItem : RichEditCommandItem { public IncreaseIndentItem() : base(c => c.ChangeIndent(true)) { } }
-    // A rich text box draws no formatting marks and has no paragraph dialog: these two run no
-    // command; the first stays down while on.
+    // A rich text box draws no formatting marks: this item runs no command and stays down while on.
     public class ToggleShowWhitespaceItem : RichEditCommandItem { public ToggleShowWhitespaceItem() : base(null) { ButtonStyle = BarButtonStyle.Check; } }
-    public class ShowParagraphFormItem : RichEditCommandItem { public ShowParagraphFormItem() : base(null) { } }
+    public class ShowParagraphFormItem : RichEditCommandItem { public ShowParagraphFormItem() : base(c => c.ShowParagraphForm()) { } }
     public class FileNewItem : RichEditCommandItem { public FileNewItem() : base(c => c.CreateNewDocument()) { } }
     public class FileOpenItem : RichEditCommandItem { public FileOpenItem() : base(c => c.LoadDocument()) { } }
     public class FileSaveItem : RichEditCommandItem { public FileSaveItem() : base(c => c.SaveDocument(), false) { } }
