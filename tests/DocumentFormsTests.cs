@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraTreeList;
@@ -40,7 +41,7 @@ public class DocumentFormsTests : TestData
     }
 
     [Fact]
-    public void DocumentEditorForm2ParagraphItemSetsTheAlignmentChosenInItsForm()
+    public void DocumentEditorForm2ParagraphGroupCaptionButtonSetsTheAlignmentChosenInItsForm()
     {
         using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "4" }))
         {
@@ -51,9 +52,11 @@ public class DocumentFormsTests : TestData
             OnNextDialog(dialog =>
             {
                 dialog.Controls.OfType<ComboBox>().Single().SelectedItem = HorizontalAlignment.Center;
-                dialog.Controls.OfType<Button>().Single().PerformClick();
+                ((Button)dialog.AcceptButton).PerformClick();
             });
-            Field<BarButtonItem>(form, "showParagraphFormItem").PerformClick();
+            RibbonPageGroup group = Field<RibbonPageGroup>(form, "paragraphRibbonGroup");
+            ToolStripMenuItem entry = Field<RibbonPage>(form, "homeRibbonPage").DropDownItems.OfType<ToolStripMenuItem>().Single(e => e.Text == group.Name);
+            entry.DropDownItems[entry.DropDownItems.Count - 1].PerformClick();
             Assert.Equal(HorizontalAlignment.Center, editor.SelectionAlignment);
         }
     }

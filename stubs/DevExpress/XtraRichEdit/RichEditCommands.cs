@@ -86,9 +86,11 @@ namespace DevExpress.XtraRichEdit
                 var alignment = new ComboBox { Bounds = new Rectangle(10, 10, 280, 20), DropDownStyle = ComboBoxStyle.DropDownList };
                 alignment.Items.AddRange(new object[] { HorizontalAlignment.Left, HorizontalAlignment.Center, HorizontalAlignment.Right });
                 alignment.SelectedItem = SelectionAlignment;
-                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(210, 40, 80, 24) };
-                form.Controls.AddRange(new Control[] { alignment, ok });
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Bounds = new Rectangle(120, 40, 80, 24) };
+                var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Bounds = new Rectangle(210, 40, 80, 24) };
+                form.Controls.AddRange(new Control[] { alignment, ok, cancel });
                 form.AcceptButton = ok;
+                form.CancelButton = cancel;
                 if (form.ShowDialog(this) == DialogResult.OK)
                     SelectionAlignment = (HorizontalAlignment)alignment.SelectedItem;
             }

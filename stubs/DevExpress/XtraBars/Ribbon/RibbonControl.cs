@@ -178,6 +178,8 @@ namespace DevExpress.XtraBars.Ribbon
                 group.Entry.DropDownItems.Clear();
                 foreach (BarItemLink link in group.ItemLinks)
                     group.Entry.DropDownItems.Add(link.Entry);
+                if (group.CaptionButton != null)
+                    group.Entry.DropDownItems.Add(group.CaptionButton.Entry);
                 DropDownItems.Add(group.Entry);
             }
         }
@@ -243,6 +245,9 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageGroupItemLinkCollection ItemLinks { get; }
 
         internal RibbonPage Page { get; set; }
+
+        // The entry that ends the group's menu, if any.
+        internal virtual BarItemLink CaptionButton => null;
 
         public void BeginInit()
         {

@@ -8,6 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -142,12 +143,34 @@ namespace DevExpress.XtraRichEdit.UI
         }
     }
 
-    // A ribbon group of rich edit items; setting its editor points the items placed in it there.
+    // A ribbon group of rich edit items; setting its editor points the items placed in it there. A
+    // group that has a form shows its caption button, when the mode is Show or ShowCaptionButton,
+    // as the last entry of its menu: that item runs the form on the editor the group's items act on.
     public class RichEditRibbonPageGroup : RibbonPageGroup
     {
         RichEditControl control;
+        ShowCaptionButtonMode showCaptionButtonMode;
+        readonly BarItemLink captionButton;
 
-        public ShowCaptionButtonMode ShowCaptionButtonMode { get; set; }
+        public RichEditRibbonPageGroup()
+        {
+        }
+
+        internal RichEditRibbonPageGroup(RichEditCommandItem formItem)
+        {
+            formItem.ItemClick += (sender, e) => ((IRichEditItem)formItem).Control =
+                ItemLinks.Select(link => (link.Item as IRichEditItem)?.Control).FirstOrDefault(editor => editor != null) ?? control;
+            captionButton = formItem.CreateLink();
+        }
+
+        public ShowCaptionButtonMode ShowCaptionButtonMode
+        {
+            get => showCaptionButtonMode;
+            set { showCaptionButtonMode = value; Page?.Rebuild(); }
+        }
+
+        internal override BarItemLink CaptionButton =>
+            showCaptionButtonMode == ShowCaptionButtonMode.Show || showCaptionButtonMode == ShowCaptionButtonMode.ShowCaptionButton ? captionButton : null;
 
         public RichEditControl RichEditControl
         {
@@ -164,9 +187,9 @@ namespace DevExpress.XtraRichEdit.UI
         }
     }
 
-    public class FontRibbonPageGroup : RichEditRibbonPageGroup { }
+    public class FontRibbonPageGroup : RichEditRibbonPageGroup { public FontRibbonPageGroup() : base(new ShowFontFormItem()) { } }
     public class ClipboardRibbonPageGroup : RichEditRibbonPageGroup { }
-    public class ParagraphRibbonPageGroup : RichEditRibbonPageGroup { }
+    public class ParagraphRibbonPageGroup : RichEditRibbonPageGroup { public ParagraphRibbonPageGroup() : base(new ShowParagraphFormItem()) { } }
     public class CommonRibbonPageGroup : RichEditRibbonPageGroup { }
 
     public class HomeRibbonPage : RibbonPage { }
