@@ -161,7 +161,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm {
 					NDiagramButtonCommand PaintFormat = (NDiagramButtonCommand)NewCommander.Commands.GetCommandFromId(PaintFormatCommandId);
 					PaintFormat.Execute();
 				}
-				if (PrimaryPanelForm21 != null && currentPageTitle == PrimaryPanelForm21.Text) {
+				if (childForm22 != null && currentPageTitle == childForm22.Text) {
 					NDiagramCommander NewCommander = new NDiagramCommander();
 					NewCommander.View = PrimaryDiagramView22;
 					NDiagramButtonCommand PaintFormat = (NDiagramButtonCommand)NewCommander.Commands.GetCommandFromId(PaintFormatCommandId);
