@@ -757,7 +757,11 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
 
                         if (AppState.txt_FileImage() != null && AppState.txt_FileImage() != String.Empty)
                         {
-                            var img2 = new Bitmap(AppState.txt_FileImage());
+                            Bitmap img2;
+                            using (var loaded = new Bitmap(AppState.txt_FileImage()))
+                            {
+                                img2 = new Bitmap(loaded);
+                            }
                             NStyle.SetFillStyle(shape, new NImageFillStyle(img2));
                             shape.Width = img.Width;
                             shape.Height = img.Height;
