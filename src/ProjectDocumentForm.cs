@@ -731,7 +731,7 @@ public sealed partial class ProjectDocumentForm : Form
         cmbAppointmentPerformer.Properties.Buttons.AddRange(new EditorButton[] {
             new EditorButton(ButtonPredefines.Combo)});
         cmbAppointmentPerformer.Properties.DataSource = xpCollectionPeopleInProject;
-        cmbAppointmentPerformer.Properties.DisplayMember = "Id";
+        cmbAppointmentPerformer.Properties.DisplayMember = "FullName";
         cmbAppointmentPerformer.Properties.SelectAllItemVisible = false;
         cmbAppointmentPerformer.Size = new Size(217, 20);
         cmbAppointmentPerformer.StyleController = layoutControlAppointment;

@@ -144,8 +144,6 @@ namespace TalroVan
 
         public string TaskName { get; set; }
 
-        public int Id => Oid;
-
         public string FullName { get; set; }
 
         // What RichTextEditorForm's recipient lists show.
