@@ -36,7 +36,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 ExecuteViewCommand(PrimaryPanelForm19, PrimaryDiagramView19);
                 ExecuteViewCommand(PrimaryPanelForm20, PrimaryDiagramView20);
                 ExecuteViewCommand(PrimaryPanelForm21, PrimaryDiagramView21);
-                ExecuteViewCommand(PrimaryPanelForm21, PrimaryDiagramView22);
+                ExecuteViewCommand(childForm22, PrimaryDiagramView22);
                 ExecuteViewCommand(PrimaryPanelForm22, PrimaryDiagramView23);
                 ExecuteViewCommand(PrimaryPanelForm23, PrimaryDiagramView24);
                 ExecuteViewCommand(PrimaryPanelForm24, PrimaryDiagramView25);

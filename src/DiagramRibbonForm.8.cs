@@ -179,7 +179,7 @@ public sealed partial class DiagramRibbonForm : DevExpress . XtraBars . Ribbon .
     commander . View = PrimaryDiagramView21;
     NDiagramButtonCommand command = (NDiagramButtonCommand)commander . Commands . GetCommandFromId(35);command . Execute();
    }
-   if (PrimaryPanelForm21 != null && currentPageTitle == PrimaryPanelForm21 . Text)
+   if (childForm22 != null && currentPageTitle == childForm22 . Text)
    {
     NDiagramCommander commander = new NDiagramCommander();
     commander . View = PrimaryDiagramView22;

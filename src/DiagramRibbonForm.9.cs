@@ -211,8 +211,8 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                         NDiagramButtonCommand buttonCommand21 = (NDiagramButtonCommand)commander21.Commands.GetCommandFromId(TargetCommandId);
                         buttonCommand21.Execute();
                     }
-                if (PrimaryPanelForm21 != null)
-                    if (currentPageTitle == PrimaryPanelForm21.Text)
+                if (childForm22 != null)
+                    if (currentPageTitle == childForm22.Text)
                     {
                         NDiagramCommander commander22 = new NDiagramCommander();
                         commander22.View = PrimaryDiagramView22;
