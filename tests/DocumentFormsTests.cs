@@ -129,8 +129,10 @@ public class DocumentFormsTests : TestData
     }
 
     [Fact]
-    public void ProjectDocumentFormAttachesAFileShowsItsColumnsAndDeletesItsRow()
+    public void ProjectDocumentFormListsPerformersByNameAttachesAFileShowsItsColumnsAndDeletesItsRow()
     {
+        XpoDefault.StorePath = AppPaths.GetDataPath() + "store.xml";
+        new PeopleInProject { FullName = "Ann Lee" }.Save();
         string file = Path.Combine(Folder, "offer", "price.txt");
         Directory.CreateDirectory(Path.GetDirectoryName(file));
         File.WriteAllText(file, "1234");
@@ -138,6 +140,7 @@ public class DocumentFormsTests : TestData
         using (Form form = Program.CreateForm(new[] { "ProjectDocumentForm", "5" }))
         {
             form.Show();
+            Assert.Equal(new object[] { "Ann Lee" }, Field<CheckedComboBoxEdit>(form, "cmbAppointmentPerformer").Items.Cast<object>());
             Field<ToolStripMenuItem>(form, "addFileToTreeToolStripMenuItem").PerformClick();
             TreeList tree = Field<TreeList>(form, "treeListFilesAppointment");
             var node = tree.Nodes.Single();
