@@ -27,8 +27,8 @@ public class ActiveFormCloserTests : TestData
         ActionPermissions.DeleteTheory[3] = true;
         ShowActive(form);
         string deleteList = Rule(952941104) + ", " + Rule(952929543);
-        form.Controls.Find("regionFilter", true)[0].Text = deleteList;
-        form.Controls.Find("orderFilter", true)[0].Text = Rule(952912210);
+        form.Controls.Find("deleteTheoryList", true)[0].Text = deleteList;
+        form.Controls.Find("flipTheoryList", true)[0].Text = Rule(952912210);
 
         Click(form, "okButton");
 
@@ -47,7 +47,7 @@ public class ActiveFormCloserTests : TestData
     {
         Form form = Program.CreateForm(new[] { "ActiveFormCloser" });
         ShowActive(form);
-        form.Controls.Find("warehouseFilter", true)[0].Text = Rule(952929515);
+        form.Controls.Find("copyTheoryList", true)[0].Text = Rule(952929515);
 
         Click(form, "okButton");
 
@@ -61,7 +61,7 @@ public class ActiveFormCloserTests : TestData
         Form form = Program.CreateForm(new[] { "ActiveFormCloser" });
         new ErrorEditTheory { EditMessage = "before" }.Save();
         ShowActive(form);
-        form.Controls.Find("branchFilter", true)[0].Text = Rule(952941104);
+        form.Controls.Find("editTheoryList", true)[0].Text = Rule(952941104);
         ActionPermissions.EditTheory[1] = false;
 
         Click(form, "cancelButton");

@@ -14,85 +14,85 @@ namespace TalroVan
         this.rootGroup = new LayoutControlGroup();
         this.okButton = new SimpleButton();
         this.cancelButton = new SimpleButton();
-        this.regionFilter = new CheckedComboBoxEdit();
-        this.warehouseFilter = new CheckedComboBoxEdit();
-        this.supplierFilter = new CheckedComboBoxEdit();
-        this.orderFilter = new CheckedComboBoxEdit();
-        this.customerFilter = new CheckedComboBoxEdit();
-        this.productFilter = new CheckedComboBoxEdit();
-        this.branchFilter = new CheckedComboBoxEdit();
-        this.regionItem = new LayoutControlItem();
-        this.warehouseItem = new LayoutControlItem();
-        this.supplierItem = new LayoutControlItem();
-        this.orderItem = new LayoutControlItem();
-        this.customerItem = new LayoutControlItem();
-        this.productItem = new LayoutControlItem();
-        this.branchItem = new LayoutControlItem();
-        this.branchSource = new XPCollection(typeof(ErrorDeleteTheory));
-        this.customerSource = new XPCollection(typeof(ErrorComposeTheory));
-        this.orderSource = new XPCollection(typeof(ErrorDecomposeTheory));
-        this.productSource = new XPCollection(typeof(ErrorRotateTheory));
-        this.regionSource = new XPCollection(typeof(ErrorCopyTheory));
-        this.supplierSource = new XPCollection(typeof(ErrorFlipTheory));
-        this.warehouseSource = new XPCollection(typeof(ErrorEditTheory));
+        this.deleteTheoryList = new CheckedComboBoxEdit();
+        this.copyTheoryList = new CheckedComboBoxEdit();
+        this.rotateTheoryList = new CheckedComboBoxEdit();
+        this.flipTheoryList = new CheckedComboBoxEdit();
+        this.composeTheoryList = new CheckedComboBoxEdit();
+        this.decomposeTheoryList = new CheckedComboBoxEdit();
+        this.editTheoryList = new CheckedComboBoxEdit();
+        this.deleteTheoryItem = new LayoutControlItem();
+        this.copyTheoryItem = new LayoutControlItem();
+        this.rotateTheoryItem = new LayoutControlItem();
+        this.flipTheoryItem = new LayoutControlItem();
+        this.composeTheoryItem = new LayoutControlItem();
+        this.decomposeTheoryItem = new LayoutControlItem();
+        this.editTheoryItem = new LayoutControlItem();
+        this.deleteTheorySource = new XPCollection(typeof(ErrorDeleteTheory));
+        this.composeTheorySource = new XPCollection(typeof(ErrorComposeTheory));
+        this.decomposeTheorySource = new XPCollection(typeof(ErrorDecomposeTheory));
+        this.rotateTheorySource = new XPCollection(typeof(ErrorRotateTheory));
+        this.copyTheorySource = new XPCollection(typeof(ErrorCopyTheory));
+        this.flipTheorySource = new XPCollection(typeof(ErrorFlipTheory));
+        this.editTheorySource = new XPCollection(typeof(ErrorEditTheory));
         this.SuspendLayout();
         // 
-        // regionFilter, regionItem
+        // deleteTheoryList, deleteTheoryItem
         // 
-        this.regionFilter.Name = "regionFilter";
-        this.regionItem.Control = this.regionFilter;
-        this.regionItem.Text = "Delete";
+        this.deleteTheoryList.Name = "deleteTheoryList";
+        this.deleteTheoryItem.Control = this.deleteTheoryList;
+        this.deleteTheoryItem.Text = "Delete";
         // 
-        // warehouseFilter, warehouseItem
+        // copyTheoryList, copyTheoryItem
         // 
-        this.warehouseFilter.Name = "warehouseFilter";
-        this.warehouseItem.Control = this.warehouseFilter;
-        this.warehouseItem.Text = "Copy";
+        this.copyTheoryList.Name = "copyTheoryList";
+        this.copyTheoryItem.Control = this.copyTheoryList;
+        this.copyTheoryItem.Text = "Copy";
         // 
-        // supplierFilter, supplierItem
+        // rotateTheoryList, rotateTheoryItem
         // 
-        this.supplierFilter.Name = "supplierFilter";
-        this.supplierItem.Control = this.supplierFilter;
-        this.supplierItem.Text = "Rotate";
+        this.rotateTheoryList.Name = "rotateTheoryList";
+        this.rotateTheoryItem.Control = this.rotateTheoryList;
+        this.rotateTheoryItem.Text = "Rotate";
         // 
-        // orderFilter, orderItem
+        // flipTheoryList, flipTheoryItem
         // 
-        this.orderFilter.Name = "orderFilter";
-        this.orderItem.Control = this.orderFilter;
-        this.orderItem.Text = "Flip";
+        this.flipTheoryList.Name = "flipTheoryList";
+        this.flipTheoryItem.Control = this.flipTheoryList;
+        this.flipTheoryItem.Text = "Flip";
         // 
-        // customerFilter, customerItem
+        // composeTheoryList, composeTheoryItem
         // 
-        this.customerFilter.Name = "customerFilter";
-        this.customerItem.Control = this.customerFilter;
-        this.customerItem.Text = "Compose";
+        this.composeTheoryList.Name = "composeTheoryList";
+        this.composeTheoryItem.Control = this.composeTheoryList;
+        this.composeTheoryItem.Text = "Compose";
         // 
-        // productFilter, productItem
+        // decomposeTheoryList, decomposeTheoryItem
         // 
-        this.productFilter.Name = "productFilter";
-        this.productItem.Control = this.productFilter;
-        this.productItem.Text = "Decompose";
+        this.decomposeTheoryList.Name = "decomposeTheoryList";
+        this.decomposeTheoryItem.Control = this.decomposeTheoryList;
+        this.decomposeTheoryItem.Text = "Decompose";
         // 
-        // branchFilter, branchItem
+        // editTheoryList, editTheoryItem
         // 
-        this.branchFilter.Name = "branchFilter";
-        this.branchItem.Control = this.branchFilter;
-        this.branchItem.Text = "Edit";
+        this.editTheoryList.Name = "editTheoryList";
+        this.editTheoryItem.Control = this.editTheoryList;
+        this.editTheoryItem.Text = "Edit";
         // 
         // rootGroup
         // 
         this.rootGroup.Items.AddRange(new BaseLayoutItem[] {
-            this.regionItem, this.warehouseItem, this.supplierItem, this.orderItem, this.customerItem, this.productItem, this.branchItem});
+            this.deleteTheoryItem, this.copyTheoryItem, this.rotateTheoryItem, this.flipTheoryItem, this.composeTheoryItem, this.decomposeTheoryItem, this.editTheoryItem});
         // 
         // filterLayout
         // 
-        this.filterLayout.Controls.Add(this.regionFilter);
-        this.filterLayout.Controls.Add(this.warehouseFilter);
-        this.filterLayout.Controls.Add(this.supplierFilter);
-        this.filterLayout.Controls.Add(this.orderFilter);
-        this.filterLayout.Controls.Add(this.customerFilter);
-        this.filterLayout.Controls.Add(this.productFilter);
-        this.filterLayout.Controls.Add(this.branchFilter);
+        this.filterLayout.Controls.Add(this.deleteTheoryList);
+        this.filterLayout.Controls.Add(this.copyTheoryList);
+        this.filterLayout.Controls.Add(this.rotateTheoryList);
+        this.filterLayout.Controls.Add(this.flipTheoryList);
+        this.filterLayout.Controls.Add(this.composeTheoryList);
+        this.filterLayout.Controls.Add(this.decomposeTheoryList);
+        this.filterLayout.Controls.Add(this.editTheoryList);
         this.filterLayout.Dock = System.Windows.Forms.DockStyle.Fill;
         this.filterLayout.Name = "filterLayout";
         this.filterLayout.Root = this.rootGroup;

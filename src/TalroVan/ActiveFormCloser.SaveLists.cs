@@ -7,24 +7,24 @@ namespace TalroVan
     public sealed partial class ActiveFormCloser : Form
     {
         /// <summary>
-        /// Saves the text of regionFilter to the first record of branchSource as DeleteMessage. It
+        /// Saves the text of deleteTheoryList to the first record of deleteTheorySource as DeleteMessage. It
         /// then sets one permission per listed action, according to whether that action's name is
         /// among the editor's entries. The other six Apply methods have the same shape; only the
         /// editor, the source, the message property and the permission methods differ.
         /// </summary>
-        private void ApplyRegionFilter()
+        private void ApplyDeleteTheoryList()
         {
             // EditValue must be non-null here, because ToString on null throws
             // NullReferenceException. That would end this method before anything is saved and stop
             // SaveErrorMessages from reaching the remaining editors. The text is kept exactly as
             // the editor holds it, separators and surrounding spaces included, and this untouched
             // string is what gets stored. Only the split copy below is trimmed.
-            string message = regionFilter.EditValue.ToString();
+            string message = deleteTheoryList.EditValue.ToString();
             // The split uses this editor's own SeparatorChar, so each editor can be set to a
             // different separator and is still parsed correctly. Text without the separator yields
             // one entry. Consecutive separators, a leading separator or a trailing separator yield
             // empty entries alongside the real ones.
-            string[] items = message.ToString().Split(regionFilter.Properties.SeparatorChar);
+            string[] items = message.ToString().Split(deleteTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Trimming removes spaces typed or shown around separators. Without it, " B" would
@@ -37,7 +37,7 @@ namespace TalroVan
             // Only the first record the source yields is written, because the break leaves the
             // loop after one Save. If the source yields nothing, no text is stored, but the
             // permission calls below still run on the parsed entries.
-            foreach (ErrorDeleteTheory theory in branchSource)
+            foreach (ErrorDeleteTheory theory in deleteTheorySource)
             {
                 theory.DeleteMessage = message;
                 // Save runs before any permission call, so an exception from Save leaves this
@@ -143,27 +143,27 @@ namespace TalroVan
             ActionPermissions.SetDeleteTheory81(items.Contains(StringResolver.ResolveString(953080956)));
         }
         /// <summary>
-        /// Saves the text of warehouseFilter to the first record of regionSource as CopyMessage,
+        /// Saves the text of copyTheoryList to the first record of copyTheorySource as CopyMessage,
         /// then sets this editor's permission set from its entries. The steps and rules are the
-        /// same as in ApplyRegionFilter.
+        /// same as in ApplyDeleteTheoryList.
         /// </summary>
-        private void ApplyWarehouseFilter()
+        private void ApplyCopyTheoryList()
         {
             // EditValue must be non-null. The untrimmed text, separators included, is what
             // CopyMessage receives.
-            string message = warehouseFilter.EditValue.ToString();
-            // The split uses warehouseFilter's separator, which is independent of the other
+            string message = copyTheoryList.EditValue.ToString();
+            // The split uses copyTheoryList's separator, which is independent of the other
             // editors' separators.
-            string[] items = message.ToString().Split(warehouseFilter.Properties.SeparatorChar);
+            string[] items = message.ToString().Split(copyTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Trimmed values are used only for matching and are never stored.
                 items[i] = items[i].Trim();
             }
 
-            // Only the first record from regionSource is updated. An empty source skips the save
+            // Only the first record from copyTheorySource is updated. An empty source skips the save
             // but not the permission calls below.
-            foreach (ErrorCopyTheory theory in regionSource)
+            foreach (ErrorCopyTheory theory in copyTheorySource)
             {
                 theory.CopyMessage = message;
                 theory.Save();
@@ -173,7 +173,7 @@ namespace TalroVan
 
 
             // Each call gets true or false, so on every save any action not listed in
-            // warehouseFilter has its permission here cleared. The ids match ApplyRegionFilter
+            // copyTheoryList has its permission here cleared. The ids match ApplyDeleteTheoryList
             // line for line, and the two lists must be kept in step.
             ActionPermissions.SetCopyTheory01(items.Contains(StringResolver.ResolveString(952941104)));
             ActionPermissions.SetCopyTheory02(items.Contains(StringResolver.ResolveString(952929543)));
@@ -258,25 +258,25 @@ namespace TalroVan
             ActionPermissions.SetCopyTheory81(items.Contains(StringResolver.ResolveString(953080956)));
         }
         /// <summary>
-        /// Saves the text of supplierFilter to the first record of productSource as RotateMessage,
+        /// Saves the text of rotateTheoryList to the first record of rotateTheorySource as RotateMessage,
         /// then sets this editor's permission set from its entries.
         /// </summary>
-        private void ApplySupplierFilter()
+        private void ApplyRotateTheoryList()
         {
             // EditValue must be non-null. RotateMessage receives this text as entered, not the
             // trimmed entries.
-            string message = supplierFilter.EditValue.ToString();
-            // The split uses supplierFilter's own SeparatorChar.
-            string[] items = message.ToString().Split(supplierFilter.Properties.SeparatorChar);
+            string message = rotateTheoryList.EditValue.ToString();
+            // The split uses rotateTheoryList's own SeparatorChar.
+            string[] items = message.ToString().Split(rotateTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Without trimming, entries with spaces around them would match no action name.
                 items[i] = items[i].Trim();
             }
 
-            // Only the first record from productSource is saved. If there is none, only the
+            // Only the first record from rotateTheorySource is saved. If there is none, only the
             // permission calls take effect.
-            foreach (ErrorRotateTheory theory in productSource)
+            foreach (ErrorRotateTheory theory in rotateTheorySource)
             {
                 theory.RotateMessage = message;
                 theory.Save();
@@ -286,7 +286,7 @@ namespace TalroVan
 
 
             // Each listed action is enabled only if its resolved name appears exactly, with case,
-            // among supplierFilter's entries; otherwise it is disabled. The id order follows the
+            // among rotateTheoryList's entries; otherwise it is disabled. The id order follows the
             // other Apply methods and must stay aligned with them.
             ActionPermissions.SetRotateTheory01(items.Contains(StringResolver.ResolveString(952941104)));
             ActionPermissions.SetRotateTheory02(items.Contains(StringResolver.ResolveString(952929543)));
@@ -371,24 +371,24 @@ namespace TalroVan
             ActionPermissions.SetRotateTheory81(items.Contains(StringResolver.ResolveString(953080956)));
         }
         /// <summary>
-        /// Saves the text of orderFilter to the first record of supplierSource as FlipMessage, then
+        /// Saves the text of flipTheoryList to the first record of flipTheorySource as FlipMessage, then
         /// sets this editor's permission set from its entries.
         /// </summary>
-        private void ApplyOrderFilter()
+        private void ApplyFlipTheoryList()
         {
             // EditValue must be non-null. FlipMessage is given the raw text with its separators.
-            string message = orderFilter.EditValue.ToString();
-            // Parsing follows orderFilter's configured separator.
-            string[] items = message.ToString().Split(orderFilter.Properties.SeparatorChar);
+            string message = flipTheoryList.EditValue.ToString();
+            // Parsing follows flipTheoryList's configured separator.
+            string[] items = message.ToString().Split(flipTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Items are trimmed in place before matching; the stored text keeps its spaces.
                 items[i] = items[i].Trim();
             }
 
-            // The break limits the write to the first record of supplierSource. An empty source
+            // The break limits the write to the first record of flipTheorySource. An empty source
             // stores nothing, and the permissions are still set.
-            foreach (ErrorFlipTheory theory in supplierSource)
+            foreach (ErrorFlipTheory theory in flipTheorySource)
             {
                 theory.FlipMessage = message;
                 theory.Save();
@@ -397,7 +397,7 @@ namespace TalroVan
 
 
 
-            // Each call receives a definite value, so an action removed from orderFilter loses its
+            // Each call receives a definite value, so an action removed from flipTheoryList loses its
             // permission here on the next save. The ids follow the shared order used in all Apply
             // methods.
             ActionPermissions.SetFlipTheory01(items.Contains(StringResolver.ResolveString(952941104)));
@@ -483,24 +483,24 @@ namespace TalroVan
             ActionPermissions.SetFlipTheory81(items.Contains(StringResolver.ResolveString(953080956)));
         }
         /// <summary>
-        /// Saves the text of customerFilter to the first record of customerSource as
+        /// Saves the text of composeTheoryList to the first record of composeTheorySource as
         /// ComposeMessage, then sets this editor's permission set from its entries.
         /// </summary>
-        private void ApplyCustomerFilter()
+        private void ApplyComposeTheoryList()
         {
             // EditValue must be non-null. ComposeMessage stores the text exactly as entered.
-            string message = customerFilter.EditValue.ToString();
-            // The split uses customerFilter's SeparatorChar. An empty editor gives one empty
+            string message = composeTheoryList.EditValue.ToString();
+            // The split uses composeTheoryList's SeparatorChar. An empty editor gives one empty
             // entry.
-            string[] items = message.ToString().Split(customerFilter.Properties.SeparatorChar);
+            string[] items = message.ToString().Split(composeTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Trimming lets "A, B" match names "A" and "B"; case is left unchanged.
                 items[i] = items[i].Trim();
             }
 
-            // Only the first record from customerSource receives the message.
-            foreach (ErrorComposeTheory theory in customerSource)
+            // Only the first record from composeTheorySource receives the message.
+            foreach (ErrorComposeTheory theory in composeTheorySource)
             {
                 theory.ComposeMessage = message;
                 theory.Save();
@@ -509,7 +509,7 @@ namespace TalroVan
 
 
 
-            // Permissions for actions not listed in customerFilter are set to false, not skipped.
+            // Permissions for actions not listed in composeTheoryList are set to false, not skipped.
             // The ids are the same as in the other Apply methods, in the same order.
             ActionPermissions.SetComposeTheory01(items.Contains(StringResolver.ResolveString(952941104)));
             ActionPermissions.SetComposeTheory02(items.Contains(StringResolver.ResolveString(952929543)));
@@ -594,15 +594,15 @@ namespace TalroVan
             ActionPermissions.SetComposeTheory81(items.Contains(StringResolver.ResolveString(953080956)));
         }
         /// <summary>
-        /// Saves the text of productFilter to the first record of orderSource as DecomposeMessage,
+        /// Saves the text of decomposeTheoryList to the first record of decomposeTheorySource as DecomposeMessage,
         /// then sets this editor's permission set from its entries.
         /// </summary>
-        private void ApplyProductFilter()
+        private void ApplyDecomposeTheoryList()
         {
             // EditValue must be non-null. DecomposeMessage gets the untrimmed text.
-            string message = productFilter.EditValue.ToString();
-            // The split uses productFilter's own separator character.
-            string[] items = message.ToString().Split(productFilter.Properties.SeparatorChar);
+            string message = decomposeTheoryList.EditValue.ToString();
+            // The split uses decomposeTheoryList's own separator character.
+            string[] items = message.ToString().Split(decomposeTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Matching below relies on these trimmed values; the stored message is not
@@ -610,9 +610,9 @@ namespace TalroVan
                 items[i] = items[i].Trim();
             }
 
-            // The loop stops after saving the first record of orderSource. With no records, only
+            // The loop stops after saving the first record of decomposeTheorySource. With no records, only
             // the permissions change.
-            foreach (ErrorDecomposeTheory theory in orderSource)
+            foreach (ErrorDecomposeTheory theory in decomposeTheorySource)
             {
                 theory.DecomposeMessage = message;
                 theory.Save();
@@ -621,7 +621,7 @@ namespace TalroVan
 
 
 
-            // Each action is set on if its name is present in productFilter, exactly and
+            // Each action is set on if its name is present in decomposeTheoryList, exactly and
             // case-sensitive, and off otherwise. The id list mirrors the other Apply methods and
             // should change with them.
             ActionPermissions.SetDecomposeTheory01(items.Contains(StringResolver.ResolveString(952941104)));
@@ -707,26 +707,26 @@ namespace TalroVan
             ActionPermissions.SetDecomposeTheory81(items.Contains(StringResolver.ResolveString(953080956)));
         }
         /// <summary>
-        /// Saves the text of branchFilter to the first record of warehouseSource as EditMessage,
+        /// Saves the text of editTheoryList to the first record of editTheorySource as EditMessage,
         /// then sets this editor's permission set from its entries. This is the last editor
         /// processed before the window closes.
         /// </summary>
-        private void ApplyBranchFilter()
+        private void ApplyEditTheoryList()
         {
             // EditValue must be non-null, otherwise the active window is never closed. EditMessage
             // stores the text as entered.
-            string message = branchFilter.EditValue.ToString();
-            // The split uses branchFilter's SeparatorChar.
-            string[] items = message.ToString().Split(branchFilter.Properties.SeparatorChar);
+            string message = editTheoryList.EditValue.ToString();
+            // The split uses editTheoryList's SeparatorChar.
+            string[] items = message.ToString().Split(editTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Trimmed values are used only for the Contains checks.
                 items[i] = items[i].Trim();
             }
 
-            // Only the first record from warehouseSource is saved. An empty source still lets the
+            // Only the first record from editTheorySource is saved. An empty source still lets the
             // permission calls run.
-            foreach (ErrorEditTheory theory in warehouseSource)
+            foreach (ErrorEditTheory theory in editTheorySource)
             {
                 theory.EditMessage = message;
                 theory.Save();
@@ -829,13 +829,13 @@ namespace TalroVan
         /// </summary>
         private void SaveErrorMessages(object sender, System.EventArgs e)
         {
-            ApplyRegionFilter();
-            ApplyWarehouseFilter();
-            ApplySupplierFilter();
-            ApplyOrderFilter();
-            ApplyCustomerFilter();
-            ApplyProductFilter();
-            ApplyBranchFilter();
+            ApplyDeleteTheoryList();
+            ApplyCopyTheoryList();
+            ApplyRotateTheoryList();
+            ApplyFlipTheoryList();
+            ApplyComposeTheoryList();
+            ApplyDecomposeTheoryList();
+            ApplyEditTheoryList();
             // Form.ActiveForm is read when this line runs, so the form closed is whichever
             // application window is active once all seven editors are processed. It is not a
             // reference taken earlier. This line is reached only if none of the Apply calls threw.
