@@ -17,95 +17,95 @@ public sealed partial class ComponentForm
         this.RootGroup = new DevExpress.XtraLayout.LayoutControlGroup();
         this.FirstButton = new DevExpress.XtraEditors.SimpleButton();
         this.SecondButton = new DevExpress.XtraEditors.SimpleButton();
-        this.FirstFilter = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-        this.SecondFilter = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-        this.ThirdFilter = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-        this.FourthFilter = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-        this.FifthFilter = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-        this.SixthFilter = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-        this.SeventhFilter = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-        this.EighthFilter = new DevExpress.XtraEditors.CheckedComboBoxEdit();
-        this.FirstItem = new DevExpress.XtraLayout.LayoutControlItem();
-        this.SecondItem = new DevExpress.XtraLayout.LayoutControlItem();
-        this.ThirdItem = new DevExpress.XtraLayout.LayoutControlItem();
-        this.FourthItem = new DevExpress.XtraLayout.LayoutControlItem();
-        this.FifthItem = new DevExpress.XtraLayout.LayoutControlItem();
-        this.SixthItem = new DevExpress.XtraLayout.LayoutControlItem();
-        this.SeventhItem = new DevExpress.XtraLayout.LayoutControlItem();
-        this.EighthItem = new DevExpress.XtraLayout.LayoutControlItem();
-        this.FirstCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorDelete));
-        this.SecondCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorCopy));
-        this.ThirdCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorRotate));
-        this.FourthCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorCompose));
-        this.FifthCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorDecompose));
-        this.SixthCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorFlip));
-        this.SeventhCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorEdit));
-        this.EighthCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorOther));
+        this.OtherErrorList = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        this.EditErrorList = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        this.DecomposeErrorList = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        this.ComposeErrorList = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        this.FlipErrorList = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        this.RotateErrorList = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        this.CopyErrorList = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        this.DeleteErrorList = new DevExpress.XtraEditors.CheckedComboBoxEdit();
+        this.OtherErrorItem = new DevExpress.XtraLayout.LayoutControlItem();
+        this.EditErrorItem = new DevExpress.XtraLayout.LayoutControlItem();
+        this.DecomposeErrorItem = new DevExpress.XtraLayout.LayoutControlItem();
+        this.ComposeErrorItem = new DevExpress.XtraLayout.LayoutControlItem();
+        this.FlipErrorItem = new DevExpress.XtraLayout.LayoutControlItem();
+        this.RotateErrorItem = new DevExpress.XtraLayout.LayoutControlItem();
+        this.CopyErrorItem = new DevExpress.XtraLayout.LayoutControlItem();
+        this.DeleteErrorItem = new DevExpress.XtraLayout.LayoutControlItem();
+        this.DeleteErrorCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorDelete));
+        this.CopyErrorCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorCopy));
+        this.RotateErrorCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorRotate));
+        this.ComposeErrorCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorCompose));
+        this.DecomposeErrorCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorDecompose));
+        this.FlipErrorCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorFlip));
+        this.EditErrorCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorEdit));
+        this.OtherErrorCollection = new DevExpress.Xpo.XPCollection(typeof(TalroVan.ErrorOther));
         this.SuspendLayout();
         // 
-        // EighthFilter, EighthItem
+        // DeleteErrorList, DeleteErrorItem
         // 
-        this.EighthFilter.Name = "EighthFilter";
-        this.EighthItem.Control = this.EighthFilter;
-        this.EighthItem.Text = "Delete";
+        this.DeleteErrorList.Name = "DeleteErrorList";
+        this.DeleteErrorItem.Control = this.DeleteErrorList;
+        this.DeleteErrorItem.Text = "Delete";
         // 
-        // SeventhFilter, SeventhItem
+        // CopyErrorList, CopyErrorItem
         // 
-        this.SeventhFilter.Name = "SeventhFilter";
-        this.SeventhItem.Control = this.SeventhFilter;
-        this.SeventhItem.Text = "Copy";
+        this.CopyErrorList.Name = "CopyErrorList";
+        this.CopyErrorItem.Control = this.CopyErrorList;
+        this.CopyErrorItem.Text = "Copy";
         // 
-        // SixthFilter, SixthItem
+        // RotateErrorList, RotateErrorItem
         // 
-        this.SixthFilter.Name = "SixthFilter";
-        this.SixthItem.Control = this.SixthFilter;
-        this.SixthItem.Text = "Rotate";
+        this.RotateErrorList.Name = "RotateErrorList";
+        this.RotateErrorItem.Control = this.RotateErrorList;
+        this.RotateErrorItem.Text = "Rotate";
         // 
-        // FifthFilter, FifthItem
+        // FlipErrorList, FlipErrorItem
         // 
-        this.FifthFilter.Name = "FifthFilter";
-        this.FifthItem.Control = this.FifthFilter;
-        this.FifthItem.Text = "Flip";
+        this.FlipErrorList.Name = "FlipErrorList";
+        this.FlipErrorItem.Control = this.FlipErrorList;
+        this.FlipErrorItem.Text = "Flip";
         // 
-        // FourthFilter, FourthItem
+        // ComposeErrorList, ComposeErrorItem
         // 
-        this.FourthFilter.Name = "FourthFilter";
-        this.FourthItem.Control = this.FourthFilter;
-        this.FourthItem.Text = "Compose";
+        this.ComposeErrorList.Name = "ComposeErrorList";
+        this.ComposeErrorItem.Control = this.ComposeErrorList;
+        this.ComposeErrorItem.Text = "Compose";
         // 
-        // ThirdFilter, ThirdItem
+        // DecomposeErrorList, DecomposeErrorItem
         // 
-        this.ThirdFilter.Name = "ThirdFilter";
-        this.ThirdItem.Control = this.ThirdFilter;
-        this.ThirdItem.Text = "Decompose";
+        this.DecomposeErrorList.Name = "DecomposeErrorList";
+        this.DecomposeErrorItem.Control = this.DecomposeErrorList;
+        this.DecomposeErrorItem.Text = "Decompose";
         // 
-        // SecondFilter, SecondItem
+        // EditErrorList, EditErrorItem
         // 
-        this.SecondFilter.Name = "SecondFilter";
-        this.SecondItem.Control = this.SecondFilter;
-        this.SecondItem.Text = "Edit";
+        this.EditErrorList.Name = "EditErrorList";
+        this.EditErrorItem.Control = this.EditErrorList;
+        this.EditErrorItem.Text = "Edit";
         // 
-        // FirstFilter, FirstItem
+        // OtherErrorList, OtherErrorItem
         // 
-        this.FirstFilter.Name = "FirstFilter";
-        this.FirstItem.Control = this.FirstFilter;
-        this.FirstItem.Text = "Other";
+        this.OtherErrorList.Name = "OtherErrorList";
+        this.OtherErrorItem.Control = this.OtherErrorList;
+        this.OtherErrorItem.Text = "Other";
         // 
         // RootGroup
         // 
         this.RootGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
-            this.EighthItem, this.SeventhItem, this.SixthItem, this.FifthItem, this.FourthItem, this.ThirdItem, this.SecondItem, this.FirstItem});
+            this.DeleteErrorItem, this.CopyErrorItem, this.RotateErrorItem, this.FlipErrorItem, this.ComposeErrorItem, this.DecomposeErrorItem, this.EditErrorItem, this.OtherErrorItem});
         // 
         // FilterLayout
         // 
-        this.FilterLayout.Controls.Add(this.EighthFilter);
-        this.FilterLayout.Controls.Add(this.SeventhFilter);
-        this.FilterLayout.Controls.Add(this.SixthFilter);
-        this.FilterLayout.Controls.Add(this.FifthFilter);
-        this.FilterLayout.Controls.Add(this.FourthFilter);
-        this.FilterLayout.Controls.Add(this.ThirdFilter);
-        this.FilterLayout.Controls.Add(this.SecondFilter);
-        this.FilterLayout.Controls.Add(this.FirstFilter);
+        this.FilterLayout.Controls.Add(this.DeleteErrorList);
+        this.FilterLayout.Controls.Add(this.CopyErrorList);
+        this.FilterLayout.Controls.Add(this.RotateErrorList);
+        this.FilterLayout.Controls.Add(this.FlipErrorList);
+        this.FilterLayout.Controls.Add(this.ComposeErrorList);
+        this.FilterLayout.Controls.Add(this.DecomposeErrorList);
+        this.FilterLayout.Controls.Add(this.EditErrorList);
+        this.FilterLayout.Controls.Add(this.OtherErrorList);
         this.FilterLayout.Dock = System.Windows.Forms.DockStyle.Fill;
         this.FilterLayout.Name = "FilterLayout";
         this.FilterLayout.Root = this.RootGroup;

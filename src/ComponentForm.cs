@@ -62,33 +62,32 @@ public sealed  partial class ComponentForm : Form
         // text with the bound value, so reading afterwards would lose what the editor held before.
         // These captured strings are what a newly seeded record stores when its collection is
         // empty.
-        string delError = EighthFilter.Text;
-        string copyError = SeventhFilter.Text;
-        string rotateError = SixthFilter.Text;
-        string flipError = FifthFilter.Text;
-        string composeError = FourthFilter.Text;
-        string decomposeError = ThirdFilter.Text;
-        string editError = SecondFilter.Text;
-        string otherError = FirstFilter.Text;
+        string delError = DeleteErrorList.Text;
+        string copyError = CopyErrorList.Text;
+        string rotateError = RotateErrorList.Text;
+        string flipError = FlipErrorList.Text;
+        string composeError = ComposeErrorList.Text;
+        string decomposeError = DecomposeErrorList.Text;
+        string editError = EditErrorList.Text;
+        string otherError = OtherErrorList.Text;
 
         // Each editor is bound to the current item of one collection through the named property.
-        // The pairing does not follow the ordinals: EighthFilter goes with FirstCollection,
-        // FifthFilter with SixthCollection and ThirdFilter with FifthCollection. The action
+        // Each editor goes with the collection of its operation. The action
         // sections below use the same pairs, so a change here has to be mirrored there. The
         // property name must exist on the collection's item type, or Add throws when the binding
         // is created.
-        EighthFilter.DataBindings.Add("Text", this.FirstCollection, "DeleteMessage");
-        SeventhFilter.DataBindings.Add("Text", this.SecondCollection, "CopyMessage");
-        SixthFilter.DataBindings.Add("Text", this.ThirdCollection, "RotateMessage");
-        FifthFilter.DataBindings.Add("Text", this.SixthCollection, "FlipMessage");
-        FourthFilter.DataBindings.Add("Text", this.FourthCollection, "ComposeMessage");
-        ThirdFilter.DataBindings.Add("Text", this.FifthCollection, "DecomposeMessage");
-        SecondFilter.DataBindings.Add("Text", this.SeventhCollection, "EditMessage");
-        FirstFilter.DataBindings.Add("Text", this.EighthCollection, "OtherMessage");
+        DeleteErrorList.DataBindings.Add("Text", this.DeleteErrorCollection, "DeleteMessage");
+        CopyErrorList.DataBindings.Add("Text", this.CopyErrorCollection, "CopyMessage");
+        RotateErrorList.DataBindings.Add("Text", this.RotateErrorCollection, "RotateMessage");
+        FlipErrorList.DataBindings.Add("Text", this.FlipErrorCollection, "FlipMessage");
+        ComposeErrorList.DataBindings.Add("Text", this.ComposeErrorCollection, "ComposeMessage");
+        DecomposeErrorList.DataBindings.Add("Text", this.DecomposeErrorCollection, "DecomposeMessage");
+        EditErrorList.DataBindings.Add("Text", this.EditErrorCollection, "EditMessage");
+        OtherErrorList.DataBindings.Add("Text", this.OtherErrorCollection, "OtherMessage");
 
 
         //*******************Delete
-        int errorDelCount = this.FirstCollection.Count;
+        int errorDelCount = this.DeleteErrorCollection.Count;
         // An empty collection means no delete message is stored yet. One record is created and
         // saved, and no SetDeleteError call runs on this pass, so ActionPermissions keeps whatever
         // delete flags it already held until a load that finds stored records.
@@ -96,8 +95,8 @@ public sealed  partial class ComponentForm : Form
         {
             // Even on the seeding path this reads EditValue. A null EditValue throws
             // NullReferenceException here, before any record is created.
-            string text = this.EighthFilter.EditValue.ToString();
-            string[] temp = text.Split(EighthFilter.Properties.SeparatorChar);
+            string text = this.DeleteErrorList.EditValue.ToString();
+            string[] temp = text.Split(DeleteErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < 1; i++)
             {
@@ -106,7 +105,7 @@ public sealed  partial class ComponentForm : Form
                 // reads the stored records finds it and takes the branch below.
                 ErrorDelete menu = new ErrorDelete();
                 menu.DeleteMessage = delError;
-                this.FirstCollection.Add(menu);
+                this.DeleteErrorCollection.Add(menu);
                 menu.Save();
             }
         }
@@ -115,7 +114,7 @@ public sealed  partial class ComponentForm : Form
         {
             // With stored records present, every record in the collection is saved again before
             // the flags are read, not only the one shown in the editor.
-            foreach (ErrorDelete objects in this.FirstCollection)
+            foreach (ErrorDelete objects in this.DeleteErrorCollection)
             {
                 objects.Save();
             }
@@ -123,11 +122,11 @@ public sealed  partial class ComponentForm : Form
             // EditValue is read after the binding was added, so the tokens come from what the
             // editor holds now, which can differ from the text captured earlier. A null EditValue
             // throws here as well.
-            string text = this.EighthFilter.EditValue.ToString();
+            string text = this.DeleteErrorList.EditValue.ToString();
             // The split uses the editor's own SeparatorChar, so changing that property changes how
             // tokens are cut. With ',' as separator, "ChipOne, Port1" becomes "ChipOne" and "
             // Port1", and the loop below trims the second to "Port1".
-            string[] words = text.ToString().Split(EighthFilter.Properties.SeparatorChar);
+            string[] words = text.ToString().Split(DeleteErrorList.Properties.SeparatorChar);
 
             // Trimming is required because the Contains checks below compare whole strings with
             // ordinal, case-sensitive equality. Without it " Port1" would not match "Port1", and
@@ -235,14 +234,14 @@ public sealed  partial class ComponentForm : Form
 
 
         //*******************Copy
-        int errorCopyCount = this.SecondCollection.Count;
-        // Same steps as the delete section, with SecondCollection and SeventhFilter. An empty
+        int errorCopyCount = this.CopyErrorCollection.Count;
+        // Same steps as the delete section, with CopyErrorCollection and CopyErrorList. An empty
         // collection gets one record holding the copy text captured before binding, and the copy
         // flags are not touched on that pass.
         if (errorCopyCount == 0)
         {
-            string text = this.SeventhFilter.EditValue.ToString();
-            string[] temp = text.Split(SeventhFilter.Properties.SeparatorChar);
+            string text = this.CopyErrorList.EditValue.ToString();
+            string[] temp = text.Split(CopyErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < 1; i++)
             {
@@ -250,7 +249,7 @@ public sealed  partial class ComponentForm : Form
                 // no longer empty.
                 ErrorCopy menu = new ErrorCopy();
                 menu.CopyMessage = copyError;
-                this.SecondCollection.Add(menu);
+                this.CopyErrorCollection.Add(menu);
                 menu.Save();
             }
         }
@@ -258,15 +257,15 @@ public sealed  partial class ComponentForm : Form
         else if (errorCopyCount > 0)
         {
             // All stored copy records are saved again before the copy flags are recomputed.
-            foreach (ErrorCopy objects in this.SecondCollection)
+            foreach (ErrorCopy objects in this.CopyErrorCollection)
             {
                 objects.Save();
             }
 
-            // Tokens come from SeventhFilter's EditValue after binding and are cut with
-            // SeventhFilter's own SeparatorChar, which is set separately from the delete editor's.
-            string text = this.SeventhFilter.EditValue.ToString();
-            string[] words = text.ToString().Split(SeventhFilter.Properties.SeparatorChar);
+            // Tokens come from CopyErrorList's EditValue after binding and are cut with
+            // CopyErrorList's own SeparatorChar, which is set separately from the delete editor's.
+            string text = this.CopyErrorList.EditValue.ToString();
+            string[] words = text.ToString().Split(CopyErrorList.Properties.SeparatorChar);
 
             // Tokens that keep surrounding spaces would never equal the names checked below.
             for (int i = 0; i < words.Length; i++)
@@ -275,7 +274,7 @@ public sealed  partial class ComponentForm : Form
             }
 
             // Each copy setter gets true or false on every pass, so afterwards the copy flags
-            // reflect exactly the tokens now in SeventhFilter. "ChipOne" and "ChipTwo" are
+            // reflect exactly the tokens now in CopyErrorList. "ChipOne" and "ChipTwo" are
             // separate tokens and set only their own flags.
             ActionPermissions.SetCopyError1(words.Contains("VÌ"));
             ActionPermissions.SetCopyError2(words.Contains("NÅ"));
@@ -368,21 +367,21 @@ public sealed  partial class ComponentForm : Form
 
 
         //*****************Rotate
-        int errorRotateCount = this.ThirdCollection.Count;
-        // The rotate section pairs ThirdCollection with SixthFilter, matching the binding above.
+        int errorRotateCount = this.RotateErrorCollection.Count;
+        // The rotate section pairs RotateErrorCollection with RotateErrorList, matching the binding above.
         // The seeding pass stores the rotate text captured before binding and leaves the rotate
         // flags as they were.
         if (errorRotateCount == 0)
         {
-            string text = this.SixthFilter.EditValue.ToString();
-            string[] temp = text.Split(SixthFilter.Properties.SeparatorChar);
+            string text = this.RotateErrorList.EditValue.ToString();
+            string[] temp = text.Split(RotateErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < 1; i++)
             {
                 // A single rotate record is seeded and saved.
                 ErrorRotate menu = new ErrorRotate();
                 menu.RotateMessage = rotateError;
-                this.ThirdCollection.Add(menu);
+                this.RotateErrorCollection.Add(menu);
                 menu.Save();
             }
         }
@@ -390,14 +389,14 @@ public sealed  partial class ComponentForm : Form
         else if (errorRotateCount > 0)
         {
             // Stored rotate records are all saved again before their flags are set.
-            foreach (ErrorRotate objects in this.ThirdCollection)
+            foreach (ErrorRotate objects in this.RotateErrorCollection)
             {
                 objects.Save();
             }
 
-            string text = this.SixthFilter.EditValue.ToString();
-            // The split uses SixthFilter's SeparatorChar and needs a non-null EditValue.
-            string[] words = text.ToString().Split(SixthFilter.Properties.SeparatorChar);
+            string text = this.RotateErrorList.EditValue.ToString();
+            // The split uses RotateErrorList's SeparatorChar and needs a non-null EditValue.
+            string[] words = text.ToString().Split(RotateErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {
@@ -405,7 +404,7 @@ public sealed  partial class ComponentForm : Form
             }
 
             // Rotate flags are rewritten on every pass, true only for tokens present in
-            // SixthFilter after trimming. "Zoom" or "Select_Tool_Re" must appear as a whole token
+            // RotateErrorList after trimming. "Zoom" or "Select_Tool_Re" must appear as a whole token
             // to set its flag.
             ActionPermissions.SetRotateError1(words.Contains("VÌ"));
             ActionPermissions.SetRotateError2(words.Contains("NÅ"));
@@ -498,13 +497,13 @@ public sealed  partial class ComponentForm : Form
 
 
         //*****************Flip
-        int errorFlipCount = this.SixthCollection.Count;
-        // Flip reads SixthCollection and FifthFilter, the crossed pair from the bindings. Taking
-        // FifthCollection here would count the decompose records instead.
+        int errorFlipCount = this.FlipErrorCollection.Count;
+        // Flip reads FlipErrorCollection and FlipErrorList, the pair from the bindings. Taking
+        // DecomposeErrorCollection here would count the decompose records instead.
         if (errorFlipCount == 0)
         {
-            string text = this.FifthFilter.EditValue.ToString();
-            string[] temp = text.Split(FifthFilter.Properties.SeparatorChar);
+            string text = this.FlipErrorList.EditValue.ToString();
+            string[] temp = text.Split(FlipErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < 1; i++)
             {
@@ -512,7 +511,7 @@ public sealed  partial class ComponentForm : Form
                 // exist.
                 ErrorFlip menu = new ErrorFlip();
                 menu.FlipMessage = flipError;
-                this.SixthCollection.Add(menu);
+                this.FlipErrorCollection.Add(menu);
                 menu.Save();
             }
         }
@@ -520,14 +519,14 @@ public sealed  partial class ComponentForm : Form
         else if (errorFlipCount > 0)
         {
             // Every stored flip record is saved before the flip flags are refreshed.
-            foreach (ErrorFlip objects in this.SixthCollection)
+            foreach (ErrorFlip objects in this.FlipErrorCollection)
             {
                 objects.Save();
             }
 
-            string text = this.FifthFilter.EditValue.ToString();
-            // FifthFilter's EditValue is split on FifthFilter's own SeparatorChar.
-            string[] words = text.ToString().Split(FifthFilter.Properties.SeparatorChar);
+            string text = this.FlipErrorList.EditValue.ToString();
+            // FlipErrorList's EditValue is split on FlipErrorList's own SeparatorChar.
+            string[] words = text.ToString().Split(FlipErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {
@@ -535,7 +534,7 @@ public sealed  partial class ComponentForm : Form
             }
 
             // All flip setters run and each gets the result of an exact, whole-token match, so a
-            // flip flag is cleared as soon as its token leaves FifthFilter.
+            // flip flag is cleared as soon as its token leaves FlipErrorList.
             ActionPermissions.SetFlipError1(words.Contains("VÌ"));
             ActionPermissions.SetFlipError2(words.Contains("NÅ"));
             ActionPermissions.SetFlipError3(words.Contains("ChipOne"));
@@ -627,13 +626,13 @@ public sealed  partial class ComponentForm : Form
 
 
         //*******************Compose
-        int errorComposeCount = this.FourthCollection.Count;
-        // Compose pairs FourthCollection with FourthFilter. On an empty collection only the
+        int errorComposeCount = this.ComposeErrorCollection.Count;
+        // Compose pairs ComposeErrorCollection with ComposeErrorList. On an empty collection only the
         // seeding runs, and no compose setter is called.
         if (errorComposeCount == 0)
         {
-            string text = this.FourthFilter.EditValue.ToString();
-            string[] temp = text.Split(FourthFilter.Properties.SeparatorChar);
+            string text = this.ComposeErrorList.EditValue.ToString();
+            string[] temp = text.Split(ComposeErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < 1; i++)
             {
@@ -641,7 +640,7 @@ public sealed  partial class ComponentForm : Form
                 // and saved.
                 ErrorCompose menu = new ErrorCompose();
                 menu.ComposeMessage = composeError;
-                this.FourthCollection.Add(menu);
+                this.ComposeErrorCollection.Add(menu);
                 menu.Save();
             }
         }
@@ -649,21 +648,21 @@ public sealed  partial class ComponentForm : Form
         else if (errorComposeCount > 0)
         {
             // Every stored compose record is saved again before the compose flags are recomputed.
-            foreach (ErrorCompose objects in this.FourthCollection)
+            foreach (ErrorCompose objects in this.ComposeErrorCollection)
             {
                 objects.Save();
             }
 
-            string text = this.FourthFilter.EditValue.ToString();
-            // The compose tokens come from FourthFilter's EditValue and its SeparatorChar.
-            string[] words = text.ToString().Split(FourthFilter.Properties.SeparatorChar);
+            string text = this.ComposeErrorList.EditValue.ToString();
+            // The compose tokens come from ComposeErrorList's EditValue and its SeparatorChar.
+            string[] words = text.ToString().Split(ComposeErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {
                 words[i] = words[i].Trim();
             }
 
-            // Compose flags follow the trimmed FourthFilter tokens exactly. "Port2" and "Porti2"
+            // Compose flags follow the trimmed ComposeErrorList tokens exactly. "Port2" and "Porti2"
             // are distinct tokens and drive different setters.
             ActionPermissions.SetComposeError1(words.Contains("VÌ"));
             ActionPermissions.SetComposeError2(words.Contains("NÅ"));
@@ -756,20 +755,20 @@ public sealed  partial class ComponentForm : Form
 
 
         //*******************Decompose
-        int errorDecomposeCount = this.FifthCollection.Count;
-        // Decompose reads FifthCollection with ThirdFilter, again the crossed pair from the
+        int errorDecomposeCount = this.DecomposeErrorCollection.Count;
+        // Decompose reads DecomposeErrorCollection with DecomposeErrorList, the pair from the
         // bindings, so this count is the number of stored decompose records.
         if (errorDecomposeCount == 0)
         {
-            string text = this.ThirdFilter.EditValue.ToString();
-            string[] temp = text.Split(ThirdFilter.Properties.SeparatorChar);
+            string text = this.DecomposeErrorList.EditValue.ToString();
+            string[] temp = text.Split(DecomposeErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < 1; i++)
             {
                 // One decompose record is seeded with the captured decompose text and saved.
                 ErrorDecompose menu = new ErrorDecompose();
                 menu.DecomposeMessage = decomposeError;
-                this.FifthCollection.Add(menu);
+                this.DecomposeErrorCollection.Add(menu);
                 menu.Save();
             }
         }
@@ -777,14 +776,14 @@ public sealed  partial class ComponentForm : Form
         else if (errorDecomposeCount > 0)
         {
             // Stored decompose records are all saved again before their flags are set.
-            foreach (ErrorDecompose objects in this.FifthCollection)
+            foreach (ErrorDecompose objects in this.DecomposeErrorCollection)
             {
                 objects.Save();
             }
 
-            string text = this.ThirdFilter.EditValue.ToString();
-            // The split uses ThirdFilter's SeparatorChar, and EditValue must be non-null.
-            string[] words = text.ToString().Split(ThirdFilter.Properties.SeparatorChar);
+            string text = this.DecomposeErrorList.EditValue.ToString();
+            // The split uses DecomposeErrorList's SeparatorChar, and EditValue must be non-null.
+            string[] words = text.ToString().Split(DecomposeErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {
@@ -792,7 +791,7 @@ public sealed  partial class ComponentForm : Form
             }
 
             // Decompose flags are rewritten on each pass from exact matches against the trimmed
-            // ThirdFilter tokens.
+            // DecomposeErrorList tokens.
             ActionPermissions.SetDecomposeError1(words.Contains("VÌ"));
             ActionPermissions.SetDecomposeError2(words.Contains("NÅ"));
             ActionPermissions.SetDecomposeError3(words.Contains("ChipOne"));
@@ -884,20 +883,20 @@ public sealed  partial class ComponentForm : Form
 
 
         //*******************Edit
-        int errorEditCount = this.SeventhCollection.Count;
-        // Edit pairs SeventhCollection with SecondFilter. The seeding pass stores the captured
+        int errorEditCount = this.EditErrorCollection.Count;
+        // Edit pairs EditErrorCollection with EditErrorList. The seeding pass stores the captured
         // edit text and leaves the edit flags untouched.
         if (errorEditCount == 0)
         {
-            string text = this.SecondFilter.EditValue.ToString();
-            string[] temp = text.Split(SecondFilter.Properties.SeparatorChar);
+            string text = this.EditErrorList.EditValue.ToString();
+            string[] temp = text.Split(EditErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < 1; i++)
             {
                 // A single edit record is created from the captured text and saved.
                 ErrorEdit menu = new ErrorEdit();
                 menu.EditMessage = editError;
-                this.SeventhCollection.Add(menu);
+                this.EditErrorCollection.Add(menu);
                 menu.Save();
             }
         }
@@ -905,22 +904,22 @@ public sealed  partial class ComponentForm : Form
         else if (errorEditCount > 0)
         {
             // All stored edit records are saved again before the edit flags are recomputed.
-            foreach (ErrorEdit objects in this.SeventhCollection)
+            foreach (ErrorEdit objects in this.EditErrorCollection)
             {
                 objects.Save();
             }
 
-            string text = this.SecondFilter.EditValue.ToString();
-            // The edit tokens come from SecondFilter's EditValue, cut on SecondFilter's
+            string text = this.EditErrorList.EditValue.ToString();
+            // The edit tokens come from EditErrorList's EditValue, cut on EditErrorList's
             // SeparatorChar.
-            string[] words = text.ToString().Split(SecondFilter.Properties.SeparatorChar);
+            string[] words = text.ToString().Split(EditErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {
                 words[i] = words[i].Trim();
             }
 
-            // Edit flags follow the trimmed SecondFilter tokens, true only for exact whole-token
+            // Edit flags follow the trimmed EditErrorList tokens, true only for exact whole-token
             // matches.
             ActionPermissions.SetEditError1(words.Contains("VÌ"));
             ActionPermissions.SetEditError2(words.Contains("NÅ"));
@@ -1014,20 +1013,20 @@ public sealed  partial class ComponentForm : Form
 
 
         //*******************Other
-        int errorOtherCount = this.EighthCollection.Count;
-        // Other pairs EighthCollection with FirstFilter and follows the same seed-or-refresh rule
+        int errorOtherCount = this.OtherErrorCollection.Count;
+        // Other pairs OtherErrorCollection with OtherErrorList and follows the same seed-or-refresh rule
         // as the sections above.
         if (errorOtherCount == 0)
         {
-            string text = this.FirstFilter.EditValue.ToString();
-            string[] temp = text.Split(FirstFilter.Properties.SeparatorChar);
+            string text = this.OtherErrorList.EditValue.ToString();
+            string[] temp = text.Split(OtherErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < 1; i++)
             {
                 // One other record is seeded with the captured text and saved.
                 ErrorOther menu = new ErrorOther();
                 menu.OtherMessage = otherError;
-                this.EighthCollection.Add(menu);
+                this.OtherErrorCollection.Add(menu);
                 menu.Save();
             }
         }
@@ -1035,14 +1034,14 @@ public sealed  partial class ComponentForm : Form
         else if (errorOtherCount > 0)
         {
             // Every stored other record is saved again before the other flags are set.
-            foreach (ErrorOther objects in this.EighthCollection)
+            foreach (ErrorOther objects in this.OtherErrorCollection)
             {
                 objects.Save();
             }
 
-            string text = this.FirstFilter.EditValue.ToString();
-            // The split uses FirstFilter's SeparatorChar, and a null EditValue throws here.
-            string[] words = text.ToString().Split(FirstFilter.Properties.SeparatorChar);
+            string text = this.OtherErrorList.EditValue.ToString();
+            // The split uses OtherErrorList's SeparatorChar, and a null EditValue throws here.
+            string[] words = text.ToString().Split(OtherErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {

@@ -16,8 +16,8 @@ public class ComponentFormTests : TestData
 
             form.Show();
 
-            Assert.Equal("ChipOne, Port1", form.Controls.Find("EighthFilter", true)[0].Text);
-            Assert.Equal("Zoom", form.Controls.Find("FifthFilter", true)[0].Text);
+            Assert.Equal("ChipOne, Port1", form.Controls.Find("DeleteErrorList", true)[0].Text);
+            Assert.Equal("Zoom", form.Controls.Find("FlipErrorList", true)[0].Text);
             Assert.True(ActionPermissions.DeleteError[3]);
             Assert.True(ActionPermissions.DeleteError[9]);
             Assert.False(ActionPermissions.DeleteError[4]);
