@@ -126,7 +126,7 @@ public sealed  partial class ComponentForm : Form
             // The split uses the editor's own SeparatorChar, so changing that property changes how
             // tokens are cut. With ',' as separator, "ChipOne, Port1" becomes "ChipOne" and "
             // Port1", and the loop below trims the second to "Port1".
-            string[] words = text.ToString().Split(DeleteErrorList.Properties.SeparatorChar);
+            string[] words = text.Split(DeleteErrorList.Properties.SeparatorChar);
 
             // Trimming is required because the Contains checks below compare whole strings with
             // ordinal, case-sensitive equality. Without it " Port1" would not match "Port1", and
@@ -265,7 +265,7 @@ public sealed  partial class ComponentForm : Form
             // Tokens come from CopyErrorList's EditValue after binding and are cut with
             // CopyErrorList's own SeparatorChar, which is set separately from the delete editor's.
             string text = this.CopyErrorList.EditValue.ToString();
-            string[] words = text.ToString().Split(CopyErrorList.Properties.SeparatorChar);
+            string[] words = text.Split(CopyErrorList.Properties.SeparatorChar);
 
             // Tokens that keep surrounding spaces would never equal the names checked below.
             for (int i = 0; i < words.Length; i++)
@@ -396,7 +396,7 @@ public sealed  partial class ComponentForm : Form
 
             string text = this.RotateErrorList.EditValue.ToString();
             // The split uses RotateErrorList's SeparatorChar and needs a non-null EditValue.
-            string[] words = text.ToString().Split(RotateErrorList.Properties.SeparatorChar);
+            string[] words = text.Split(RotateErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {
@@ -526,7 +526,7 @@ public sealed  partial class ComponentForm : Form
 
             string text = this.FlipErrorList.EditValue.ToString();
             // FlipErrorList's EditValue is split on FlipErrorList's own SeparatorChar.
-            string[] words = text.ToString().Split(FlipErrorList.Properties.SeparatorChar);
+            string[] words = text.Split(FlipErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {
@@ -655,7 +655,7 @@ public sealed  partial class ComponentForm : Form
 
             string text = this.ComposeErrorList.EditValue.ToString();
             // The compose tokens come from ComposeErrorList's EditValue and its SeparatorChar.
-            string[] words = text.ToString().Split(ComposeErrorList.Properties.SeparatorChar);
+            string[] words = text.Split(ComposeErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {
@@ -783,7 +783,7 @@ public sealed  partial class ComponentForm : Form
 
             string text = this.DecomposeErrorList.EditValue.ToString();
             // The split uses DecomposeErrorList's SeparatorChar, and EditValue must be non-null.
-            string[] words = text.ToString().Split(DecomposeErrorList.Properties.SeparatorChar);
+            string[] words = text.Split(DecomposeErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {
@@ -912,7 +912,7 @@ public sealed  partial class ComponentForm : Form
             string text = this.EditErrorList.EditValue.ToString();
             // The edit tokens come from EditErrorList's EditValue, cut on EditErrorList's
             // SeparatorChar.
-            string[] words = text.ToString().Split(EditErrorList.Properties.SeparatorChar);
+            string[] words = text.Split(EditErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {
@@ -1041,7 +1041,7 @@ public sealed  partial class ComponentForm : Form
 
             string text = this.OtherErrorList.EditValue.ToString();
             // The split uses OtherErrorList's SeparatorChar, and a null EditValue throws here.
-            string[] words = text.ToString().Split(OtherErrorList.Properties.SeparatorChar);
+            string[] words = text.Split(OtherErrorList.Properties.SeparatorChar);
 
             for (int i = 0; i < words.Length; i++)
             {

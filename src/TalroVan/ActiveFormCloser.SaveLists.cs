@@ -24,7 +24,7 @@ namespace TalroVan
             // different separator and is still parsed correctly. Text without the separator yields
             // one entry. Consecutive separators, a leading separator or a trailing separator yield
             // empty entries alongside the real ones.
-            string[] items = message.ToString().Split(deleteTheoryList.Properties.SeparatorChar);
+            string[] items = message.Split(deleteTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Trimming removes spaces typed or shown around separators. Without it, " B" would
@@ -154,7 +154,7 @@ namespace TalroVan
             string message = copyTheoryList.EditValue.ToString();
             // The split uses copyTheoryList's separator, which is independent of the other
             // editors' separators.
-            string[] items = message.ToString().Split(copyTheoryList.Properties.SeparatorChar);
+            string[] items = message.Split(copyTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Trimmed values are used only for matching and are never stored.
@@ -267,7 +267,7 @@ namespace TalroVan
             // trimmed entries.
             string message = rotateTheoryList.EditValue.ToString();
             // The split uses rotateTheoryList's own SeparatorChar.
-            string[] items = message.ToString().Split(rotateTheoryList.Properties.SeparatorChar);
+            string[] items = message.Split(rotateTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Without trimming, entries with spaces around them would match no action name.
@@ -379,7 +379,7 @@ namespace TalroVan
             // EditValue must be non-null. FlipMessage is given the raw text with its separators.
             string message = flipTheoryList.EditValue.ToString();
             // Parsing follows flipTheoryList's configured separator.
-            string[] items = message.ToString().Split(flipTheoryList.Properties.SeparatorChar);
+            string[] items = message.Split(flipTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Items are trimmed in place before matching; the stored text keeps its spaces.
@@ -492,7 +492,7 @@ namespace TalroVan
             string message = composeTheoryList.EditValue.ToString();
             // The split uses composeTheoryList's SeparatorChar. An empty editor gives one empty
             // entry.
-            string[] items = message.ToString().Split(composeTheoryList.Properties.SeparatorChar);
+            string[] items = message.Split(composeTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Trimming lets "A, B" match names "A" and "B"; case is left unchanged.
@@ -602,7 +602,7 @@ namespace TalroVan
             // EditValue must be non-null. DecomposeMessage gets the untrimmed text.
             string message = decomposeTheoryList.EditValue.ToString();
             // The split uses decomposeTheoryList's own separator character.
-            string[] items = message.ToString().Split(decomposeTheoryList.Properties.SeparatorChar);
+            string[] items = message.Split(decomposeTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Matching below relies on these trimmed values; the stored message is not
@@ -717,7 +717,7 @@ namespace TalroVan
             // stores the text as entered.
             string message = editTheoryList.EditValue.ToString();
             // The split uses editTheoryList's SeparatorChar.
-            string[] items = message.ToString().Split(editTheoryList.Properties.SeparatorChar);
+            string[] items = message.Split(editTheoryList.Properties.SeparatorChar);
             for (int i = 0; i < items.Length; i++)
             {
                 // Trimmed values are used only for the Contains checks.
