@@ -134,18 +134,18 @@ public sealed partial class AttachmentForm : Form
         this.boldButton = new DevExpress.XtraBars.BarButtonItem();
         this.styleSubMenu = new DevExpress.XtraBars.BarSubItem();
         this.showRulerCheck = new DevExpress.XtraBars.BarCheckItem();
-        this.editModeButton = new DevExpress.XtraBars.BarButtonItem();
-        this.deleteButton = new DevExpress.XtraBars.BarButtonItem();
-        this.copyButton = new DevExpress.XtraBars.BarButtonItem();
-        this.pasteButton = new DevExpress.XtraBars.BarButtonItem();
+        this.selectAllButton = new DevExpress.XtraBars.BarButtonItem();
+        this.optimalStructureButton = new DevExpress.XtraBars.BarButtonItem();
+        this.optimumResultButton = new DevExpress.XtraBars.BarButtonItem();
+        this.multipleAlternativesButton = new DevExpress.XtraBars.BarButtonItem();
+        this.scenarioAnalysisButton = new DevExpress.XtraBars.BarButtonItem();
+        this.constraintDefinitionButton = new DevExpress.XtraBars.BarButtonItem();
+        this.factorImportanceButton = new DevExpress.XtraBars.BarButtonItem();
+        this.criteriaDefinitionButton = new DevExpress.XtraBars.BarButtonItem();
         this.cutButton = new DevExpress.XtraBars.BarButtonItem();
-        this.saveButton = new DevExpress.XtraBars.BarButtonItem();
-        this.saveAsButton = new DevExpress.XtraBars.BarButtonItem();
-        this.printButton = new DevExpress.XtraBars.BarButtonItem();
-        this.printPreviewButton = new DevExpress.XtraBars.BarButtonItem();
         this.undoButton = new DevExpress.XtraBars.BarButtonItem();
-        this.redoButton = new DevExpress.XtraBars.BarButtonItem();
-        this.findButton = new DevExpress.XtraBars.BarButtonItem();
+        this.pasteButton = new DevExpress.XtraBars.BarButtonItem();
+        this.resultsButton = new DevExpress.XtraBars.BarButtonItem();
         this.changeFontNameItem = new DevExpress.XtraRichEdit.UI.ChangeFontNameItem();
         this.fontNameRepositoryAlt = new DevExpress.XtraEditors.Repository.RepositoryItemFontEdit();
         this.changeFontSizeItem = new DevExpress.XtraRichEdit.UI.ChangeFontSizeItem();
@@ -221,32 +221,32 @@ public sealed partial class AttachmentForm : Form
         this.redoItem = new DevExpress.XtraRichEdit.UI.RedoItem();
         this.findItem = new DevExpress.XtraRichEdit.UI.FindItem();
         this.replaceItem = new DevExpress.XtraRichEdit.UI.ReplaceItem();
-        this.visibilityButton = new DevExpress.XtraBars.BarButtonItem();
-        this.toolButtonOne = new DevExpress.XtraBars.BarButtonItem();
-        this.toolButtonTwo = new DevExpress.XtraBars.BarButtonItem();
-        this.toolButtonThree = new DevExpress.XtraBars.BarButtonItem();
-        this.toolButtonFour = new DevExpress.XtraBars.BarButtonItem();
-        this.toolButtonFive = new DevExpress.XtraBars.BarButtonItem();
-        this.toolButtonSix = new DevExpress.XtraBars.BarButtonItem();
-        this.toolButtonSeven = new DevExpress.XtraBars.BarButtonItem();
-        this.toolButtonEight = new DevExpress.XtraBars.BarButtonItem();
-        this.subItemTwo = new DevExpress.XtraBars.BarSubItem();
-        this.menuButtonOne = new DevExpress.XtraBars.BarButtonItem();
+        this.newProjectButton = new DevExpress.XtraBars.BarButtonItem();
+        this.seeAllProjectsButton = new DevExpress.XtraBars.BarButtonItem();
+        this.addFileButton = new DevExpress.XtraBars.BarButtonItem();
+        this.scheduleButton = new DevExpress.XtraBars.BarButtonItem();
+        this.constraintsButton = new DevExpress.XtraBars.BarButtonItem();
+        this.openButton = new DevExpress.XtraBars.BarButtonItem();
+        this.saveButton = new DevExpress.XtraBars.BarButtonItem();
+        this.criteriaButton = new DevExpress.XtraBars.BarButtonItem();
+        this.deleteProjectButton = new DevExpress.XtraBars.BarButtonItem();
+        this.editSubItem = new DevExpress.XtraBars.BarSubItem();
+        this.changeProjectButton = new DevExpress.XtraBars.BarButtonItem();
         this.menuButtonTwo = new DevExpress.XtraBars.BarButtonItem();
         this.menuButtonSix = new DevExpress.XtraBars.BarButtonItem();
-        this.menuButtonThree = new DevExpress.XtraBars.BarButtonItem();
-        this.menuButtonFour = new DevExpress.XtraBars.BarButtonItem();
-        this.menuButtonFive = new DevExpress.XtraBars.BarButtonItem();
-        this.subItemThree = new DevExpress.XtraBars.BarSubItem();
+        this.viewProjectButton = new DevExpress.XtraBars.BarButtonItem();
+        this.refreshProjectButton = new DevExpress.XtraBars.BarButtonItem();
+        this.sendMailButton = new DevExpress.XtraBars.BarButtonItem();
+        this.querySubItem = new DevExpress.XtraBars.BarSubItem();
         this.homeRibbonPage = new DevExpress.XtraRichEdit.UI.HomeRibbonPage();
-        this.ribbonGroupOne = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
-        this.ribbonGroupSeven = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
-        this.ribbonGroupTwo = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+        this.projectGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+        this.fileGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+        this.operateGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
         this.fontRibbonGroup = new DevExpress.XtraRichEdit.UI.FontRibbonPageGroup();
         this.clipboardRibbonGroup = new DevExpress.XtraRichEdit.UI.ClipboardRibbonPageGroup();
         this.paragraphRibbonGroup = new DevExpress.XtraRichEdit.UI.ParagraphRibbonPageGroup();
         this.commonRibbonGroup = new DevExpress.XtraRichEdit.UI.CommonRibbonPageGroup();
-        this.ribbonGroupThree = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
+        this.viewGroup = new DevExpress.XtraBars.Ribbon.RibbonPageGroup();
         this.fontEditRepoOne = new DevExpress.XtraEditors.Repository.RepositoryItemFontEdit();
         this.fontSizeRepoOne = new DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit();
         this.fontEditRepoTwo = new DevExpress.XtraEditors.Repository.RepositoryItemFontEdit();
@@ -269,8 +269,8 @@ public sealed partial class AttachmentForm : Form
         this.layoutItemEight = new DevExpress.XtraLayout.LayoutControlItem();
         this.layoutItemNine = new DevExpress.XtraLayout.LayoutControlItem();
         this.tabPageTwo = new DevExpress.XtraTab.XtraTabPage();
-        this.tabPageThree = new DevExpress.XtraTab.XtraTabPage();
-        this.tabPageFour = new DevExpress.XtraTab.XtraTabPage();
+        this.informationExchangeTabPage = new DevExpress.XtraTab.XtraTabPage();
+        this.possibleResultsTabPage = new DevExpress.XtraTab.XtraTabPage();
         this.layoutFour = new DevExpress.XtraLayout.LayoutControl();
         this.comboBoxTwo = new DevExpress.XtraEditors.ComboBoxEdit();
         this.comboBoxOne = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -280,7 +280,7 @@ public sealed partial class AttachmentForm : Form
         this.layoutItemTwentyTwo = new DevExpress.XtraLayout.LayoutControlItem();
         this.layoutItemTwentyThree = new DevExpress.XtraLayout.LayoutControlItem();
         this.layoutItemTwentyFour = new DevExpress.XtraLayout.LayoutControlItem();
-        this.tabPageFive = new DevExpress.XtraTab.XtraTabPage();
+        this.associatedFilesTabPage = new DevExpress.XtraTab.XtraTabPage();
         this.treeList = new DevExpress.XtraTreeList.TreeList();
         this.treeListColumnOne = new DevExpress.XtraTreeList.Columns.TreeListColumn();
         this.treeListColumnTwo = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -288,10 +288,10 @@ public sealed partial class AttachmentForm : Form
         this.treeListColumnFour = new DevExpress.XtraTreeList.Columns.TreeListColumn();
         this.treeListColumnFive = new DevExpress.XtraTreeList.Columns.TreeListColumn();
         this.contextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
-        this.contextMenuItemOne = new System.Windows.Forms.ToolStripMenuItem();
-        this.contextMenuItemTwo = new System.Windows.Forms.ToolStripMenuItem();
+        this.newCriterionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.deleteCriterionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.contextSeparator = new System.Windows.Forms.ToolStripSeparator();
-        this.contextMenuItemThree = new System.Windows.Forms.ToolStripMenuItem();
+        this.saveSessionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.xpCollectionThree = new DevExpress.Xpo.XPCollection();
         this.saveAsItemTwo = new DevExpress.XtraRichEdit.UI.FileSaveAsItem();
         this.redoItemTwo = new DevExpress.XtraRichEdit.UI.RedoItem();
@@ -396,8 +396,8 @@ public sealed partial class AttachmentForm : Form
         ((System.ComponentModel.ISupportInitialize)(this.layoutItemEight)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.layoutItemNine)).BeginInit();
         this.tabPageTwo.SuspendLayout();
-        this.tabPageThree.SuspendLayout();
-        this.tabPageFour.SuspendLayout();
+        this.informationExchangeTabPage.SuspendLayout();
+        this.possibleResultsTabPage.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.layoutFour)).BeginInit();
         this.layoutFour.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.comboBoxTwo.Properties)).BeginInit();
@@ -408,7 +408,7 @@ public sealed partial class AttachmentForm : Form
         ((System.ComponentModel.ISupportInitialize)(this.layoutItemTwentyTwo)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.layoutItemTwentyThree)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.layoutItemTwentyFour)).BeginInit();
-        this.tabPageFive.SuspendLayout();
+        this.associatedFilesTabPage.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.treeList)).BeginInit();
         this.contextMenu.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.xpCollectionThree)).BeginInit();
@@ -444,9 +444,9 @@ public sealed partial class AttachmentForm : Form
         this.mainTabControl.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
         this.generalTabPage,
         this.tabPageTwo,
-        this.tabPageThree,
-        this.tabPageFour,
-        this.tabPageFive});
+        this.informationExchangeTabPage,
+        this.possibleResultsTabPage,
+        this.associatedFilesTabPage});
         // 
         // generalTabPage
         // 
@@ -505,18 +505,18 @@ public sealed partial class AttachmentForm : Form
         this.calcEditItem,
         this.styleSubMenu,
         this.showRulerCheck,
-        this.editModeButton,
-        this.deleteButton,
-        this.copyButton,
-        this.pasteButton,
+        this.selectAllButton,
+        this.optimalStructureButton,
+        this.optimumResultButton,
+        this.multipleAlternativesButton,
+        this.scenarioAnalysisButton,
+        this.constraintDefinitionButton,
+        this.factorImportanceButton,
+        this.criteriaDefinitionButton,
         this.cutButton,
-        this.saveButton,
-        this.saveAsButton,
-        this.printButton,
-        this.printPreviewButton,
         this.undoButton,
-        this.redoButton,
-        this.findButton,
+        this.pasteButton,
+        this.resultsButton,
         this.changeFontNameItem,
         this.changeFontSizeItem,
         this.changeFontColorItem,
@@ -558,22 +558,22 @@ public sealed partial class AttachmentForm : Form
         this.redoItem,
         this.findItem,
         this.replaceItem,
-        this.visibilityButton,
-        this.toolButtonOne,
-        this.toolButtonTwo,
-        this.toolButtonThree,
-        this.toolButtonFour,
-        this.toolButtonFive,
-        this.toolButtonSix,
-        this.toolButtonSeven,
-        this.toolButtonEight,
-        this.subItemTwo,
-        this.menuButtonOne,
+        this.newProjectButton,
+        this.seeAllProjectsButton,
+        this.addFileButton,
+        this.scheduleButton,
+        this.constraintsButton,
+        this.openButton,
+        this.saveButton,
+        this.criteriaButton,
+        this.deleteProjectButton,
+        this.editSubItem,
+        this.changeProjectButton,
         this.menuButtonTwo,
-        this.menuButtonThree,
-        this.menuButtonFour,
-        this.menuButtonFive,
-        this.subItemThree,
+        this.viewProjectButton,
+        this.refreshProjectButton,
+        this.sendMailButton,
+        this.querySubItem,
         this.menuButtonSix});
         this.ribbonControl.Location = new System.Drawing.Point(0, 0);
         this.ribbonControl.MaxItemId = 186;
@@ -689,74 +689,74 @@ public sealed partial class AttachmentForm : Form
         this.showRulerCheck.Id = 100;
         this.showRulerCheck.Name = StringResolver.ResolveString(953012513);
         // 
-        // editModeButton
+        // selectAllButton
         // 
-        this.editModeButton.Caption = "Seleccionar todo";
-        this.editModeButton.Glyph = ImageResources.zcg();
-        this.editModeButton.Id = 101;
-        this.editModeButton.LargeGlyph = ImageResources.zcg();
-        this.editModeButton.Name = "barButtonItem11";
-        this.editModeButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
+        this.selectAllButton.Caption = "Seleccionar todo";
+        this.selectAllButton.Glyph = ImageResources.zcg();
+        this.selectAllButton.Id = 101;
+        this.selectAllButton.LargeGlyph = ImageResources.zcg();
+        this.selectAllButton.Name = "barButtonItem11";
+        this.selectAllButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
         toolTipTitleItem2.Text = "Estructura óptima";
         toolTipItem2.LeftIndent = 6;
         toolTipItem2.Text = StringResolver.ResolveString(953012442);
         superToolTip2.Items.Add(toolTipTitleItem2);
         superToolTip2.Items.Add(toolTipItem2);
-        this.editModeButton.SuperTip = superToolTip2;
-        this.editModeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemSaveFile_Click);
+        this.selectAllButton.SuperTip = superToolTip2;
+        this.selectAllButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemSaveFile_Click);
         // 
-        // deleteButton
+        // optimalStructureButton
         // 
-        this.deleteButton.Caption = "Estructura óptima";
-        this.deleteButton.Id = 102;
-        this.deleteButton.Name = "barButtonItem13";
-        this.deleteButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
+        this.optimalStructureButton.Caption = "Estructura óptima";
+        this.optimalStructureButton.Id = 102;
+        this.optimalStructureButton.Name = "barButtonItem13";
+        this.optimalStructureButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
         // 
-        // copyButton
+        // optimumResultButton
         // 
-        this.copyButton.Caption = "Resultado óptimo o cercano a óptimo";
-        this.copyButton.Id = 103;
-        this.copyButton.LargeGlyph = ImageResources.ykj();
-        this.copyButton.Name = "barButtonItem15";
-        this.copyButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
-        this.copyButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.buttonExecutionSringlOptimumReal);
+        this.optimumResultButton.Caption = "Resultado óptimo o cercano a óptimo";
+        this.optimumResultButton.Id = 103;
+        this.optimumResultButton.LargeGlyph = ImageResources.ykj();
+        this.optimumResultButton.Name = "barButtonItem15";
+        this.optimumResultButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
+        this.optimumResultButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.buttonExecutionSringlOptimumReal);
         // 
-        // pasteButton
+        // multipleAlternativesButton
         // 
-        this.pasteButton.Caption = "Alternativas múltiples";
-        this.pasteButton.Id = 104;
-        this.pasteButton.Name = "barButtonItem16";
-        this.pasteButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
+        this.multipleAlternativesButton.Caption = "Alternativas múltiples";
+        this.multipleAlternativesButton.Id = 104;
+        this.multipleAlternativesButton.Name = "barButtonItem16";
+        this.multipleAlternativesButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
+        // 
+        // scenarioAnalysisButton
+        // 
+        this.scenarioAnalysisButton.Caption = "Análisis de escenarios";
+        this.scenarioAnalysisButton.Id = 105;
+        this.scenarioAnalysisButton.Name = "barButtonItem17";
+        // 
+        // constraintDefinitionButton
+        // 
+        this.constraintDefinitionButton.Caption = "Definición de restricciones";
+        this.constraintDefinitionButton.Id = 106;
+        this.constraintDefinitionButton.Name = "barButtonItem18";
+        // 
+        // factorImportanceButton
+        // 
+        this.factorImportanceButton.Caption = "Análisis de importancia de factores";
+        this.factorImportanceButton.Id = 107;
+        this.factorImportanceButton.Name = "barButtonItem19";
+        // 
+        // criteriaDefinitionButton
+        // 
+        this.criteriaDefinitionButton.Caption = "Definición de criterios";
+        this.criteriaDefinitionButton.Id = 108;
+        this.criteriaDefinitionButton.Name = "barButtonItem20";
         // 
         // cutButton
         // 
-        this.cutButton.Caption = "Análisis de escenarios";
-        this.cutButton.Id = 105;
-        this.cutButton.Name = "barButtonItem17";
-        // 
-        // saveButton
-        // 
-        this.saveButton.Caption = "Definición de restricciones";
-        this.saveButton.Id = 106;
-        this.saveButton.Name = "barButtonItem18";
-        // 
-        // saveAsButton
-        // 
-        this.saveAsButton.Caption = "Análisis de importancia de factores";
-        this.saveAsButton.Id = 107;
-        this.saveAsButton.Name = "barButtonItem19";
-        // 
-        // printButton
-        // 
-        this.printButton.Caption = "Definición de criterios";
-        this.printButton.Id = 108;
-        this.printButton.Name = "barButtonItem20";
-        // 
-        // printPreviewButton
-        // 
-        this.printPreviewButton.Caption = "Cortar";
-        this.printPreviewButton.Id = 109;
-        this.printPreviewButton.Name = "barButtonItem21";
+        this.cutButton.Caption = "Cortar";
+        this.cutButton.Id = 109;
+        this.cutButton.Name = "barButtonItem21";
         // 
         // undoButton
         // 
@@ -764,17 +764,17 @@ public sealed partial class AttachmentForm : Form
         this.undoButton.Id = 112;
         this.undoButton.Name = "barButtonItem22";
         // 
-        // redoButton
+        // pasteButton
         // 
-        this.redoButton.Caption = "Pegar";
-        this.redoButton.Id = 113;
-        this.redoButton.Name = "barButtonItem24";
+        this.pasteButton.Caption = "Pegar";
+        this.pasteButton.Id = 113;
+        this.pasteButton.Name = "barButtonItem24";
         // 
-        // findButton
+        // resultsButton
         // 
-        this.findButton.Caption = "Resultados";
-        this.findButton.Id = 114;
-        this.findButton.Name = "barButtonItem25";
+        this.resultsButton.Caption = "Resultados";
+        this.resultsButton.Id = 114;
+        this.resultsButton.Name = "barButtonItem25";
         // 
         // changeFontNameItem
         // 
@@ -1497,96 +1497,96 @@ public sealed partial class AttachmentForm : Form
         this.replaceItem.Name = "replaceItem1";
         this.replaceItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
         // 
-        // visibilityButton
+        // newProjectButton
         // 
-        this.visibilityButton.Caption = "Crear";
-        this.visibilityButton.Id = 166;
-        this.visibilityButton.LargeGlyph = ImageResources.ypi();
-        this.visibilityButton.Name = "barButtonItem27";
-        this.visibilityButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemNewProject_Click);
+        this.newProjectButton.Caption = "Crear";
+        this.newProjectButton.Id = 166;
+        this.newProjectButton.LargeGlyph = ImageResources.ypi();
+        this.newProjectButton.Name = "barButtonItem27";
+        this.newProjectButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemNewProject_Click);
         // 
-        // toolButtonOne
+        // seeAllProjectsButton
         // 
-        this.toolButtonOne.Caption = "Sc&amp";
-        this.toolButtonOne.Id = 167;
-        this.toolButtonOne.LargeGlyph = ImageResources.yvo();
-        this.toolButtonOne.Name = "barButtonItem28";
-        this.toolButtonOne.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemSeeAllProject_Click);
+        this.seeAllProjectsButton.Caption = "Sc&amp";
+        this.seeAllProjectsButton.Id = 167;
+        this.seeAllProjectsButton.LargeGlyph = ImageResources.yvo();
+        this.seeAllProjectsButton.Name = "barButtonItem28";
+        this.seeAllProjectsButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemSeeAllProject_Click);
         // 
-        // toolButtonTwo
+        // addFileButton
         // 
-        this.toolButtonTwo.Caption = StringResolver.ResolveString(953012882);
-        this.toolButtonTwo.Id = 169;
-        this.toolButtonTwo.LargeGlyph = ImageResources.yzc();
-        this.toolButtonTwo.Name = "barButtonItem29";
-        this.toolButtonTwo.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemAddFileForProject_Click);
+        this.addFileButton.Caption = StringResolver.ResolveString(953012882);
+        this.addFileButton.Id = 169;
+        this.addFileButton.LargeGlyph = ImageResources.yzc();
+        this.addFileButton.Name = "barButtonItem29";
+        this.addFileButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemAddFileForProject_Click);
         // 
-        // toolButtonThree
+        // scheduleButton
         // 
-        this.toolButtonThree.Caption = "Planificar";
-        this.toolButtonThree.Id = 170;
-        this.toolButtonThree.LargeGlyph = ImageResources.yzg();
-        this.toolButtonThree.Name = "barButtonItem30";
-        this.toolButtonThree.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemSchedule_Click);
+        this.scheduleButton.Caption = "Planificar";
+        this.scheduleButton.Id = 170;
+        this.scheduleButton.LargeGlyph = ImageResources.yzg();
+        this.scheduleButton.Name = "barButtonItem30";
+        this.scheduleButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemSchedule_Click);
         // 
-        // toolButtonFour
+        // constraintsButton
         // 
-        this.toolButtonFour.Caption = "Restricciones";
-        this.toolButtonFour.Id = 171;
-        this.toolButtonFour.LargeGlyph = ImageResources.zgr();
-        this.toolButtonFour.Name = "barButtonItem31";
-        this.toolButtonFour.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemResortConstraint_Click);
+        this.constraintsButton.Caption = "Restricciones";
+        this.constraintsButton.Id = 171;
+        this.constraintsButton.LargeGlyph = ImageResources.zgr();
+        this.constraintsButton.Name = "barButtonItem31";
+        this.constraintsButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemResortConstraint_Click);
         // 
-        // toolButtonFive
+        // openButton
         // 
-        this.toolButtonFive.Caption = "Abrir";
-        this.toolButtonFive.Id = 173;
-        this.toolButtonFive.LargeGlyph = ImageResources.ypw();
-        this.toolButtonFive.Name = "barButtonItem32";
+        this.openButton.Caption = "Abrir";
+        this.openButton.Id = 173;
+        this.openButton.LargeGlyph = ImageResources.ypw();
+        this.openButton.Name = "barButtonItem32";
         // 
-        // toolButtonSix
+        // saveButton
         // 
-        this.toolButtonSix.Caption = "Guardar";
-        this.toolButtonSix.Id = 174;
-        this.toolButtonSix.LargeGlyph = ImageResources.ypx();
-        this.toolButtonSix.Name = "barButtonItem33";
+        this.saveButton.Caption = "Guardar";
+        this.saveButton.Id = 174;
+        this.saveButton.LargeGlyph = ImageResources.ypx();
+        this.saveButton.Name = "barButtonItem33";
         // 
-        // toolButtonSeven
+        // criteriaButton
         // 
-        this.toolButtonSeven.Caption = "Criterios";
-        this.toolButtonSeven.Id = 176;
-        this.toolButtonSeven.LargeGlyph = ImageResources.zbp();
-        this.toolButtonSeven.Name = "barButtonItem34";
-        this.toolButtonSeven.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemSolution_Click);
+        this.criteriaButton.Caption = "Criterios";
+        this.criteriaButton.Id = 176;
+        this.criteriaButton.LargeGlyph = ImageResources.zbp();
+        this.criteriaButton.Name = "barButtonItem34";
+        this.criteriaButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemSolution_Click);
         // 
-        // toolButtonEight
+        // deleteProjectButton
         // 
-        this.toolButtonEight.Caption = "Eliminar";
-        this.toolButtonEight.Id = 177;
-        this.toolButtonEight.LargeGlyph = ImageResources.yyr();
-        this.toolButtonEight.Name = "barButtonItem35";
-        this.toolButtonEight.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemDeleteProject_Click);
+        this.deleteProjectButton.Caption = "Eliminar";
+        this.deleteProjectButton.Id = 177;
+        this.deleteProjectButton.LargeGlyph = ImageResources.yyr();
+        this.deleteProjectButton.Name = "barButtonItem35";
+        this.deleteProjectButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemDeleteProject_Click);
         // 
-        // subItemTwo
+        // editSubItem
         // 
-        this.subItemTwo.Caption = "Editar";
-        this.subItemTwo.Id = 178;
-        this.subItemTwo.LargeGlyph = ImageResources.yho();
-        this.subItemTwo.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-        new DevExpress.XtraBars.LinkPersistInfo(this.menuButtonOne),
+        this.editSubItem.Caption = "Editar";
+        this.editSubItem.Id = 178;
+        this.editSubItem.LargeGlyph = ImageResources.yho();
+        this.editSubItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+        new DevExpress.XtraBars.LinkPersistInfo(this.changeProjectButton),
         new DevExpress.XtraBars.LinkPersistInfo(this.menuButtonTwo),
         new DevExpress.XtraBars.LinkPersistInfo(this.menuButtonSix, true),
-        new DevExpress.XtraBars.LinkPersistInfo(this.menuButtonThree),
-        new DevExpress.XtraBars.LinkPersistInfo(this.menuButtonFour, true),
-        new DevExpress.XtraBars.LinkPersistInfo(this.menuButtonFive)});
-        this.subItemTwo.Name = "barSubItem1";
+        new DevExpress.XtraBars.LinkPersistInfo(this.viewProjectButton),
+        new DevExpress.XtraBars.LinkPersistInfo(this.refreshProjectButton, true),
+        new DevExpress.XtraBars.LinkPersistInfo(this.sendMailButton)});
+        this.editSubItem.Name = "barSubItem1";
         // 
-        // menuButtonOne
+        // changeProjectButton
         // 
-        this.menuButtonOne.Caption = "Cambiar proyecto";
-        this.menuButtonOne.Id = 179;
-        this.menuButtonOne.Name = "barButtonItem37";
-        this.menuButtonOne.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemEditProject_Click);
+        this.changeProjectButton.Caption = "Cambiar proyecto";
+        this.changeProjectButton.Id = 179;
+        this.changeProjectButton.Name = "barButtonItem37";
+        this.changeProjectButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemEditProject_Click);
         // 
         // menuButtonTwo
         // 
@@ -1602,76 +1602,76 @@ public sealed partial class AttachmentForm : Form
         this.menuButtonSix.Name = "barButtonItem39";
         this.menuButtonSix.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemImportDataProject_Click);
         // 
-        // menuButtonThree
+        // viewProjectButton
         // 
-        this.menuButtonThree.Caption = "Visualizar";
-        this.menuButtonThree.Id = 181;
-        this.menuButtonThree.Name = "barButtonItem36";
-        this.menuButtonThree.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemViewProject_Click);
+        this.viewProjectButton.Caption = "Visualizar";
+        this.viewProjectButton.Id = 181;
+        this.viewProjectButton.Name = "barButtonItem36";
+        this.viewProjectButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemViewProject_Click);
         // 
-        // menuButtonFour
+        // refreshProjectButton
         // 
-        this.menuButtonFour.Caption = "Actualizar";
-        this.menuButtonFour.Id = 182;
-        this.menuButtonFour.Name = "barButtonItem2";
-        this.menuButtonFour.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemRefreshProject_Click);
+        this.refreshProjectButton.Caption = "Actualizar";
+        this.refreshProjectButton.Id = 182;
+        this.refreshProjectButton.Name = "barButtonItem2";
+        this.refreshProjectButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemRefreshProject_Click);
         // 
-        // menuButtonFive
+        // sendMailButton
         // 
-        this.menuButtonFive.Caption = "Enviar";
-        this.menuButtonFive.Id = 183;
-        this.menuButtonFive.Name = "barButtonItem3";
-        this.menuButtonFive.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemSendMail_Click);
+        this.sendMailButton.Caption = "Enviar";
+        this.sendMailButton.Id = 183;
+        this.sendMailButton.Name = "barButtonItem3";
+        this.sendMailButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barItemSendMail_Click);
         // 
-        // subItemThree
+        // querySubItem
         // 
-        this.subItemThree.Caption = "Consultar";
-        this.subItemThree.Id = 184;
-        this.subItemThree.LargeGlyph = ImageResources.yzc();
-        this.subItemThree.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
-        new DevExpress.XtraBars.LinkPersistInfo(this.toolButtonSeven),
-        new DevExpress.XtraBars.LinkPersistInfo(this.toolButtonEight),
-        new DevExpress.XtraBars.LinkPersistInfo(this.toolButtonFour),
-        new DevExpress.XtraBars.LinkPersistInfo(this.toolButtonTwo)});
-        this.subItemThree.Name = "barSubItem4";
+        this.querySubItem.Caption = "Consultar";
+        this.querySubItem.Id = 184;
+        this.querySubItem.LargeGlyph = ImageResources.yzc();
+        this.querySubItem.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] {
+        new DevExpress.XtraBars.LinkPersistInfo(this.criteriaButton),
+        new DevExpress.XtraBars.LinkPersistInfo(this.deleteProjectButton),
+        new DevExpress.XtraBars.LinkPersistInfo(this.constraintsButton),
+        new DevExpress.XtraBars.LinkPersistInfo(this.addFileButton)});
+        this.querySubItem.Name = "barSubItem4";
         // 
         // homeRibbonPage
         // 
         this.homeRibbonPage.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
-        this.ribbonGroupOne,
-        this.ribbonGroupSeven,
-        this.ribbonGroupTwo,
+        this.projectGroup,
+        this.fileGroup,
+        this.operateGroup,
         this.fontRibbonGroup,
         this.clipboardRibbonGroup,
         this.paragraphRibbonGroup,
         this.commonRibbonGroup,
-        this.ribbonGroupThree});
+        this.viewGroup});
         this.homeRibbonPage.Name = "homeRibbonPage1";
         // 
-        // ribbonGroupOne
+        // projectGroup
         // 
-        this.ribbonGroupOne.ItemLinks.Add(this.visibilityButton);
-        this.ribbonGroupOne.ItemLinks.Add(this.toolButtonThree);
-        this.ribbonGroupOne.ItemLinks.Add(this.toolButtonOne);
-        this.ribbonGroupOne.Name = "ribbonPageGroup1";
-        this.ribbonGroupOne.ShowCaptionButton = false;
-        this.ribbonGroupOne.Text = "PROYECTO";
+        this.projectGroup.ItemLinks.Add(this.newProjectButton);
+        this.projectGroup.ItemLinks.Add(this.scheduleButton);
+        this.projectGroup.ItemLinks.Add(this.seeAllProjectsButton);
+        this.projectGroup.Name = "ribbonPageGroup1";
+        this.projectGroup.ShowCaptionButton = false;
+        this.projectGroup.Text = "PROYECTO";
         // 
-        // ribbonGroupSeven
+        // fileGroup
         // 
-        this.ribbonGroupSeven.AllowTextClipping = false;
-        this.ribbonGroupSeven.ItemLinks.Add(this.subItemTwo);
-        this.ribbonGroupSeven.Name = "ribbonPageGroup2";
-        this.ribbonGroupSeven.ShowCaptionButton = false;
-        this.ribbonGroupSeven.Text = "FICHERO";
+        this.fileGroup.AllowTextClipping = false;
+        this.fileGroup.ItemLinks.Add(this.editSubItem);
+        this.fileGroup.Name = "ribbonPageGroup2";
+        this.fileGroup.ShowCaptionButton = false;
+        this.fileGroup.Text = "FICHERO";
         // 
-        // ribbonGroupTwo
+        // operateGroup
         // 
-        this.ribbonGroupTwo.AllowTextClipping = false;
-        this.ribbonGroupTwo.ItemLinks.Add(this.subItemThree);
-        this.ribbonGroupTwo.Name = "ribbonPageGroup3";
-        this.ribbonGroupTwo.ShowCaptionButton = false;
-        this.ribbonGroupTwo.Text = "OPERAR";
+        this.operateGroup.AllowTextClipping = false;
+        this.operateGroup.ItemLinks.Add(this.querySubItem);
+        this.operateGroup.Name = "ribbonPageGroup3";
+        this.operateGroup.ShowCaptionButton = false;
+        this.operateGroup.Text = "OPERAR";
         // 
         // fontRibbonGroup
         // 
@@ -1706,19 +1706,19 @@ public sealed partial class AttachmentForm : Form
         // 
         this.commonRibbonGroup.ItemLinks.Add(this.findItem);
         this.commonRibbonGroup.ItemLinks.Add(this.replaceItem);
-        this.commonRibbonGroup.ItemLinks.Add(this.editModeButton);
+        this.commonRibbonGroup.ItemLinks.Add(this.selectAllButton);
         this.commonRibbonGroup.ItemLinks.Add(this.saveFileItem);
         this.commonRibbonGroup.ItemLinks.Add(this.openFileItem);
         this.commonRibbonGroup.ItemLinks.Add(this.printItem);
         this.commonRibbonGroup.Name = "commonRibbonPageGroup1";
         this.commonRibbonGroup.RichEditControl = this.richEditMain;
         // 
-        // ribbonGroupThree
+        // viewGroup
         // 
-        this.ribbonGroupThree.ItemLinks.Add(this.copyButton);
-        this.ribbonGroupThree.Name = "commandBasedRibbonPageGroup1";
-        this.ribbonGroupThree.ShowCaptionButton = false;
-        this.ribbonGroupThree.Text = "Visualizar";
+        this.viewGroup.ItemLinks.Add(this.optimumResultButton);
+        this.viewGroup.Name = "commandBasedRibbonPageGroup1";
+        this.viewGroup.ShowCaptionButton = false;
+        this.viewGroup.Text = "Visualizar";
         // 
         // fontEditRepoOne
         // 
@@ -1988,19 +1988,19 @@ public sealed partial class AttachmentForm : Form
         this.tabPageTwo.Size = new System.Drawing.Size(805, 443);
         this.tabPageTwo.Text = StringResolver.ResolveString(952979581);
         // 
-        // tabPageThree
+        // informationExchangeTabPage
         // 
-        this.tabPageThree.Controls.Add(this.layoutThree);
-        this.tabPageThree.Name = "MostAppropriateOption";
-        this.tabPageThree.Size = new System.Drawing.Size(805, 443);
-        this.tabPageThree.Text = "Intercambio de información";
+        this.informationExchangeTabPage.Controls.Add(this.layoutThree);
+        this.informationExchangeTabPage.Name = "MostAppropriateOption";
+        this.informationExchangeTabPage.Size = new System.Drawing.Size(805, 443);
+        this.informationExchangeTabPage.Text = "Intercambio de información";
         // 
-        // tabPageFour
+        // possibleResultsTabPage
         // 
-        this.tabPageFour.Controls.Add(this.layoutFour);
-        this.tabPageFour.Name = "xtraTabPage2";
-        this.tabPageFour.Size = new System.Drawing.Size(805, 443);
-        this.tabPageFour.Text = "Posibles resultados";
+        this.possibleResultsTabPage.Controls.Add(this.layoutFour);
+        this.possibleResultsTabPage.Name = "xtraTabPage2";
+        this.possibleResultsTabPage.Size = new System.Drawing.Size(805, 443);
+        this.possibleResultsTabPage.Text = "Posibles resultados";
         // 
         // layoutFour
         // 
@@ -2133,12 +2133,12 @@ public sealed partial class AttachmentForm : Form
         this.layoutItemTwentyFour.Text = "Tipo de mapa";
         this.layoutItemTwentyFour.TextSize = new System.Drawing.Size(115, 13);
         // 
-        // tabPageFive
+        // associatedFilesTabPage
         // 
-        this.tabPageFive.Controls.Add(this.treeList);
-        this.tabPageFive.Name = "xtraTabPage3";
-        this.tabPageFive.Size = new System.Drawing.Size(805, 443);
-        this.tabPageFive.Text = "Ficheros asociados";
+        this.associatedFilesTabPage.Controls.Add(this.treeList);
+        this.associatedFilesTabPage.Name = "xtraTabPage3";
+        this.associatedFilesTabPage.Size = new System.Drawing.Size(805, 443);
+        this.associatedFilesTabPage.Text = "Ficheros asociados";
         // 
         // treeList
         // 
@@ -2211,38 +2211,38 @@ public sealed partial class AttachmentForm : Form
         // contextMenu
         // 
         this.contextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-        this.contextMenuItemOne,
-        this.contextMenuItemTwo,
+        this.newCriterionMenuItem,
+        this.deleteCriterionMenuItem,
         this.contextSeparator,
-        this.contextMenuItemThree});
+        this.saveSessionMenuItem});
         this.contextMenu.Name = "MenuStripCriterion";
         this.contextMenu.Size = new System.Drawing.Size(145, 76);
         // 
-        // contextMenuItemOne
+        // newCriterionMenuItem
         // 
-        this.contextMenuItemOne.Name = "AddCriterion";
-        this.contextMenuItemOne.Size = new System.Drawing.Size(144, 22);
-        this.contextMenuItemOne.Text = "Nuevo Criterio";
-        this.contextMenuItemOne.Click += new System.EventHandler(this.AddCriterionClick);
+        this.newCriterionMenuItem.Name = "AddCriterion";
+        this.newCriterionMenuItem.Size = new System.Drawing.Size(144, 22);
+        this.newCriterionMenuItem.Text = "Nuevo Criterio";
+        this.newCriterionMenuItem.Click += new System.EventHandler(this.AddCriterionClick);
         // 
-        // contextMenuItemTwo
+        // deleteCriterionMenuItem
         // 
-        this.contextMenuItemTwo.Name = "DeleteToolStripMenuItem";
-        this.contextMenuItemTwo.Size = new System.Drawing.Size(144, 22);
-        this.contextMenuItemTwo.Text = "Borrar criterio";
-        this.contextMenuItemTwo.Click += new System.EventHandler(this.DeleteCriterionClick);
+        this.deleteCriterionMenuItem.Name = "DeleteToolStripMenuItem";
+        this.deleteCriterionMenuItem.Size = new System.Drawing.Size(144, 22);
+        this.deleteCriterionMenuItem.Text = "Borrar criterio";
+        this.deleteCriterionMenuItem.Click += new System.EventHandler(this.DeleteCriterionClick);
         // 
         // contextSeparator
         // 
         this.contextSeparator.Name = "toolStripSeparator1";
         this.contextSeparator.Size = new System.Drawing.Size(141, 6);
         // 
-        // contextMenuItemThree
+        // saveSessionMenuItem
         // 
-        this.contextMenuItemThree.Name = "SaveToolStrip";
-        this.contextMenuItemThree.Size = new System.Drawing.Size(144, 22);
-        this.contextMenuItemThree.Text = "&Guardar sesión";
-        this.contextMenuItemThree.Click += new System.EventHandler(this.barItemSaveFile_Click);
+        this.saveSessionMenuItem.Name = "SaveToolStrip";
+        this.saveSessionMenuItem.Size = new System.Drawing.Size(144, 22);
+        this.saveSessionMenuItem.Text = "&Guardar sesión";
+        this.saveSessionMenuItem.Click += new System.EventHandler(this.barItemSaveFile_Click);
         // 
         // xpCollectionThree
         // 
@@ -2760,8 +2760,8 @@ public sealed partial class AttachmentForm : Form
         ((System.ComponentModel.ISupportInitialize)(this.layoutItemEight)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.layoutItemNine)).EndInit();
         this.tabPageTwo.ResumeLayout(false);
-        this.tabPageThree.ResumeLayout(false);
-        this.tabPageFour.ResumeLayout(false);
+        this.informationExchangeTabPage.ResumeLayout(false);
+        this.possibleResultsTabPage.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.layoutFour)).EndInit();
         this.layoutFour.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.comboBoxTwo.Properties)).EndInit();
@@ -2772,7 +2772,7 @@ public sealed partial class AttachmentForm : Form
         ((System.ComponentModel.ISupportInitialize)(this.layoutItemTwentyTwo)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.layoutItemTwentyThree)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.layoutItemTwentyFour)).EndInit();
-        this.tabPageFive.ResumeLayout(false);
+        this.associatedFilesTabPage.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.treeList)).EndInit();
         this.contextMenu.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.xpCollectionThree)).EndInit();

@@ -48,12 +48,12 @@ public sealed partial class AttachmentForm
     {
         isEditable = true;
         RecordForms.SetReadOnly(this, false);
-        visibilityButton.Visibility = BarItemVisibility.Always;
-        contextMenuItemOne.Enabled = false;
-        contextMenuItemTwo.Enabled = false;
-        menuButtonOne.Enabled = false;
+        newProjectButton.Visibility = BarItemVisibility.Always;
+        newCriterionMenuItem.Enabled = false;
+        deleteCriterionMenuItem.Enabled = false;
+        changeProjectButton.Enabled = false;
         menuButtonTwo.Enabled = false;
-        editModeButton.Enabled = true;
+        selectAllButton.Enabled = true;
     }
 
     /// <summary>Deletes the project's attachment record from the store and empties the editors.</summary>
@@ -74,14 +74,14 @@ public sealed partial class AttachmentForm
     /// <summary>Shows every file linked to the project: the files page with the whole tree expanded.</summary>
     private void barItemSeeAllProject_Click(object sender, ItemClickEventArgs e)
     {
-        mainTabControl.SelectedTabPage = tabPageFive;
+        mainTabControl.SelectedTabPage = associatedFilesTabPage;
         treeList.ExpandAll();
     }
 
     /// <summary>Shows the project's full description: the information page and its editor.</summary>
     private void barItemSeeProjectDescriptionComplete_Click(object sender, ItemClickEventArgs e)
     {
-        mainTabControl.SelectedTabPage = tabPageThree;
+        mainTabControl.SelectedTabPage = informationExchangeTabPage;
         richEditBarController.RichEditControl = richEditTwo;
     }
 
@@ -103,14 +103,14 @@ public sealed partial class AttachmentForm
     /// <summary>Criteria: the page of the criteria tree (its menu adds and deletes them).</summary>
     private void barItemSolution_Click(object sender, ItemClickEventArgs e)
     {
-        mainTabControl.SelectedTabPage = tabPageFive;
+        mainTabControl.SelectedTabPage = associatedFilesTabPage;
         treeList.Select();
     }
 
     /// <summary>Optimum or near-optimum result: the possible results page and its editor.</summary>
     private void buttonExecutionSringlOptimumReal(object sender, ItemClickEventArgs e)
     {
-        mainTabControl.SelectedTabPage = tabPageFour;
+        mainTabControl.SelectedTabPage = possibleResultsTabPage;
         richEditBarController.RichEditControl = richEditThree;
     }
 

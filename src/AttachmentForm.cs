@@ -57,18 +57,18 @@ public sealed partial class AttachmentForm : Form
     private BarButtonItem boldButton;
     private BarSubItem styleSubMenu;
     private BarCheckItem showRulerCheck;
-    private BarButtonItem editModeButton;
-    private BarButtonItem deleteButton;
-    private BarButtonItem copyButton;
-    private BarButtonItem pasteButton;
+    private BarButtonItem selectAllButton;
+    private BarButtonItem optimalStructureButton;
+    private BarButtonItem optimumResultButton;
+    private BarButtonItem multipleAlternativesButton;
+    private BarButtonItem scenarioAnalysisButton;
+    private BarButtonItem constraintDefinitionButton;
+    private BarButtonItem factorImportanceButton;
+    private BarButtonItem criteriaDefinitionButton;
     private BarButtonItem cutButton;
-    private BarButtonItem saveButton;
-    private BarButtonItem saveAsButton;
-    private BarButtonItem printButton;
-    private BarButtonItem printPreviewButton;
     private BarButtonItem undoButton;
-    private BarButtonItem redoButton;
-    private BarButtonItem findButton;
+    private BarButtonItem pasteButton;
+    private BarButtonItem resultsButton;
     private DevExpress.XtraRichEdit.UI.ChangeFontNameItem changeFontNameItem;
     private RepositoryItemFontEdit fontNameRepositoryAlt;
     private DevExpress.XtraRichEdit.UI.ChangeFontSizeItem changeFontSizeItem;
@@ -114,23 +114,23 @@ public sealed partial class AttachmentForm : Form
     private DevExpress.XtraRichEdit.UI.RedoItem redoItem;
     private DevExpress.XtraRichEdit.UI.FindItem findItem;
     private DevExpress.XtraRichEdit.UI.ReplaceItem replaceItem;
-    private BarButtonItem visibilityButton;
-    private BarButtonItem toolButtonOne;
-    private BarButtonItem toolButtonTwo;
-    private BarButtonItem toolButtonThree;
-    private BarButtonItem toolButtonFour;
-    private BarButtonItem toolButtonFive;
-    private BarButtonItem toolButtonSix;
-    private BarButtonItem toolButtonSeven;
-    private BarButtonItem toolButtonEight;
+    private BarButtonItem newProjectButton;
+    private BarButtonItem seeAllProjectsButton;
+    private BarButtonItem addFileButton;
+    private BarButtonItem scheduleButton;
+    private BarButtonItem constraintsButton;
+    private BarButtonItem openButton;
+    private BarButtonItem saveButton;
+    private BarButtonItem criteriaButton;
+    private BarButtonItem deleteProjectButton;
     private DevExpress.XtraRichEdit.UI.HomeRibbonPage homeRibbonPage;
-    private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonGroupOne;
-    private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonGroupTwo;
+    private DevExpress.XtraBars.Ribbon.RibbonPageGroup projectGroup;
+    private DevExpress.XtraBars.Ribbon.RibbonPageGroup operateGroup;
     private DevExpress.XtraRichEdit.UI.FontRibbonPageGroup fontRibbonGroup;
     private DevExpress.XtraRichEdit.UI.ClipboardRibbonPageGroup clipboardRibbonGroup;
     private DevExpress.XtraRichEdit.UI.ParagraphRibbonPageGroup paragraphRibbonGroup;
     private DevExpress.XtraRichEdit.UI.CommonRibbonPageGroup commonRibbonGroup;
-    private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonGroupThree;
+    private DevExpress.XtraBars.Ribbon.RibbonPageGroup viewGroup;
     private RepositoryItemFontEdit fontEditRepoOne;
     private DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit fontSizeRepoOne;
     private RepositoryItemFontEdit fontEditRepoTwo;
@@ -174,7 +174,7 @@ public sealed partial class AttachmentForm : Form
     private LayoutControlItem layoutItemFifteen;
     private LayoutControlItem layoutItemSixteen;
     private LayoutControlItem layoutItemSeventeen;
-    private XtraTabPage tabPageThree;
+    private XtraTabPage informationExchangeTabPage;
     private LayoutControl layoutThree;
     private TextEdit textEditNine;
     private DevExpress.XtraRichEdit.RichEditControl richEditTwo;
@@ -183,7 +183,7 @@ public sealed partial class AttachmentForm : Form
     private LayoutControlItem layoutItemEighteen;
     private LayoutControlItem layoutItemNineteen;
     private LayoutControlItem layoutItemTwenty;
-    private XtraTabPage tabPageFour;
+    private XtraTabPage possibleResultsTabPage;
     private LayoutControl layoutFour;
     private ComboBoxEdit comboBoxOne;
     private DevExpress.XtraRichEdit.RichEditControl richEditThree;
@@ -192,7 +192,7 @@ public sealed partial class AttachmentForm : Form
     private LayoutControlItem layoutItemTwentyOne;
     private LayoutControlItem layoutItemTwentyTwo;
     private LayoutControlItem layoutItemTwentyThree;
-    private XtraTabPage tabPageFive;
+    private XtraTabPage associatedFilesTabPage;
     private DevExpress.XtraRichEdit.UI.FileSaveAsItem saveAsItemTwo;
     private DevExpress.XtraRichEdit.UI.RedoItem redoItemTwo;
     private DevExpress.XtraRichEdit.UI.QuickPrintItem quickPrintTwo;
@@ -238,19 +238,19 @@ public sealed partial class AttachmentForm : Form
     private DevExpress.XtraTreeList.Columns.TreeListColumn treeListColumnFive;
     private DevExpress.Xpo.XPCollection xpCollectionThree;
     private ContextMenuStrip contextMenu;
-    private ToolStripMenuItem contextMenuItemOne;
-    private ToolStripMenuItem contextMenuItemTwo;
+    private ToolStripMenuItem newCriterionMenuItem;
+    private ToolStripMenuItem deleteCriterionMenuItem;
     private ToolStripSeparator contextSeparator;
-    private ToolStripMenuItem contextMenuItemThree;
-    private BarSubItem subItemTwo;
-    private BarButtonItem menuButtonOne;
+    private ToolStripMenuItem saveSessionMenuItem;
+    private BarSubItem editSubItem;
+    private BarButtonItem changeProjectButton;
     private BarButtonItem menuButtonTwo;
-    private BarButtonItem menuButtonThree;
-    private BarButtonItem menuButtonFour;
-    private BarButtonItem menuButtonFive;
-    private DevExpress.XtraBars.Ribbon.RibbonPageGroup ribbonGroupSeven;
+    private BarButtonItem viewProjectButton;
+    private BarButtonItem refreshProjectButton;
+    private BarButtonItem sendMailButton;
+    private DevExpress.XtraBars.Ribbon.RibbonPageGroup fileGroup;
     private DevExpress.Xpo.XPCollection xpCollectionFour;
-    private BarSubItem subItemThree;
+    private BarSubItem querySubItem;
     private BarButtonItem menuButtonSix;
     /// <summary>
     /// Both trees start as null through the field initializer. That initializer runs before the
@@ -309,19 +309,19 @@ public sealed partial class AttachmentForm : Form
             this.comboBoxOne.Properties.ReadOnly = false;
             this.comboBoxTwo.Properties.ReadOnly = false;
             this.richEditThree.ReadOnly = false;
-            // visibilityButton is shown only in edit mode. In view mode it gets Never, which takes
+            // newProjectButton is shown only in edit mode. In view mode it gets Never, which takes
             // it off the ribbon entirely, unlike the commands below that are only disabled.
-            this.visibilityButton.Visibility = BarItemVisibility.Always;
+            this.newProjectButton.Visibility = BarItemVisibility.Always;
             // These four commands work the opposite way to the editors. They are disabled while
             // editing and enabled only in view mode, so the same control pairs must stay in step
             // across both blocks.
-            this.contextMenuItemOne.Enabled = false;
-            this.contextMenuItemTwo.Enabled = false;
-            this.menuButtonOne.Enabled = false;
+            this.newCriterionMenuItem.Enabled = false;
+            this.deleteCriterionMenuItem.Enabled = false;
+            this.changeProjectButton.Enabled = false;
             this.menuButtonTwo.Enabled = false;
-            // editModeButton is enabled only when the form opens in edit mode. In view mode it is
+            // selectAllButton is enabled only when the form opens in edit mode. In view mode it is
             // disabled, so this button cannot switch the form into editing.
-            editModeButton.Enabled = true;
+            selectAllButton.Enabled = true;
         }
         // This is tested as a second condition rather than an else. FormMode is a non-nullable
         // Boolean, so exactly one of the two blocks runs.
@@ -351,12 +351,12 @@ public sealed partial class AttachmentForm : Form
             this.comboBoxOne.Properties.ReadOnly = true;
             this.comboBoxTwo.Properties.ReadOnly = true;
             this.richEditThree.ReadOnly = true;
-            this.visibilityButton.Visibility = BarItemVisibility.Never;
-            this.contextMenuItemOne.Enabled = true;
-            this.contextMenuItemTwo.Enabled = true;
+            this.newProjectButton.Visibility = BarItemVisibility.Never;
+            this.newCriterionMenuItem.Enabled = true;
+            this.deleteCriterionMenuItem.Enabled = true;
             this.menuButtonTwo.Enabled = true;
-            this.menuButtonOne.Enabled = true;
-            editModeButton.Enabled = false;
+            this.changeProjectButton.Enabled = true;
+            selectAllButton.Enabled = false;
         }
     }
     #endregion

@@ -33,7 +33,7 @@ public class AttachmentFormTests : TestData
                 RichEditControl notes = Field<RichEditControl>(form, "richEditOne");
                 notes.Text = "Meet on Monday";
                 Raise(form, "richEditControl1_Enter", notes, EventArgs.Empty);
-                Field<BarButtonItem>(form, "menuButtonFive").PerformClick();
+                Field<BarButtonItem>(form, "sendMailButton").PerformClick();
             }
             Assert.Same(server, await Task.WhenAny(server, Task.Delay(20000)));
             string mail = await server;
@@ -55,13 +55,13 @@ public class AttachmentFormTests : TestData
         {
             form.Show();
             Field<TextEdit>(form, "generalNameEdit").Text = "Harbour plan";
-            Field<ToolStripMenuItem>(form, "contextMenuItemThree").PerformClick();
+            Field<ToolStripMenuItem>(form, "saveSessionMenuItem").PerformClick();
         }
         using (Form form = Program.CreateForm(new[] { "AttachmentForm", "--read-only", "7" }))
         {
             form.Show();
             TextEdit name = Field<TextEdit>(form, "generalNameEdit");
-            BarButtonItem change = Field<BarButtonItem>(form, "menuButtonOne");
+            BarButtonItem change = Field<BarButtonItem>(form, "changeProjectButton");
             Assert.Equal("Harbour plan", name.Text);
             Assert.True(name.ReadOnly);
             Assert.False(Field<DateEdit>(form, "dateEditTwo").Enabled);
@@ -72,7 +72,7 @@ public class AttachmentFormTests : TestData
             Assert.True(Field<DateEdit>(form, "dateEditTwo").Enabled);
             Assert.False(Field<RichEditControl>(form, "richEditThree").ReadOnly);
             Assert.False(change.Enabled);
-            Assert.Equal(BarItemVisibility.Always, Field<BarButtonItem>(form, "visibilityButton").Visibility);
+            Assert.Equal(BarItemVisibility.Always, Field<BarButtonItem>(form, "newProjectButton").Visibility);
         }
     }
 
@@ -88,15 +88,15 @@ public class AttachmentFormTests : TestData
             form.Show();
             RichEditControl main = Field<RichEditControl>(form, "richEditMain");
             main.Text = "constraints";
-            Field<BarButtonItem>(form, "editModeButton").PerformClick();
+            Field<BarButtonItem>(form, "selectAllButton").PerformClick();
             Assert.Equal(main.TextLength, main.SelectionLength);
             Assert.Empty(new XPCollection(typeof(AttachFileToProject)));
 
-            Field<BarButtonItem>(form, "toolButtonTwo").PerformClick();
-            Field<ToolStripMenuItem>(form, "contextMenuItemThree").PerformClick();
+            Field<BarButtonItem>(form, "addFileButton").PerformClick();
+            Field<ToolStripMenuItem>(form, "saveSessionMenuItem").PerformClick();
             Assert.Equal(2, new XPCollection(typeof(AttachFileToProject)).Count);
 
-            Field<BarButtonItem>(form, "toolButtonEight").PerformClick();
+            Field<BarButtonItem>(form, "deleteProjectButton").PerformClick();
             Assert.Equal("", main.Text);
             TreeList tree = Field<TreeList>(form, "treeList");
             Assert.Equal(file, ((AttachFileToProject)tree.GetDataRecordByNode(tree.Nodes.Single())).FilePath);
