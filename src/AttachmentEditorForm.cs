@@ -32,35 +32,35 @@ public sealed partial class AttachmentEditorForm : Form
     int projectId = 0;
     private System.ComponentModel.IContainer components;
     private DevExpress.XtraTab.XtraTabControl mainTabs;
-    private DevExpress.XtraTab.XtraTabPage generalPage;
+    private DevExpress.XtraTab.XtraTabPage ideasPage;
     private DevExpress.XtraLayout.LayoutControl generalLayout;
     private DevExpress.XtraEditors.TextEdit titleEdit;
     private DevExpress.XtraBars.Ribbon.RibbonControl ribbon;
     private DevExpress.XtraBars.BarMdiChildrenListItem windowListItem;
-    private DevExpress.XtraBars.BarButtonItem closeItem;
-    private DevExpress.XtraBars.BarSubItem fileMenu;
-    private DevExpress.XtraBars.BarSubItem editMenu;
-    private DevExpress.XtraBars.BarEditItem fontNameEditItem;
+    private DevExpress.XtraBars.BarButtonItem newTreeListItem;
+    private DevExpress.XtraBars.BarSubItem languagesMenu;
+    private DevExpress.XtraBars.BarSubItem dataSearchMenu;
+    private DevExpress.XtraBars.BarEditItem columnEditItem;
     private DevExpress.XtraEditors.Repository.RepositoryItemFontEdit fontNameRepository;
-    private DevExpress.XtraBars.BarEditItem dateEditItem;
+    private DevExpress.XtraBars.BarEditItem startDateEditItem;
     private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit dateRepository;
-    private DevExpress.XtraBars.BarEditItem calcEditItem;
+    private DevExpress.XtraBars.BarEditItem sequenceEditItem;
     private DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit calcRepository;
-    private DevExpress.XtraBars.BarButtonItem saveButton;
-    private DevExpress.XtraBars.BarSubItem insertMenu;
-    private DevExpress.XtraBars.BarCheckItem showCheckItem;
-    private DevExpress.XtraBars.BarButtonItem addItem;
-    private DevExpress.XtraBars.BarButtonItem deleteItem;
-    private DevExpress.XtraBars.BarButtonItem refreshItem;
-    private DevExpress.XtraBars.BarButtonItem exportItem;
-    private DevExpress.XtraBars.BarButtonItem importItem;
-    private DevExpress.XtraBars.BarButtonItem detachItem;
-    private DevExpress.XtraBars.BarButtonItem browseItem;
-    private DevExpress.XtraBars.BarButtonItem openFileItem;
-    private DevExpress.XtraBars.BarButtonItem viewItem;
-    private DevExpress.XtraBars.BarButtonItem previewItem;
-    private DevExpress.XtraBars.BarButtonItem helpItem;
-    private DevExpress.XtraBars.BarButtonItem aboutItem;
+    private DevExpress.XtraBars.BarButtonItem multiColumnButton;
+    private DevExpress.XtraBars.BarSubItem miscellaneousMenu;
+    private DevExpress.XtraBars.BarCheckItem visibleFilterItem;
+    private DevExpress.XtraBars.BarButtonItem saveIdeasItem;
+    private DevExpress.XtraBars.BarButtonItem printBarItem;
+    private DevExpress.XtraBars.BarButtonItem fontSizeItem;
+    private DevExpress.XtraBars.BarButtonItem fontItem;
+    private DevExpress.XtraBars.BarButtonItem pageTwoItem;
+    private DevExpress.XtraBars.BarButtonItem pageThreeItem;
+    private DevExpress.XtraBars.BarButtonItem pageFourItem;
+    private DevExpress.XtraBars.BarButtonItem pagesItem;
+    private DevExpress.XtraBars.BarButtonItem randomTypeItem;
+    private DevExpress.XtraBars.BarButtonItem exportIdeasItem;
+    private DevExpress.XtraBars.BarButtonItem cutTypeItem;
+    private DevExpress.XtraBars.BarButtonItem parentChildIdeasItem;
     private DevExpress.XtraRichEdit.UI.ChangeFontNameItem changeFontNameItem;
     private DevExpress.XtraEditors.Repository.RepositoryItemFontEdit fontNameEditor;
     private DevExpress.XtraRichEdit.UI.ChangeFontSizeItem changeFontSizeItem;
@@ -106,22 +106,22 @@ public sealed partial class AttachmentEditorForm : Form
     private DevExpress.XtraRichEdit.UI.RedoItem redoItem;
     private DevExpress.XtraRichEdit.UI.FindItem findItem;
     private DevExpress.XtraRichEdit.UI.ReplaceItem replaceItem;
-    private DevExpress.XtraBars.BarButtonItem toggleVisibilityItem;
-    private DevExpress.XtraBars.BarButtonItem sendItem;
-    private DevExpress.XtraBars.BarButtonItem receiveItem;
-    private DevExpress.XtraBars.BarButtonItem syncItem;
-    private DevExpress.XtraBars.BarButtonItem reloadItem;
-    private DevExpress.XtraBars.BarButtonItem closeDocumentItem;
-    private DevExpress.XtraBars.BarButtonItem saveDocumentItem;
+    private DevExpress.XtraBars.BarButtonItem preferencesItem;
+    private DevExpress.XtraBars.BarButtonItem fontAdjustItem;
+    private DevExpress.XtraBars.BarButtonItem excelExportItem;
+    private DevExpress.XtraBars.BarButtonItem windowOptionsItem;
+    private DevExpress.XtraBars.BarButtonItem ideaWindowOptionsItem;
+    private DevExpress.XtraBars.BarButtonItem showFlowItem;
+    private DevExpress.XtraBars.BarButtonItem showIdeaItem;
 
     private DevExpress.XtraRichEdit.UI.HomeRibbonPage homeRibbonPage;
-    private DevExpress.XtraBars.Ribbon.RibbonPageGroup fileGroup;
-    private DevExpress.XtraBars.Ribbon.RibbonPageGroup editGroup;
+    private DevExpress.XtraBars.Ribbon.RibbonPageGroup advancedGroup;
+    private DevExpress.XtraBars.Ribbon.RibbonPageGroup customizeToolsGroup;
     private DevExpress.XtraRichEdit.UI.FontRibbonPageGroup fontGroup;
     private DevExpress.XtraRichEdit.UI.ClipboardRibbonPageGroup clipboardGroup;
     private DevExpress.XtraRichEdit.UI.ParagraphRibbonPageGroup paragraphGroup;
     private DevExpress.XtraRichEdit.UI.CommonRibbonPageGroup commonGroup;
-    private DevExpress.XtraBars.Ribbon.RibbonPageGroup toolsGroup;
+    private DevExpress.XtraBars.Ribbon.RibbonPageGroup fontSizeGroup;
     private DevExpress.XtraEditors.Repository.RepositoryItemFontEdit headerFontEditor;
     private DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit headerFontSizeEditor;
     private DevExpress.XtraEditors.Repository.RepositoryItemFontEdit bodyFontEditor;
@@ -139,15 +139,15 @@ public sealed partial class AttachmentEditorForm : Form
     private DevExpress.XtraEditors.TextEdit numberEdit;
     private DevExpress.XtraLayout.LayoutControlGroup generalGroup;
     private DevExpress.XtraLayout.LayoutControlItem titleItem;
-    private DevExpress.XtraLayout.LayoutControlItem descriptionItem;
-    private DevExpress.XtraLayout.LayoutControlItem timeItem;
-    private DevExpress.XtraLayout.LayoutControlItem dateItem;
+    private DevExpress.XtraLayout.LayoutControlItem projectItem;
+    private DevExpress.XtraLayout.LayoutControlItem offDateItem;
+    private DevExpress.XtraLayout.LayoutControlItem offTimeItem;
     private DevExpress.XtraLayout.LayoutControlItem ownerItem;
-    private DevExpress.XtraLayout.LayoutControlItem numberItem;
-    private DevExpress.XtraLayout.LayoutControlItem categoriesItem;
-    private DevExpress.XtraLayout.LayoutControlItem tagsItem;
-    private DevExpress.XtraLayout.LayoutControlItem descriptionEditorItem;
-    private DevExpress.XtraTab.XtraTabPage detailsPage;
+    private DevExpress.XtraLayout.LayoutControlItem companyOperatorItem;
+    private DevExpress.XtraLayout.LayoutControlItem operatorsItem;
+    private DevExpress.XtraLayout.LayoutControlItem logicalOperatorsItem;
+    private DevExpress.XtraLayout.LayoutControlItem logicalOperatorItem;
+    private DevExpress.XtraTab.XtraTabPage ideasHelpPage;
     private DevExpress.XtraLayout.LayoutControl detailsLayout;
     private DevExpress.XtraEditors.TextEdit detailsTitleEdit;
     private DevExpress.XtraEditors.TextEdit detailsCodeEdit;
@@ -158,36 +158,36 @@ public sealed partial class AttachmentEditorForm : Form
     private DevExpress.XtraEditors.TextEdit detailsSummaryEdit;
     private DevExpress.XtraEditors.TextEdit detailsExtraEdit;
     private DevExpress.XtraLayout.LayoutControlGroup detailsGroup;
+    private DevExpress.XtraLayout.LayoutControlItem detailsOperatorItem;
     private DevExpress.XtraLayout.LayoutControlItem detailsTitleItem;
-    private DevExpress.XtraLayout.LayoutControlItem detailsCodeItem;
     private DevExpress.XtraLayout.LayoutControlItem detailsNotesItem;
-    private DevExpress.XtraLayout.LayoutControlItem detailsTimeItem;
-    private DevExpress.XtraLayout.LayoutControlItem detailsDateItem;
-    private DevExpress.XtraLayout.LayoutControlItem detailsOwnerItem;
+    private DevExpress.XtraLayout.LayoutControlItem detailsStartCalculationItem;
+    private DevExpress.XtraLayout.LayoutControlItem detailsPriorityItem;
+    private DevExpress.XtraLayout.LayoutControlItem detailsActionGoalItem;
     private DevExpress.XtraLayout.LayoutControlItem detailsExtraItem;
-    private DevExpress.XtraLayout.LayoutControlItem detailsSummaryItem;
-    private DevExpress.XtraTab.XtraTabPage linksPage;
-    private DevExpress.XtraEditors.GroupControl linksGroupControl;
+    private DevExpress.XtraLayout.LayoutControlItem detailsLogicalOperatorItem;
+    private DevExpress.XtraTab.XtraTabPage projectInfoPage;
+    private DevExpress.XtraEditors.GroupControl projectStatisticsGroupControl;
     private DevExpress.XtraLayout.LayoutControl linksLayout;
     private DevExpress.XtraEditors.TextEdit linkUrlEdit;
     private DevExpress.XtraEditors.TextEdit linkTextEdit;
     private DevExpress.XtraLayout.LayoutControlGroup linksGroup;
-    private DevExpress.XtraLayout.LayoutControlItem linkUrlItem;
-    private DevExpress.XtraLayout.LayoutControlItem linkTextItem;
+    private DevExpress.XtraLayout.LayoutControlItem linkFolderItem;
+    private DevExpress.XtraLayout.LayoutControlItem linkProjectItem;
     private DevExpress.XtraLayout.LayoutControlItem linksExtraItem;
-    private DevExpress.XtraTab.XtraTabPage attachmentsPage;
-    private DevExpress.XtraEditors.GroupControl attachmentsGroupControl;
-    private DevExpress.XtraLayout.LayoutControl attachmentsLayout;
+    private DevExpress.XtraTab.XtraTabPage applicationPage;
+    private DevExpress.XtraEditors.GroupControl applicationToolsGroupControl;
+    private DevExpress.XtraLayout.LayoutControl applicationLayout;
     private DevExpress.XtraEditors.ComboBoxEdit attachmentCategoryCombo;
     private DevExpress.XtraRichEdit.RichEditControl attachmentNotesEditor;
     private DevExpress.XtraEditors.ComboBoxEdit attachmentStatusCombo;
     private DevExpress.XtraEditors.ComboBoxEdit attachmentTypeCombo;
-    private DevExpress.XtraLayout.LayoutControlGroup attachmentsGroup;
+    private DevExpress.XtraLayout.LayoutControlGroup systemOptionsGroup;
     private DevExpress.XtraLayout.LayoutControlItem attachmentTypeItem;
-    private DevExpress.XtraLayout.LayoutControlItem attachmentNotesItem;
-    private DevExpress.XtraLayout.LayoutControlItem attachmentStatusItem;
-    private DevExpress.XtraLayout.LayoutControlItem attachmentCategoryItem;
-    private DevExpress.XtraTab.XtraTabPage historyPage;
+    private DevExpress.XtraLayout.LayoutControlItem taskbarResultsViewerItem;
+    private DevExpress.XtraLayout.LayoutControlItem logicalOperatorNotesItem;
+    private DevExpress.XtraLayout.LayoutControlItem resultsViewerSelectionItem;
+    private DevExpress.XtraTab.XtraTabPage logicalOperatorsPage;
     private DevExpress.XtraRichEdit.UI.QuickPrintItem historyQuickPrintItem;
     private DevExpress.XtraBars.Ribbon.RibbonPageGroup historyGroup;
     private DevExpress.XtraRichEdit.UI.PrintPreviewItem historyPrintPreviewItem;
@@ -224,27 +224,27 @@ public sealed partial class AttachmentEditorForm : Form
     private DevExpress.XtraRichEdit.UI.CutItem reviewCutAltItem;
     private DevExpress.Xpo.XPCollection reviewSource;
     private DevExpress.XtraTreeList.TreeList treeList;
-    private DevExpress.XtraTreeList.Columns.TreeListColumn nameColumn;
-    private DevExpress.XtraTreeList.Columns.TreeListColumn sizeColumn;
-    private DevExpress.XtraTreeList.Columns.TreeListColumn dateColumn;
+    private DevExpress.XtraTreeList.Columns.TreeListColumn systemsColumn;
+    private DevExpress.XtraTreeList.Columns.TreeListColumn descriptionColumn;
+    private DevExpress.XtraTreeList.Columns.TreeListColumn reportPathColumn;
     private DevExpress.XtraTreeList.Columns.TreeListColumn typeColumn;
-    private DevExpress.XtraTreeList.Columns.TreeListColumn pathColumn;
+    private DevExpress.XtraTreeList.Columns.TreeListColumn priorityKeyColumn;
     private DevExpress.Xpo.XPCollection treeSource;
     private System.Windows.Forms.ContextMenuStrip contextMenu;
-    private System.Windows.Forms.ToolStripMenuItem contextOpenItem;
-    private System.Windows.Forms.ToolStripMenuItem contextDeleteItem;
+    private System.Windows.Forms.ToolStripMenuItem contextSelectAllItem;
+    private System.Windows.Forms.ToolStripMenuItem contextDeselectAllItem;
     private System.Windows.Forms.ToolStripSeparator contextSeparator;
-    private System.Windows.Forms.ToolStripMenuItem contextPropertiesItem;
-    private DevExpress.XtraBars.BarSubItem treeMenu;
-    private DevExpress.XtraBars.BarButtonItem treeAddItem;
-    private DevExpress.XtraBars.BarButtonItem treeEditItem;
-    private DevExpress.XtraBars.BarButtonItem treeRemoveItem;
-    private DevExpress.XtraBars.BarButtonItem treeMoveUpItem;
-    private DevExpress.XtraBars.BarButtonItem treeMoveDownItem;
-    private DevExpress.XtraBars.Ribbon.RibbonPageGroup treeGroup;
+    private System.Windows.Forms.ToolStripMenuItem contextRefreshProjectItem;
+    private DevExpress.XtraBars.BarSubItem showMenu;
+    private DevExpress.XtraBars.BarButtonItem showRowColumnsItem;
+    private DevExpress.XtraBars.BarButtonItem showRowItem;
+    private DevExpress.XtraBars.BarButtonItem ideaColumnsItem;
+    private DevExpress.XtraBars.BarButtonItem projectColumnsItem;
+    private DevExpress.XtraBars.BarButtonItem projectInfoItem;
+    private DevExpress.XtraBars.Ribbon.RibbonPageGroup auditGroup;
     private DevExpress.Xpo.XPCollection treeItemsSource;
-    private DevExpress.XtraBars.BarSubItem treeActionsMenu;
-    private DevExpress.XtraBars.BarButtonItem treeActionItem;
+    private DevExpress.XtraBars.BarSubItem toolsMenu;
+    private DevExpress.XtraBars.BarButtonItem dependenciesItem;
     private DevExpress.XtraTreeList.TreeList attachmentTree;
     private DevExpress.XtraTreeList.TreeList contentTree;
     /// <summary>
@@ -309,16 +309,16 @@ public sealed partial class AttachmentEditorForm : Form
             // Always shows the ribbon item whatever the ribbon's own rules are. Never, in the
             // read-only branch, removes the item from view entirely rather than just greying it
             // out.
-            toggleVisibilityItem.Visibility = BarItemVisibility.Always;
-            contextOpenItem.Enabled = false;
+            preferencesItem.Visibility = BarItemVisibility.Always;
+            contextSelectAllItem.Enabled = false;
             // The context menu items and the tree bar buttons are set together with the editors in
             // each branch, so a mode change needs every one of them kept in step.
-            contextDeleteItem.Enabled = false;
-            treeAddItem.Enabled = false;
-            treeEditItem.Enabled = false;
+            contextDeselectAllItem.Enabled = false;
+            showRowColumnsItem.Enabled = false;
+            showRowItem.Enabled = false;
             // The ribbon's add button is enabled only in the editable mode; the read-only branch
             // switches it off.
-            addItem.Enabled = true;
+            saveIdeasItem.Enabled = true;
         }
         
         //Forms with ReadOnly purposes
@@ -352,14 +352,14 @@ public sealed partial class AttachmentEditorForm : Form
             attachmentStatusCombo.Properties.ReadOnly = true;
             attachmentNotesEditor.ReadOnly = true;
             // Hidden rather than disabled, so a read-only user does not see the item at all.
-            toggleVisibilityItem.Visibility = BarItemVisibility.Never;
-            contextOpenItem.Enabled = true;
-            contextDeleteItem.Enabled = true;
-            treeEditItem.Enabled = true;
+            preferencesItem.Visibility = BarItemVisibility.Never;
+            contextSelectAllItem.Enabled = true;
+            contextDeselectAllItem.Enabled = true;
+            showRowItem.Enabled = true;
             // Add and edit on the tree bar follow the same enabled state as the context menu items
             // above, in both modes.
-            treeAddItem.Enabled = true;
-            addItem.Enabled = false;
+            showRowColumnsItem.Enabled = true;
+            saveIdeasItem.Enabled = false;
         }
     }
     #region Getters & Setters

@@ -23,7 +23,7 @@ public class AttachmentEditorFormsTests : TestData
             form.Show();
             Field<TextEdit>(form, "detailsNameEdit").Text = "Operator";
             Field<RichEditControl>(form, "descriptionEditor").Text = "first idea";
-            Field<BarButtonItem>(form, "addItem").PerformClick();
+            Field<BarButtonItem>(form, "saveIdeasItem").PerformClick();
         }
         using (Form form = Program.CreateForm(new[] { "AttachmentEditorForm", "--read-only", "7" }))
         {
@@ -32,8 +32,8 @@ public class AttachmentEditorFormsTests : TestData
             Assert.Equal("first idea", Field<RichEditControl>(form, "descriptionEditor").Text);
             Assert.True(Field<TextEdit>(form, "detailsNameEdit").ReadOnly);
             Assert.False(Field<ComboBoxEdit>(form, "attachmentViewerCombo").Enabled);
-            Assert.False(Field<BarButtonItem>(form, "addItem").Enabled);
-            Assert.Equal(BarItemVisibility.Never, Field<BarButtonItem>(form, "toggleVisibilityItem").Visibility);
+            Assert.False(Field<BarButtonItem>(form, "saveIdeasItem").Enabled);
+            Assert.Equal(BarItemVisibility.Never, Field<BarButtonItem>(form, "preferencesItem").Visibility);
         }
         Assert.Equal(7, new XPCollection(typeof(AttachFileToProject)).Cast<AttachFileToProject>().Single().ProjectId);
     }
@@ -44,12 +44,12 @@ public class AttachmentEditorFormsTests : TestData
         using (Form form = Program.CreateForm(new[] { "AttachmentEditorForm" }))
         {
             form.Show();
-            XtraTabPage page = Field<XtraTabPage>(form, "attachmentsPage");
-            Field<BarButtonItem>(form, "toggleVisibilityItem").PerformClick();
+            XtraTabPage page = Field<XtraTabPage>(form, "applicationPage");
+            Field<BarButtonItem>(form, "preferencesItem").PerformClick();
             Assert.False(page.PageVisible);
 
             RichEditControl notes = Field<RichEditControl>(form, "attachmentNotesEditor");
-            Field<BarButtonItem>(form, "closeDocumentItem").PerformClick();
+            Field<BarButtonItem>(form, "showFlowItem").PerformClick();
             Assert.True(page.PageVisible);
             Assert.Same(page, Field<XtraTabControl>(form, "mainTabs").SelectedTabPage);
 
@@ -71,8 +71,8 @@ public class AttachmentEditorFormsTests : TestData
         using (Form form = Program.CreateForm(new[] { "AttachmentEditorForm", "--read-only" }))
         {
             form.Show();
-            Field<BarButtonItem>(form, "treeActionItem").PerformClick();
-            Field<BarButtonItem>(form, "treeMoveUpItem").PerformClick();
+            Field<BarButtonItem>(form, "dependenciesItem").PerformClick();
+            Field<BarButtonItem>(form, "projectColumnsItem").PerformClick();
             TreeList tree = Field<TreeList>(form, "treeList");
             Assert.Equal(file, ((AttachFileToProject)tree.GetDataRecordByNode(tree.Nodes.Single())).FilePath);
 
@@ -81,10 +81,10 @@ public class AttachmentEditorFormsTests : TestData
             Assert.True(tree.ContextMenuStrip.Visible);
             tree.ContextMenuStrip.Close();
 
-            Field<ToolStripMenuItem>(form, "contextOpenItem").PerformClick();
+            Field<ToolStripMenuItem>(form, "contextSelectAllItem").PerformClick();
             Assert.Same(tree.Nodes[0], tree.Selection.Single());
             Assert.Equal(SystemColors.Highlight, ((TreeView)tree).Nodes[0].BackColor);
-            Field<ToolStripMenuItem>(form, "contextDeleteItem").PerformClick();
+            Field<ToolStripMenuItem>(form, "contextDeselectAllItem").PerformClick();
             Assert.Empty(tree.Selection);
             Assert.Equal(Color.Empty, ((TreeView)tree).Nodes[0].BackColor);
         }

@@ -17,10 +17,10 @@ namespace TalroVan
         private ComboBoxEdit attachmentUserCombo;
         private ComboBoxEdit attachmentViewerCombo;
         private TextEdit detailsNameEdit;
-        private LayoutControlItem attachmentUserItem;
+        private LayoutControlItem userNameStatusItem;
         private LayoutControlItem linkNotesItem;
-        private LayoutControlItem notesLayoutItem;
-        private LayoutControlItem numberEditItem;
+        private LayoutControlItem statusLogHelpItem;
+        private LayoutControlItem titleEditItem;
         private RibbonPageGroup historyPrintGroup;
         private RibbonPageGroup reviewEditGroup;
 
@@ -86,12 +86,12 @@ namespace TalroVan
 
         private void OnShowIdeaClick(object sender, ItemClickEventArgs e)
         {
-            ShowPage(generalPage, descriptionEditor);
+            ShowPage(ideasPage, descriptionEditor);
         }
 
         private void OnShowFlowClick(object sender, ItemClickEventArgs e)
         {
-            ShowPage(attachmentsPage, attachmentNotesEditor);
+            ShowPage(applicationPage, attachmentNotesEditor);
         }
 
         /// <summary>Writes the rows of the tree to a file that a spreadsheet opens (XML).</summary>
@@ -104,17 +104,17 @@ namespace TalroVan
 
         private void OnIdeaColumnsClick(object sender, ItemClickEventArgs e)
         {
-            ShowPage(detailsPage, detailsNotesEditor);
+            ShowPage(ideasHelpPage, detailsNotesEditor);
         }
 
         private void OnProjectInfoClick(object sender, ItemClickEventArgs e)
         {
-            ShowPage(linksPage, bodyEditor);
+            ShowPage(projectInfoPage, bodyEditor);
         }
 
         private void OnProjectColumnsClick(object sender, ItemClickEventArgs e)
         {
-            ShowPage(historyPage, null);
+            ShowPage(logicalOperatorsPage, null);
         }
 
         /// <summary>Links a file that the project's idea depends on, and lists it in the tree.</summary>
@@ -134,7 +134,7 @@ namespace TalroVan
         private void OnShowRowClick(object sender, ItemClickEventArgs e)
         {
             foreach (TreeListColumn column in treeList.Columns)
-                column.Visible = column == nameColumn;
+                column.Visible = column == systemsColumn;
         }
 
         // The tree's menu.
@@ -159,7 +159,7 @@ namespace TalroVan
         /// <summary>Shows or hides the page of the application's settings.</summary>
         private void OnPreferencesClick(object sender, ItemClickEventArgs e)
         {
-            attachmentsPage.PageVisible = !attachmentsPage.PageVisible;
+            applicationPage.PageVisible = !applicationPage.PageVisible;
         }
 
         /// <summary>Shows the window's text one point larger.</summary>
