@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
-using DevExpress.XtraRichEdit.Design;
-using DevExpress.XtraRichEdit.UI;
 using TalroVan;
 
 // The designer is AttachFileForm's with its names scrambled: each item has the Id and place of
@@ -13,9 +11,6 @@ using TalroVan;
 // displayMode, the constructor's paramParentID.
 public sealed partial class AttachmentEditorForm3
 {
-    private RepositoryItemRichEditFontSizeEdit dec;
-    private ToggleFontStrikeoutItem del;
-    private PasteItem dev;
     private SpinEdit dir;
     private LayoutControlItem div;
 
@@ -31,7 +26,7 @@ public sealed partial class AttachmentEditorForm3
     /// project's attachment record; a right click on the tree opens its menu at the node; the
     /// toggle shows or hides the tree's page.
     /// </summary>
-    private void dlj(object sender, EventArgs e)
+    private void OnLoadTreeMouseDownOrToggle(object sender, EventArgs e)
     {
         if (e is MouseEventArgs mouse)
             RecordForms.ShowTreeMenu(mainTreeList, mouse);
@@ -43,33 +38,33 @@ public sealed partial class AttachmentEditorForm3
 
     // The editors' Enter and the items that go to an editor point the rich-text commands at it.
 
-    private void dlk(object sender, EventArgs e)
+    private void UseMainRichEdit(object sender, EventArgs e)
     {
         richEditBarController.RichEditControl = mainRichEdit;
     }
 
-    private void dll(object sender, EventArgs e)
+    private void UseNotesRichEdit(object sender, EventArgs e)
     {
         richEditBarController.RichEditControl = notesRichEdit;
     }
 
-    private void dlm(object sender, EventArgs e)
+    private void UseAttachmentNotesRichEdit(object sender, EventArgs e)
     {
         richEditBarController.RichEditControl = attachmentNotesRichEdit;
     }
 
-    private void dln(object sender, EventArgs e)
+    private void UsePreviewRichEdit(object sender, EventArgs e)
     {
         richEditBarController.RichEditControl = previewRichEdit;
     }
 
     /// <summary>Links a file to the project (the tree menu's first item and its ribbon item).</summary>
-    private void dlo(object sender, EventArgs e)
+    private void OnLinkFile(object sender, EventArgs e)
     {
         RecordForms.LinkFile(displayMode, sourceCollection);
     }
 
-    private void dlp(object sender, EventArgs e)
+    private void OnDeleteLink(object sender, EventArgs e)
     {
         RecordForms.DeleteSelected(mainTreeList, sourceCollection);
     }
@@ -78,7 +73,7 @@ public sealed partial class AttachmentEditorForm3
     /// The save item stores what the editors hold in the attachment record; the tree menu's
     /// delete item, which shares this handler, deletes the focused link.
     /// </summary>
-    private void dlq(object sender, EventArgs e)
+    private void OnSaveRecordOrDeleteLink(object sender, EventArgs e)
     {
         if (e is ItemClickEventArgs)
             RecordForms.Save(this, ProjectAttachment = ProjectAttachment ?? RecordForms.FindRecord<AttachFileToProject>(displayMode));
@@ -86,38 +81,38 @@ public sealed partial class AttachmentEditorForm3
             RecordForms.DeleteSelected(mainTreeList, sourceCollection);
     }
 
-    private void dlr(object sender, ItemClickEventArgs e)
+    private void OnInsertPicture(object sender, ItemClickEventArgs e)
     {
         RecordForms.InsertPicture(richEditBarController.RichEditControl);
     }
 
-    private void dls(object sender, ItemClickEventArgs e)
+    private void OnExportPdf(object sender, ItemClickEventArgs e)
     {
         RecordForms.ExportPdf(richEditBarController.RichEditControl);
     }
 
-    private void dlt(object sender, ItemClickEventArgs e)
+    private void OnShowPrintPreview(object sender, ItemClickEventArgs e)
     {
         richEditBarController.RichEditControl.ShowPrintPreview();
     }
 
     /// <summary>Focuses the most recent link, the last in the tree.</summary>
-    private void dlu(object sender, ItemClickEventArgs e)
+    private void OnFocusLastLink(object sender, ItemClickEventArgs e)
     {
         RecordForms.FocusLast(mainTreeList);
     }
 
-    private void dlv(object sender, ItemClickEventArgs e)
+    private void OnOpenLink(object sender, ItemClickEventArgs e)
     {
         RecordForms.OpenLink(mainTreeList);
     }
 
-    private void dlw(object sender, ItemClickEventArgs e)
+    private void OnReloadLinks(object sender, ItemClickEventArgs e)
     {
         sourceCollection.Reload();
     }
 
-    private void dlx(object sender, ItemClickEventArgs e)
+    private void OnExportTree(object sender, ItemClickEventArgs e)
     {
         RecordForms.ExportTree(mainTreeList);
     }

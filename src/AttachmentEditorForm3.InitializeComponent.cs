@@ -137,7 +137,7 @@ public sealed partial class AttachmentEditorForm3
 		this.changeFontNameItem = new DevExpress.XtraRichEdit.UI.ChangeFontNameItem();
 		this.fontNameListRepository = new DevExpress.XtraEditors.Repository.RepositoryItemFontEdit();
 		this.changeFontSizeItem = new DevExpress.XtraRichEdit.UI.ChangeFontSizeItem();
-		this.dec = new DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit();
+		this.fontSizeRepository = new DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit();
 		this.mainRichEdit = new DevExpress.XtraRichEdit.RichEditControl();
 		this.spellChecker = new DevExpress.XtraSpellChecker.SpellChecker();
 		this.codeEdit = new DevExpress.XtraEditors.TextEdit();
@@ -176,7 +176,7 @@ public sealed partial class AttachmentEditorForm3
 		this.toggleItalicItem = new DevExpress.XtraRichEdit.UI.ToggleFontItalicItem();
 		this.toggleUnderlineItem = new DevExpress.XtraRichEdit.UI.ToggleFontUnderlineItem();
 		this.toggleDoubleUnderlineItem = new DevExpress.XtraRichEdit.UI.ToggleFontDoubleUnderlineItem();
-		this.del = new DevExpress.XtraRichEdit.UI.ToggleFontStrikeoutItem();
+		this.toggleStrikeoutItem = new DevExpress.XtraRichEdit.UI.ToggleFontStrikeoutItem();
 		this.toggleDoubleStrikeoutItem = new DevExpress.XtraRichEdit.UI.ToggleFontDoubleStrikeoutItem();
 		this.toggleSuperscriptItem = new DevExpress.XtraRichEdit.UI.ToggleFontSuperscriptItem();
 		this.toggleSubscriptItem = new DevExpress.XtraRichEdit.UI.ToggleFontSubscriptItem();
@@ -186,7 +186,7 @@ public sealed partial class AttachmentEditorForm3
 		this.formatButtonGroup = new DevExpress.XtraBars.BarButtonGroup();
 		this.cutItem = new DevExpress.XtraRichEdit.UI.CutItem();
 		this.copyItem = new DevExpress.XtraRichEdit.UI.CopyItem();
-		this.dev = new DevExpress.XtraRichEdit.UI.PasteItem();
+		this.pasteItem = new DevExpress.XtraRichEdit.UI.PasteItem();
 		this.alignLeftItem = new DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentLeftItem();
 		this.alignCenterItem = new DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentCenterItem();
 		this.alignRightItem = new DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentRightItem();
@@ -337,7 +337,7 @@ public sealed partial class AttachmentEditorForm3
 		((System.ComponentModel.ISupportInitialize)(this.dateRepository.VistaTimeProperties)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.calcRepository)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.fontNameListRepository)).BeginInit();
-		((System.ComponentModel.ISupportInitialize)(this.dec)).BeginInit();
+		((System.ComponentModel.ISupportInitialize)(this.fontSizeRepository)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.codeEdit.Properties)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.noteEdit.Properties)).BeginInit();
 		((System.ComponentModel.ISupportInitialize)(this.subjectEdit.Properties)).BeginInit();
@@ -530,7 +530,7 @@ public sealed partial class AttachmentEditorForm3
 			this.toggleItalicItem,
 			this.toggleUnderlineItem,
 			this.toggleDoubleUnderlineItem,
-			this.del,
+			this.toggleStrikeoutItem,
 			this.toggleDoubleStrikeoutItem,
 			this.toggleSuperscriptItem,
 			this.toggleSubscriptItem,
@@ -540,7 +540,7 @@ public sealed partial class AttachmentEditorForm3
 			this.formatButtonGroup,
 			this.cutItem,
 			this.copyItem,
-			this.dev,
+			this.pasteItem,
 			this.alignLeftItem,
 			this.alignCenterItem,
 			this.alignRightItem,
@@ -594,7 +594,7 @@ public sealed partial class AttachmentEditorForm3
 			this.dateRepository,
 			this.calcRepository,
 			this.fontNameListRepository,
-			this.dec});
+			this.fontSizeRepository});
 		this.ribbonControl.SelectedPage = this.homeRibbonPage;
 		this.ribbonControl.ShowPageHeadersMode = DevExpress.XtraBars.Ribbon.ShowPageHeadersMode.Show;
 		this.ribbonControl.ShowToolbarCustomizeItem = false;
@@ -706,7 +706,7 @@ public sealed partial class AttachmentEditorForm3
 		superToolTip2.Items.Add(toolTipTitleItem2);
 		superToolTip2.Items.Add(toolTipItem2);
 		this.saveRecordButton.SuperTip = superToolTip2;
-		this.saveRecordButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlq);
+		this.saveRecordButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnSaveRecordOrDeleteLink);
 		// 
 		// deleteButton
 		// 
@@ -722,7 +722,7 @@ public sealed partial class AttachmentEditorForm3
 		this.addButton.LargeGlyph = ((System.Drawing.Image)(ImageResources.ykj()));
 		this.addButton.Name = StringResolver.ResolveString(953012335);
 		this.addButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
-		this.addButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlt);
+		this.addButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnShowPrintPreview);
 		// 
 		// refreshButton
 		// 
@@ -797,18 +797,18 @@ public sealed partial class AttachmentEditorForm3
 		// barButtonItem18
 		// 
 		this.changeFontSizeItem.Caption = StringResolver.ResolveString(953010400);
-		this.changeFontSizeItem.Edit = this.dec;
+		this.changeFontSizeItem.Edit = this.fontSizeRepository;
 		this.changeFontSizeItem.Id = 122;
 		this.changeFontSizeItem.Name = "barButtonItem18";
 		this.changeFontSizeItem.Width = 42;
 		// 
 		// repositoryItemRichEditFontSizeEdit1
 		// 
-		this.dec.AutoHeight = false;
-		this.dec.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+		this.fontSizeRepository.AutoHeight = false;
+		this.fontSizeRepository.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
 			new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-		this.dec.Control = this.mainRichEdit;
-		this.dec.Name = "repositoryItemRichEditFontSizeEdit1";
+		this.fontSizeRepository.Control = this.mainRichEdit;
+		this.fontSizeRepository.Name = "repositoryItemRichEditFontSizeEdit1";
 		// 
 		// richEditControl1
 		// 
@@ -822,7 +822,7 @@ public sealed partial class AttachmentEditorForm3
 		this.mainRichEdit.SpellChecker = this.spellChecker;
 		this.spellChecker.SetSpellCheckerOptions(this.mainRichEdit, optionsSpelling2);
 		this.mainRichEdit.TabIndex = 8;
-		this.mainRichEdit.Enter += new System.EventHandler(this.dlk);
+		this.mainRichEdit.Enter += new System.EventHandler(this.UseMainRichEdit);
 		// 
 		// spellChecker
 		// 
@@ -902,7 +902,7 @@ public sealed partial class AttachmentEditorForm3
 		this.notesRichEdit.SpellChecker = this.spellChecker;
 		this.spellChecker.SetSpellCheckerOptions(this.notesRichEdit, optionsSpelling7);
 		this.notesRichEdit.TabIndex = 10;
-		this.notesRichEdit.Enter += new System.EventHandler(this.dll);
+		this.notesRichEdit.Enter += new System.EventHandler(this.UseNotesRichEdit);
 		// 
 		// txtPriority
 		// 
@@ -1121,7 +1121,7 @@ public sealed partial class AttachmentEditorForm3
 		this.attachmentNotesRichEdit.SpellChecker = this.spellChecker;
 		this.spellChecker.SetSpellCheckerOptions(this.attachmentNotesRichEdit, optionsSpelling13);
 		this.attachmentNotesRichEdit.TabIndex = 11;
-		this.attachmentNotesRichEdit.Enter += new System.EventHandler(this.dlm);
+		this.attachmentNotesRichEdit.Enter += new System.EventHandler(this.UseAttachmentNotesRichEdit);
 		// 
 		// txtProjectName
 		// 
@@ -1193,7 +1193,7 @@ public sealed partial class AttachmentEditorForm3
 		this.previewRichEdit.SpellChecker = this.spellChecker;
 		this.spellChecker.SetSpellCheckerOptions(this.previewRichEdit, optionsSpelling15);
 		this.previewRichEdit.TabIndex = 12;
-		this.previewRichEdit.Enter += new System.EventHandler(this.dln);
+		this.previewRichEdit.Enter += new System.EventHandler(this.UsePreviewRichEdit);
 		// 
 		// changeFontColorItem4
 		// 
@@ -1243,11 +1243,11 @@ public sealed partial class AttachmentEditorForm3
 		// 
 		// toggleFontStrikeoutItem1
 		// 
-		this.del.Glyph = ((System.Drawing.Image)(resources.GetObject(StringResolver.ResolveString(953011373))));
-		this.del.Id = 129;
-		this.del.LargeGlyph = ((System.Drawing.Image)(resources.GetObject(StringResolver.ResolveString(953011318))));
-		this.del.Name = "toggleFontStrikeoutItem1";
-		this.del.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
+		this.toggleStrikeoutItem.Glyph = ((System.Drawing.Image)(resources.GetObject(StringResolver.ResolveString(953011373))));
+		this.toggleStrikeoutItem.Id = 129;
+		this.toggleStrikeoutItem.LargeGlyph = ((System.Drawing.Image)(resources.GetObject(StringResolver.ResolveString(953011318))));
+		this.toggleStrikeoutItem.Name = "toggleFontStrikeoutItem1";
+		this.toggleStrikeoutItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithoutText;
 		// 
 		// toggleFontDoubleStrikeoutItem1
 		// 
@@ -1304,7 +1304,7 @@ public sealed partial class AttachmentEditorForm3
 		this.formatButtonGroup.ItemLinks.Add(this.toggleBoldItem);
 		this.formatButtonGroup.ItemLinks.Add(this.toggleItalicItem);
 		this.formatButtonGroup.ItemLinks.Add(this.toggleUnderlineItem);
-		this.formatButtonGroup.ItemLinks.Add(this.del);
+		this.formatButtonGroup.ItemLinks.Add(this.toggleStrikeoutItem);
 		this.formatButtonGroup.ItemLinks.Add(this.toggleSuperscriptItem);
 		this.formatButtonGroup.ItemLinks.Add(this.toggleSubscriptItem);
 		this.formatButtonGroup.Name = "barButtonGroup5";
@@ -1327,11 +1327,11 @@ public sealed partial class AttachmentEditorForm3
 		// 
 		// pasteItem
 		// 
-		this.dev.Glyph = ((System.Drawing.Image)(resources.GetObject(StringResolver.ResolveString(952978026))));
-		this.dev.Id = 140;
-		this.dev.LargeGlyph = ((System.Drawing.Image)(resources.GetObject(StringResolver.ResolveString(952978013))));
-		this.dev.Name = "pasteItem";
-		this.dev.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
+		this.pasteItem.Glyph = ((System.Drawing.Image)(resources.GetObject(StringResolver.ResolveString(952978026))));
+		this.pasteItem.Id = 140;
+		this.pasteItem.LargeGlyph = ((System.Drawing.Image)(resources.GetObject(StringResolver.ResolveString(952978013))));
+		this.pasteItem.Name = "pasteItem";
+		this.pasteItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
 		// 
 		// toggleParagraphAlignmentLeftItem1
 		// 
@@ -1506,7 +1506,7 @@ public sealed partial class AttachmentEditorForm3
 		this.toolbarToggleButton.Id = 166;
 		this.toolbarToggleButton.LargeGlyph = ((System.Drawing.Image)(ImageResources.ypi()));
 		this.toolbarToggleButton.Name = "barButtonItem12";
-		this.toolbarToggleButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlj);
+		this.toolbarToggleButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnLoadTreeMouseDownOrToggle);
 		// 
 		// spellCheckButton
 		// 
@@ -1514,7 +1514,7 @@ public sealed partial class AttachmentEditorForm3
 		this.spellCheckButton.Id = 167;
 		this.spellCheckButton.LargeGlyph = ((System.Drawing.Image)(ImageResources.yvo()));
 		this.spellCheckButton.Name = StringResolver.ResolveString(952980215);
-		this.spellCheckButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlr);
+		this.spellCheckButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnInsertPicture);
 		// 
 		// wordCountButton
 		// 
@@ -1522,7 +1522,7 @@ public sealed partial class AttachmentEditorForm3
 		this.wordCountButton.Id = 169;
 		this.wordCountButton.LargeGlyph = ((System.Drawing.Image)(ImageResources.yzc()));
 		this.wordCountButton.Name = StringResolver.ResolveString(953012877);
-		this.wordCountButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dln);
+		this.wordCountButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UsePreviewRichEdit);
 		// 
 		// insertImageButton
 		// 
@@ -1530,7 +1530,7 @@ public sealed partial class AttachmentEditorForm3
 		this.insertImageButton.Id = 170;
 		this.insertImageButton.LargeGlyph = ((System.Drawing.Image)(ImageResources.yzg()));
 		this.insertImageButton.Name = StringResolver.ResolveString(953018711);
-		this.insertImageButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dls);
+		this.insertImageButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExportPdf);
 		// 
 		// increaseIndentItem2
 		// 
@@ -1538,7 +1538,7 @@ public sealed partial class AttachmentEditorForm3
 		this.insertTableButton.Id = 171;
 		this.insertTableButton.LargeGlyph = ((System.Drawing.Image)(ImageResources.zgr()));
 		this.insertTableButton.Name = "increaseIndentItem2";
-		this.insertTableButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlm);
+		this.insertTableButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UseAttachmentNotesRichEdit);
 		// 
 		// insertLinkButton
 		// 
@@ -1546,7 +1546,7 @@ public sealed partial class AttachmentEditorForm3
 		this.insertLinkButton.Id = 174;
 		this.insertLinkButton.LargeGlyph = ((System.Drawing.Image)(ImageResources.zbp()));
 		this.insertLinkButton.Name = StringResolver.ResolveString(953012932);
-		this.insertLinkButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlk);
+		this.insertLinkButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UseMainRichEdit);
 		// 
 		// insertSymbolButton
 		// 
@@ -1554,7 +1554,7 @@ public sealed partial class AttachmentEditorForm3
 		this.insertSymbolButton.Id = 175;
 		this.insertSymbolButton.LargeGlyph = ((System.Drawing.Image)(ImageResources.yyr()));
 		this.insertSymbolButton.Name = StringResolver.ResolveString(953018767);
-		this.insertSymbolButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dll);
+		this.insertSymbolButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UseNotesRichEdit);
 		// 
 		// styleManagerBarSubItem1
 		// 
@@ -1575,42 +1575,42 @@ public sealed partial class AttachmentEditorForm3
 		this.expandButton.Caption = "Open";
 		this.expandButton.Id = 177;
 		this.expandButton.Name = "styleManagerSaveBarButtonItem";
-		this.expandButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlo);
+		this.expandButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnLinkFile);
 		// 
 		// styleManagerOpenBarButtonItem
 		// 
 		this.collapseButton.Caption = "New";
 		this.collapseButton.Id = 178;
 		this.collapseButton.Name = "styleManagerOpenBarButtonItem";
-		this.collapseButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlp);
+		this.collapseButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDeleteLink);
 		// 
 		// styleManagerEditBarButtonItem
 		// 
 		this.exportTreeButton.Caption = StringResolver.ResolveString(952951823);
 		this.exportTreeButton.Id = 183;
 		this.exportTreeButton.Name = "styleManagerEditBarButtonItem";
-		this.exportTreeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlu);
+		this.exportTreeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnFocusLastLink);
 		// 
 		// styleManagerApproveBarButtonItem
 		// 
 		this.addNodeButton.Caption = "Approve";
 		this.addNodeButton.Id = 179;
 		this.addNodeButton.Name = "styleManagerApproveBarButtonItem";
-		this.addNodeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlv);
+		this.addNodeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnOpenLink);
 		// 
 		// styleManagerDrawDiagramBarButtonItem
 		// 
 		this.removeNodeButton.Caption = StringResolver.ResolveString(953019288);
 		this.removeNodeButton.Id = 180;
 		this.removeNodeButton.Name = "styleManagerDrawDiagramBarButtonItem";
-		this.removeNodeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlw);
+		this.removeNodeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnReloadLinks);
 		// 
 		// styleManagerCopyAsOtherOverarchingStyleBarButtonItem
 		// 
 		this.renameNodeButton.Caption = "QA";
 		this.renameNodeButton.Id = 181;
 		this.renameNodeButton.Name = "styleManagerCopyAsOtherOverarchingStyleBarButtonItem";
-		this.renameNodeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.dlx);
+		this.renameNodeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExportTree);
 		// 
 		// styleManagerBarSubItem3
 		// 
@@ -1675,7 +1675,7 @@ public sealed partial class AttachmentEditorForm3
 		// 
 		this.clipboardGroup.ItemLinks.Add(this.cutItem);
 		this.clipboardGroup.ItemLinks.Add(this.copyItem);
-		this.clipboardGroup.ItemLinks.Add(this.dev);
+		this.clipboardGroup.ItemLinks.Add(this.pasteItem);
 		this.clipboardGroup.Name = "clipboardRibbonPageGroup";
 		this.clipboardGroup.RichEditControl = this.mainRichEdit;
 		// 
@@ -2290,7 +2290,7 @@ public sealed partial class AttachmentEditorForm3
 		this.mainTreeList.OptionsView.ShowRoot = false;
 		this.mainTreeList.Size = new System.Drawing.Size(785, 397);
 		this.mainTreeList.TabIndex = 3;
-		this.mainTreeList.MouseDown += new System.Windows.Forms.MouseEventHandler(this.dlj);
+		this.mainTreeList.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnLoadTreeMouseDownOrToggle);
 		// 
 		// treeListColumn1
 		// 
@@ -2355,14 +2355,14 @@ public sealed partial class AttachmentEditorForm3
 		this.expandAllMenuItem.Name = "addTaskToolStripMenuItem";
 		this.expandAllMenuItem.Size = new System.Drawing.Size(152, 22);
 		this.expandAllMenuItem.Text = "New Task";
-		this.expandAllMenuItem.Click += new System.EventHandler(this.dlo);
+		this.expandAllMenuItem.Click += new System.EventHandler(this.OnLinkFile);
 		// 
 		// editTaskToolStripMenuItem
 		// 
 		this.collapseAllMenuItem.Name = "editTaskToolStripMenuItem";
 		this.collapseAllMenuItem.Size = new System.Drawing.Size(152, 22);
 		this.collapseAllMenuItem.Text = "Edit Task";
-		this.collapseAllMenuItem.Click += new System.EventHandler(this.dlp);
+		this.collapseAllMenuItem.Click += new System.EventHandler(this.OnDeleteLink);
 		// 
 		// toolStripSeparator1
 		// 
@@ -2374,7 +2374,7 @@ public sealed partial class AttachmentEditorForm3
 		this.deleteMenuItem.Name = "deleteTaskToolStripMenuItem";
 		this.deleteMenuItem.Size = new System.Drawing.Size(152, 22);
 		this.deleteMenuItem.Text = "Delete Task";
-		this.deleteMenuItem.Click += new System.EventHandler(this.dlq);
+		this.deleteMenuItem.Click += new System.EventHandler(this.OnSaveRecordOrDeleteLink);
 		// 
 		// projectsXpCollection
 		// 
@@ -2743,7 +2743,7 @@ public sealed partial class AttachmentEditorForm3
 		this.richEditBarController.BarItems.Add(this.toggleItalicItem);
 		this.richEditBarController.BarItems.Add(this.toggleUnderlineItem);
 		this.richEditBarController.BarItems.Add(this.toggleDoubleUnderlineItem);
-		this.richEditBarController.BarItems.Add(this.del);
+		this.richEditBarController.BarItems.Add(this.toggleStrikeoutItem);
 		this.richEditBarController.BarItems.Add(this.toggleDoubleStrikeoutItem);
 		this.richEditBarController.BarItems.Add(this.toggleSuperscriptItem);
 		this.richEditBarController.BarItems.Add(this.toggleSubscriptItem);
@@ -2752,7 +2752,7 @@ public sealed partial class AttachmentEditorForm3
 		this.richEditBarController.BarItems.Add(this.showFontFormItem);
 		this.richEditBarController.BarItems.Add(this.cutItem);
 		this.richEditBarController.BarItems.Add(this.copyItem);
-		this.richEditBarController.BarItems.Add(this.dev);
+		this.richEditBarController.BarItems.Add(this.pasteItem);
 		this.richEditBarController.BarItems.Add(this.alignLeftItem);
 		this.richEditBarController.BarItems.Add(this.alignCenterItem);
 		this.richEditBarController.BarItems.Add(this.alignRightItem);
@@ -2821,7 +2821,7 @@ public sealed partial class AttachmentEditorForm3
 		this.Name = StringResolver.ResolveString(952951880);
 		this.ShowIcon = false;
 		this.Text = "Task Activity Record Keeper";
-		this.Load += new System.EventHandler(this.dlj);
+		this.Load += new System.EventHandler(this.OnLoadTreeMouseDownOrToggle);
 		((System.ComponentModel.ISupportInitialize)(this.mainTabControl)).EndInit();
 		this.mainTabControl.ResumeLayout(false);
 		this.generalTabPage.ResumeLayout(false);
@@ -2834,7 +2834,7 @@ public sealed partial class AttachmentEditorForm3
 		((System.ComponentModel.ISupportInitialize)(this.dateRepository)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.calcRepository)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.fontNameListRepository)).EndInit();
-		((System.ComponentModel.ISupportInitialize)(this.dec)).EndInit();
+		((System.ComponentModel.ISupportInitialize)(this.fontSizeRepository)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.codeEdit.Properties)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.noteEdit.Properties)).EndInit();
 		((System.ComponentModel.ISupportInitialize)(this.subjectEdit.Properties)).EndInit();

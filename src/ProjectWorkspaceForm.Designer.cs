@@ -25,7 +25,7 @@ using DevExpress.XtraSpellChecker;
 
 public sealed partial class ProjectWorkspaceForm : Form {
         void  aotj()         {
-			acqp = new Container();
+			components = new Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProjectWorkspaceForm));
 			DevExpress.Utils.SuperToolTip superToolTip13 = new DevExpress.Utils.SuperToolTip();
 			DevExpress.Utils.ToolTipTitleItem toolTipTitleItem57 = new DevExpress.Utils.ToolTipTitleItem();
@@ -241,22 +241,22 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			acuu = new DevExpress.XtraTab.XtraTabPage();
 			acuv = new DevExpress.XtraEditors.GroupControl();
 			acuw = new DevExpress.XtraTab.XtraTabPage();
-			acwp = new DevExpress.XtraTreeList.TreeList();
+			linkedFilesTree = new DevExpress.XtraTreeList.TreeList();
 			acwq = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			acwr = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			acws = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			acwt = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			acwu = new DevExpress.XtraTreeList.Columns.TreeListColumn();
-			acwv = new System.Windows.Forms.ContextMenuStrip(this.acqp);
+			acwv = new System.Windows.Forms.ContextMenuStrip(this.components);
 			acww = new System.Windows.Forms.ToolStripMenuItem();
 			acwx = new System.Windows.Forms.ToolStripMenuItem();
 			acwy = new System.Windows.Forms.ToolStripSeparator();
 			acwz = new System.Windows.Forms.ToolStripMenuItem();
-			acxa = new DevExpress.Xpo.XPCollection();
+			linkedFilesCollection = new DevExpress.Xpo.XPCollection();
 			acux = new DevExpress.XtraRichEdit.UI.QuickPrintItem();
-			acuy = new DevExpress.XtraSpellChecker.SharedDictionaryStorage(this.acqp);
+			acuy = new DevExpress.XtraSpellChecker.SharedDictionaryStorage(this.components);
 			acuz = new DevExpress.XtraRichEdit.UI.PasteItem();
-			acva = new DevExpress.XtraRichEdit.UI.RichEditBarController();
+			richEditBarController = new DevExpress.XtraRichEdit.UI.RichEditBarController();
 			acvb = new DevExpress.XtraRichEdit.UI.ClipboardRibbonPageGroup();
 			acvc = new DevExpress.XtraRichEdit.UI.CommonRibbonPageGroup();
 			acvd = new DevExpress.XtraRichEdit.UI.ParagraphRibbonPageGroup();
@@ -332,10 +332,10 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			((System.ComponentModel.ISupportInitialize)(this.acuv)).BeginInit();
 			this.acuv.SuspendLayout();
 			this.acuw.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.acwp)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.linkedFilesTree)).BeginInit();
 			this.acwv.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.acxa)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.acva)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.linkedFilesCollection)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.richEditBarController)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.acwf)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.acxh)).BeginInit();
 			this.SuspendLayout();
@@ -620,7 +620,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			superToolTip14.Items.Add(toolTipTitleItem58);
 			superToolTip14.Items.Add(toolTipItem58);
 			this.acrj.SuperTip = superToolTip14;
-			this.acrj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxs);
+			this.acrj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnInsertPicture);
 			// 
 			// acrk
 			// 
@@ -636,7 +636,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acrl.LargeGlyph = ((System.Drawing.Image)(ImageResources.ykj()));
 			this.acrl.Name = StringResolver.ResolveString(953012335);
 			this.acrl.RibbonStyle = ((DevExpress.XtraBars.Ribbon.RibbonItemStyles)(RibbonItemStyles.All));
-			this.acrl.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxt);
+			this.acrl.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnShowPrintPreview);
 			// 
 			// acrm
 			// 
@@ -736,7 +736,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acrz.SpellChecker = this.acqs;
 			this.acqs.SetSpellCheckerOptions(this.acrz, optionsSpelling5);
 			this.acrz.TabIndex = 10;
-			this.acrz.Enter += new System.EventHandler(this.acxm);
+			this.acrz.Enter += new System.EventHandler(this.UseAcrzEditor);
 			// 
 			// acqs
 			// 
@@ -776,7 +776,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acuj.SpellChecker = this.acqs;
 			this.acqs.SetSpellCheckerOptions(this.acuj, optionsSpelling8);
 			this.acuj.TabIndex = 11;
-			this.acuj.Enter += new System.EventHandler(this.acxn);
+			this.acuj.Enter += new System.EventHandler(this.UseAcujEditor);
 			// 
 			// acuk
 			// 
@@ -882,7 +882,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acuq.SpellChecker = this.acqs;
 			this.acqs.SetSpellCheckerOptions(this.acuq, optionsSpelling11);
 			this.acuq.TabIndex = 12;
-			this.acuq.Enter += new System.EventHandler(this.acxo);
+			this.acuq.Enter += new System.EventHandler(this.UseAcuqEditor);
 			// 
 			// acsa
 			// 
@@ -1195,7 +1195,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.actn.Id = 169;
 			this.actn.LargeGlyph = ((System.Drawing.Image)(ImageResources.yzc()));
 			this.actn.Name = StringResolver.ResolveString(953012877);
-			this.actn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxp);
+			this.actn.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnOpenLink);
 			// 
 			// acto
 			// 
@@ -1203,7 +1203,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acto.Id = 171;
 			this.acto.LargeGlyph = ((System.Drawing.Image)(ImageResources.zgr()));
 			this.acto.Name = StringResolver.ResolveString(953022749);
-			this.acto.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxo);
+			this.acto.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UseAcuqEditor);
 			// 
 			// actp
 			// 
@@ -1217,7 +1217,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acwg.Id = 178;
 			this.acwg.LargeGlyph = ((System.Drawing.Image)(ImageResources.yoe()));
 			this.acwg.Name = StringResolver.ResolveString(953041903);
-			this.acwg.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxl);
+			this.acwg.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnLoadOrTreeMouseDown);
 			// 
 			// acwh
 			// 
@@ -1225,7 +1225,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acwh.Id = 179;
 			this.acwh.LargeGlyph = ((System.Drawing.Image)(ImageResources.yzg()));
 			this.acwh.Name = StringResolver.ResolveString(952986630);
-			this.acwh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxu);
+			this.acwh.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnSaveRecord);
 			// 
 			// acwi
 			// 
@@ -1233,7 +1233,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acwi.Id = 182;
 			this.acwi.LargeGlyph = ((System.Drawing.Image)(ImageResources.zbp()));
 			this.acwi.Name = StringResolver.ResolveString(953012932);
-			this.acwi.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxm);
+			this.acwi.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UseAcrzEditor);
 			// 
 			// acwj
 			// 
@@ -1241,7 +1241,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acwj.Id = 183;
 			this.acwj.LargeGlyph = ((System.Drawing.Image)(ImageResources.yyr()));
 			this.acwj.Name = StringResolver.ResolveString(952696898);
-			this.acwj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxn);
+			this.acwj.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UseAcujEditor);
 			// 
 			// acwk
 			// 
@@ -1249,7 +1249,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acwk.Id = 184;
 			this.acwk.LargeGlyph = ((System.Drawing.Image)(ImageResources.yvr()));
 			this.acwk.Name = StringResolver.ResolveString(952930894);
-			this.acwk.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxv);
+			this.acwk.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExportPdf);
 			// 
 			// acxb
 			// 
@@ -1268,28 +1268,28 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acxc.Caption = StringResolver.ResolveString(952987627);
 			this.acxc.Id = 186;
 			this.acxc.Name = StringResolver.ResolveString(952987590);
-			this.acxc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxq);
+			this.acxc.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDeleteLink);
 			// 
 			// acxd
 			// 
 			this.acxd.Caption = StringResolver.ResolveString(952987560);
 			this.acxd.Id = 187;
 			this.acxd.Name = StringResolver.ResolveString(952987533);
-			this.acxd.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxr);
+			this.acxd.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnReloadLinks);
 			// 
 			// acxe
 			// 
 			this.acxe.Caption = StringResolver.ResolveString(953019288);
 			this.acxe.Id = 188;
 			this.acxe.Name = StringResolver.ResolveString(953023825);
-			this.acxe.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxw);
+			this.acxe.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExportTree);
 			// 
 			// acxf
 			// 
 			this.acxf.Caption = StringResolver.ResolveString(953019226);
 			this.acxf.Id = 189;
 			this.acxf.Name = StringResolver.ResolveString(953023793);
-			this.acxf.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.acxx);
+			this.acxf.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnLinkFile);
 			// 
 			// acxi
 			// 
@@ -1581,30 +1581,30 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			// 
 			// acuw
 			// 
-			this.acuw.Controls.Add(this.acwp);
+			this.acuw.Controls.Add(this.linkedFilesTree);
 			this.acuw.Name = StringResolver.ResolveString(953020970);
 			this.acuw.Size = new System.Drawing.Size(777, 353);
 			this.acuw.Text = StringResolver.ResolveString(953021668);
 			// 
-			// acwp
+			// linkedFilesTree
 			// 
-			this.acwp.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] {
+			this.linkedFilesTree.Columns.AddRange(new DevExpress.XtraTreeList.Columns.TreeListColumn[] {
             this.acwq,
             this.acwr,
             this.acws,
             this.acwt,
             this.acwu});
-			this.acwp.ContextMenuStrip = this.acwv;
-			this.acwp.DataSource = this.acxa;
-			this.acwp.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.acwp.Location = new System.Drawing.Point(0, 0);
-			this.acwp.Name = StringResolver.ResolveString(953021657);
-			this.acwp.OptionsBehavior.Editable = false;
-			this.acwp.OptionsSelection.EnableAppearanceFocusedCell = false;
-			this.acwp.OptionsView.ShowRoot = false;
-			this.acwp.Size = new System.Drawing.Size(777, 353);
-			this.acwp.TabIndex = 4;
-			this.acwp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.acxl);
+			this.linkedFilesTree.ContextMenuStrip = this.acwv;
+			this.linkedFilesTree.DataSource = this.linkedFilesCollection;
+			this.linkedFilesTree.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.linkedFilesTree.Location = new System.Drawing.Point(0, 0);
+			this.linkedFilesTree.Name = StringResolver.ResolveString(953021657);
+			this.linkedFilesTree.OptionsBehavior.Editable = false;
+			this.linkedFilesTree.OptionsSelection.EnableAppearanceFocusedCell = false;
+			this.linkedFilesTree.OptionsView.ShowRoot = false;
+			this.linkedFilesTree.Size = new System.Drawing.Size(777, 353);
+			this.linkedFilesTree.TabIndex = 4;
+			this.linkedFilesTree.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnLoadOrTreeMouseDown);
 			// 
 			// acwq
 			// 
@@ -1669,14 +1669,14 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acww.Name = StringResolver.ResolveString(952997895);
 			this.acww.Size = new System.Drawing.Size(144, 22);
 			this.acww.Text = StringResolver.ResolveString(953022258);
-			this.acww.Click += new System.EventHandler(this.acxp);
+			this.acww.Click += new System.EventHandler(this.OnOpenLink);
 			// 
 			// acwx
 			// 
 			this.acwx.Name = StringResolver.ResolveString(953022269);
 			this.acwx.Size = new System.Drawing.Size(144, 22);
 			this.acwx.Text = StringResolver.ResolveString(953022211);
-			this.acwx.Click += new System.EventHandler(this.acxq);
+			this.acwx.Click += new System.EventHandler(this.OnDeleteLink);
 			// 
 			// acwy
 			// 
@@ -1688,11 +1688,11 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.acwz.Name = StringResolver.ResolveString(952998889);
 			this.acwz.Size = new System.Drawing.Size(144, 22);
 			this.acwz.Text = StringResolver.ResolveString(953022336);
-			this.acwz.Click += new System.EventHandler(this.acxr);
+			this.acwz.Click += new System.EventHandler(this.OnReloadLinks);
 			// 
-			// acxa
+			// linkedFilesCollection
 			// 
-			this.acxa.ObjectType = typeof(TalroVan.AttachFileToProject);
+			this.linkedFilesCollection.ObjectType = typeof(TalroVan.AttachFileToProject);
 			// 
 			// acux
 			// 
@@ -1721,49 +1721,49 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			superToolTip17.Items.Add(toolTipItem61);
 			this.acuz.SuperTip = superToolTip17;
 			// 
-			// acva
+			// richEditBarController
 			// 
-			this.acva.BarItems.Add(this.acrv);
-			this.acva.BarItems.Add(this.acrx);
-			this.acva.BarItems.Add(this.acsa);
-			this.acva.BarItems.Add(this.acsb);
-			this.acva.BarItems.Add(this.acsc);
-			this.acva.BarItems.Add(this.acsd);
-			this.acva.BarItems.Add(this.acse);
-			this.acva.BarItems.Add(this.acsf);
-			this.acva.BarItems.Add(this.acsg);
-			this.acva.BarItems.Add(this.acsh);
-			this.acva.BarItems.Add(this.acsi);
-			this.acva.BarItems.Add(this.acsj);
-			this.acva.BarItems.Add(this.acsk);
-			this.acva.BarItems.Add(this.acsl);
-			this.acva.BarItems.Add(this.acsm);
-			this.acva.BarItems.Add(this.acso);
-			this.acva.BarItems.Add(this.acsp);
-			this.acva.BarItems.Add(this.acsq);
-			this.acva.BarItems.Add(this.acsr);
-			this.acva.BarItems.Add(this.acss);
-			this.acva.BarItems.Add(this.acst);
-			this.acva.BarItems.Add(this.acsu);
-			this.acva.BarItems.Add(this.acsv);
-			this.acva.BarItems.Add(this.acsw);
-			this.acva.BarItems.Add(this.acsx);
-			this.acva.BarItems.Add(this.acsy);
-			this.acva.BarItems.Add(this.acsz);
-			this.acva.BarItems.Add(this.acta);
-			this.acva.BarItems.Add(this.actb);
-			this.acva.BarItems.Add(this.actc);
-			this.acva.BarItems.Add(this.actd);
-			this.acva.BarItems.Add(this.acte);
-			this.acva.BarItems.Add(this.actf);
-			this.acva.BarItems.Add(this.actg);
-			this.acva.BarItems.Add(this.acth);
-			this.acva.BarItems.Add(this.acti);
-			this.acva.BarItems.Add(this.actj);
-			this.acva.BarItems.Add(this.actk);
-			this.acva.BarItems.Add(this.actl);
-			this.acva.BarItems.Add(this.actm);
-			this.acva.RichEditControl = this.acrz;
+			this.richEditBarController.BarItems.Add(this.acrv);
+			this.richEditBarController.BarItems.Add(this.acrx);
+			this.richEditBarController.BarItems.Add(this.acsa);
+			this.richEditBarController.BarItems.Add(this.acsb);
+			this.richEditBarController.BarItems.Add(this.acsc);
+			this.richEditBarController.BarItems.Add(this.acsd);
+			this.richEditBarController.BarItems.Add(this.acse);
+			this.richEditBarController.BarItems.Add(this.acsf);
+			this.richEditBarController.BarItems.Add(this.acsg);
+			this.richEditBarController.BarItems.Add(this.acsh);
+			this.richEditBarController.BarItems.Add(this.acsi);
+			this.richEditBarController.BarItems.Add(this.acsj);
+			this.richEditBarController.BarItems.Add(this.acsk);
+			this.richEditBarController.BarItems.Add(this.acsl);
+			this.richEditBarController.BarItems.Add(this.acsm);
+			this.richEditBarController.BarItems.Add(this.acso);
+			this.richEditBarController.BarItems.Add(this.acsp);
+			this.richEditBarController.BarItems.Add(this.acsq);
+			this.richEditBarController.BarItems.Add(this.acsr);
+			this.richEditBarController.BarItems.Add(this.acss);
+			this.richEditBarController.BarItems.Add(this.acst);
+			this.richEditBarController.BarItems.Add(this.acsu);
+			this.richEditBarController.BarItems.Add(this.acsv);
+			this.richEditBarController.BarItems.Add(this.acsw);
+			this.richEditBarController.BarItems.Add(this.acsx);
+			this.richEditBarController.BarItems.Add(this.acsy);
+			this.richEditBarController.BarItems.Add(this.acsz);
+			this.richEditBarController.BarItems.Add(this.acta);
+			this.richEditBarController.BarItems.Add(this.actb);
+			this.richEditBarController.BarItems.Add(this.actc);
+			this.richEditBarController.BarItems.Add(this.actd);
+			this.richEditBarController.BarItems.Add(this.acte);
+			this.richEditBarController.BarItems.Add(this.actf);
+			this.richEditBarController.BarItems.Add(this.actg);
+			this.richEditBarController.BarItems.Add(this.acth);
+			this.richEditBarController.BarItems.Add(this.acti);
+			this.richEditBarController.BarItems.Add(this.actj);
+			this.richEditBarController.BarItems.Add(this.actk);
+			this.richEditBarController.BarItems.Add(this.actl);
+			this.richEditBarController.BarItems.Add(this.actm);
+			this.richEditBarController.RichEditControl = this.acrz;
 			// 
 			// acvb
 			// 
@@ -2135,7 +2135,7 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			this.Name = StringResolver.ResolveString(952697050);
 			this.ShowIcon = false;
 			this.Text = StringResolver.ResolveString(952697807);
-			this.Load += new System.EventHandler(this.acxl);
+			this.Load += new System.EventHandler(this.OnLoadOrTreeMouseDown);
 			((System.ComponentModel.ISupportInitialize)(this.acqq)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.acqr.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.acqt)).EndInit();
@@ -2178,10 +2178,10 @@ public sealed partial class ProjectWorkspaceForm : Form {
 			((System.ComponentModel.ISupportInitialize)(this.acuv)).EndInit();
 			this.acuv.ResumeLayout(false);
 			this.acuw.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.acwp)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.linkedFilesTree)).EndInit();
 			this.acwv.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.acxa)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.acva)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.linkedFilesCollection)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.richEditBarController)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.acwf)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.acxh)).EndInit();
 			this.ResumeLayout(false);

@@ -24,7 +24,7 @@ public sealed partial class ProjectWorkspaceForm
 	public EntityUsageInProject Record;
 	int projectId;
 
-	private IContainer acqp;
+	private IContainer components;
 	private LayoutControlItem acqq;
 	private TextEdit acqr;
 	private LayoutControl acqt;
@@ -152,7 +152,7 @@ public sealed partial class ProjectWorkspaceForm
 	private XtraTabPage acuu;
 	private GroupControl acuv;
 	private XtraTabPage acuw;
-	private TreeList acwp;
+	private TreeList linkedFilesTree;
 	private TreeListColumn acwq;
 	private TreeListColumn acwr;
 	private TreeListColumn acws;
@@ -163,11 +163,11 @@ public sealed partial class ProjectWorkspaceForm
 	private ToolStripMenuItem acwx;
 	private ToolStripSeparator acwy;
 	private ToolStripMenuItem acwz;
-	private XPCollection acxa;
+	private XPCollection linkedFilesCollection;
 	private QuickPrintItem acux;
 	private SharedDictionaryStorage acuy;
 	private PasteItem acuz;
-	private RichEditBarController acva;
+	private RichEditBarController richEditBarController;
 	private ClipboardRibbonPageGroup acvb;
 	private CommonRibbonPageGroup acvc;
 	private ParagraphRibbonPageGroup acvd;

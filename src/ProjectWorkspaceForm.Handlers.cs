@@ -7,8 +7,8 @@ public sealed partial class ProjectWorkspaceForm
 {
 	protected override void Dispose(bool disposing)
 	{
-		if (disposing && acqp != null)
-			acqp.Dispose();
+		if (disposing && components != null)
+			components.Dispose();
 		base.Dispose(disposing);
 	}
 
@@ -17,10 +17,10 @@ public sealed partial class ProjectWorkspaceForm
 	/// share this handler. Load shows the project's record (Record, unless a caller set one), and
 	/// the item shows it again as last stored; a right click on the tree opens its menu at the node.
 	/// </summary>
-	private void acxl(object sender, EventArgs e)
+	private void OnLoadOrTreeMouseDown(object sender, EventArgs e)
 	{
 		if (e is MouseEventArgs mouse)
-			RecordForms.ShowTreeMenu(acwp, mouse);
+			RecordForms.ShowTreeMenu(linkedFilesTree, mouse);
 		else
 			RecordForms.Load(this, Record = Record ?? RecordForms.FindRecord<EntityUsageInProject>(projectId));
 	}
@@ -28,70 +28,70 @@ public sealed partial class ProjectWorkspaceForm
 	// The record's group: save, export as PDF; and the print preview of its own group.
 
 	/// <summary>Stores what the editors hold in the record.</summary>
-	private void acxu(object sender, ItemClickEventArgs e)
+	private void OnSaveRecord(object sender, ItemClickEventArgs e)
 	{
 		RecordForms.Save(this, Record = Record ?? RecordForms.FindRecord<EntityUsageInProject>(projectId));
 	}
 
-	private void acxv(object sender, ItemClickEventArgs e)
+	private void OnExportPdf(object sender, ItemClickEventArgs e)
 	{
-		RecordForms.ExportPdf(acva.RichEditControl);
+		RecordForms.ExportPdf(richEditBarController.RichEditControl);
 	}
 
-	private void acxt(object sender, ItemClickEventArgs e)
+	private void OnShowPrintPreview(object sender, ItemClickEventArgs e)
 	{
-		acva.RichEditControl.ShowPrintPreview();
+		richEditBarController.RichEditControl.ShowPrintPreview();
 	}
 
 	/// <summary>The rich-text group's item puts a picture into the editor.</summary>
-	private void acxs(object sender, ItemClickEventArgs e)
+	private void OnInsertPicture(object sender, ItemClickEventArgs e)
 	{
-		RecordForms.InsertPicture(acva.RichEditControl);
+		RecordForms.InsertPicture(richEditBarController.RichEditControl);
 	}
 
 	// The editors' Enter, and the view menu's items that go to an editor, point the rich-text
 	// commands at the editor.
 
-	private void acxm(object sender, EventArgs e)
+	private void UseAcrzEditor(object sender, EventArgs e)
 	{
-		acva.RichEditControl = acrz;
+		richEditBarController.RichEditControl = acrz;
 	}
 
-	private void acxn(object sender, EventArgs e)
+	private void UseAcujEditor(object sender, EventArgs e)
 	{
-		acva.RichEditControl = acuj;
+		richEditBarController.RichEditControl = acuj;
 	}
 
-	private void acxo(object sender, EventArgs e)
+	private void UseAcuqEditor(object sender, EventArgs e)
 	{
-		acva.RichEditControl = acuq;
+		richEditBarController.RichEditControl = acuq;
 	}
 
 	// The linked files: the tree's menu and the ribbon's sub menu of the files open, delete,
 	// refresh, export and add them.
 
-	private void acxp(object sender, EventArgs e)
+	private void OnOpenLink(object sender, EventArgs e)
 	{
-		RecordForms.OpenLink(acwp);
+		RecordForms.OpenLink(linkedFilesTree);
 	}
 
-	private void acxq(object sender, EventArgs e)
+	private void OnDeleteLink(object sender, EventArgs e)
 	{
-		RecordForms.DeleteSelected(acwp, acxa);
+		RecordForms.DeleteSelected(linkedFilesTree, linkedFilesCollection);
 	}
 
-	private void acxr(object sender, EventArgs e)
+	private void OnReloadLinks(object sender, EventArgs e)
 	{
-		acxa.Reload();
+		linkedFilesCollection.Reload();
 	}
 
-	private void acxw(object sender, ItemClickEventArgs e)
+	private void OnExportTree(object sender, ItemClickEventArgs e)
 	{
-		RecordForms.ExportTree(acwp);
+		RecordForms.ExportTree(linkedFilesTree);
 	}
 
-	private void acxx(object sender, ItemClickEventArgs e)
+	private void OnLinkFile(object sender, ItemClickEventArgs e)
 	{
-		RecordForms.LinkFile(projectId, acxa);
+		RecordForms.LinkFile(projectId, linkedFilesCollection);
 	}
 }

@@ -136,9 +136,9 @@ public class WorkspaceFormsTests : TestData
 
             Field<BarButtonItem>(form, "acxf").PerformClick();
             Field<DevExpress.XtraTab.XtraTabControl>(form, "acur").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(form, "acuw");
-            TreeList tree = Field<TreeList>(form, "acwp");
+            TreeList tree = Field<TreeList>(form, "linkedFilesTree");
             Rectangle bounds = ((TreeView)tree).Nodes.Cast<TreeNode>().Single().Bounds;
-            Raise(form, "acxl", tree, new MouseEventArgs(MouseButtons.Right, 1, bounds.X + 2, bounds.Y + 2, 0));
+            Raise(form, "OnLoadOrTreeMouseDown", tree, new MouseEventArgs(MouseButtons.Right, 1, bounds.X + 2, bounds.Y + 2, 0));
             Assert.Same(tree.Nodes[0], tree.FocusedNode);
             Assert.True(tree.ContextMenuStrip.Visible);
             tree.ContextMenuStrip.Close();

@@ -689,7 +689,7 @@ namespace TalroVan {
             superToolTip1.Items.Add(toolTipTitleItem1);
             superToolTip1.Items.Add(toolTipItem1);
             this.saveButton.SuperTip = superToolTip1;
-            this.saveButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajcl);
+            this.saveButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnSaveRecordOrDeleteLink);
             // 
             // BarButtonItem2
             // 
@@ -705,7 +705,7 @@ namespace TalroVan {
             this.importButton.LargeGlyph = ImageResources.ykj();
             this.importButton.Name = "BarButtonItem3";
             this.importButton.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
-            this.importButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajco);
+            this.importButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnShowPrintPreview);
             // 
             // BarButtonItem4
             // 
@@ -805,7 +805,7 @@ namespace TalroVan {
             this.documentEditor.SpellChecker = this.spellChecker;
             this.spellChecker.SetSpellCheckerOptions(this.documentEditor, optionsSpelling2);
             this.documentEditor.TabIndex = 10;
-            this.documentEditor.Enter += new System.EventHandler(this.ajcg);
+            this.documentEditor.Enter += new System.EventHandler(this.UseDocumentEditor);
             // 
             // SpellChecker1
             // 
@@ -834,7 +834,7 @@ namespace TalroVan {
             this.descriptionEditor.SpellChecker = this.spellChecker;
             this.spellChecker.SetSpellCheckerOptions(this.descriptionEditor, optionsSpelling4);
             this.descriptionEditor.TabIndex = 8;
-            this.descriptionEditor.Enter += new System.EventHandler(this.ajcf);
+            this.descriptionEditor.Enter += new System.EventHandler(this.UseDescriptionEditor);
             // 
             // NeedsTextEdit
             // 
@@ -1050,7 +1050,7 @@ namespace TalroVan {
             this.documentBodyEditor.SpellChecker = this.spellChecker;
             this.spellChecker.SetSpellCheckerOptions(this.documentBodyEditor, optionsSpelling13);
             this.documentBodyEditor.TabIndex = 11;
-            this.documentBodyEditor.Enter += new System.EventHandler(this.ajch);
+            this.documentBodyEditor.Enter += new System.EventHandler(this.UseDocumentBodyEditor);
             // 
             // TextEdit2
             // 
@@ -1122,7 +1122,7 @@ namespace TalroVan {
             this.attachmentsEditor.SpellChecker = this.spellChecker;
             this.spellChecker.SetSpellCheckerOptions(this.attachmentsEditor, optionsSpelling15);
             this.attachmentsEditor.TabIndex = 12;
-            this.attachmentsEditor.Enter += new System.EventHandler(this.ajci);
+            this.attachmentsEditor.Enter += new System.EventHandler(this.UseAttachmentsEditor);
             // 
             // TextEdit15
             // 
@@ -1196,7 +1196,7 @@ namespace TalroVan {
             this.scheduleNotesEditor.SpellChecker = this.spellChecker;
             this.spellChecker.SetSpellCheckerOptions(this.scheduleNotesEditor, optionsSpelling17);
             this.scheduleNotesEditor.TabIndex = 12;
-            this.scheduleNotesEditor.Enter += new System.EventHandler(this.ajcj);
+            this.scheduleNotesEditor.Enter += new System.EventHandler(this.UseScheduleNotesEditor);
             // 
             // ChangeFontColorItem1
             // 
@@ -1509,7 +1509,7 @@ namespace TalroVan {
             this.attachButton.Id = 166;
             this.attachButton.LargeGlyph = ImageResources.ypi();
             this.attachButton.Name = "BarButtonItem5";
-            this.attachButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajce);
+            this.attachButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnLoadTreeMouseDownOrAttach);
             // 
             // BarButtonItem6
             // 
@@ -1517,7 +1517,7 @@ namespace TalroVan {
             this.detachButton.Id = 167;
             this.detachButton.LargeGlyph = ImageResources.yvo();
             this.detachButton.Name = "BarButtonItem6";
-            this.detachButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajcm);
+            this.detachButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDeleteLink);
             // 
             // BarButtonItem10
             // 
@@ -1525,7 +1525,7 @@ namespace TalroVan {
             this.linkButton.Id = 169;
             this.linkButton.LargeGlyph = ImageResources.yzc();
             this.linkButton.Name = "BarButtonItem10";
-            this.linkButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajci);
+            this.linkButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UseAttachmentsEditor);
             // 
             // BarButtonItem11
             // 
@@ -1533,7 +1533,7 @@ namespace TalroVan {
             this.unlinkButton.Id = 170;
             this.unlinkButton.LargeGlyph = ImageResources.yzg();
             this.unlinkButton.Name = "BarButtonItem11";
-            this.unlinkButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajcn);
+            this.unlinkButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExportPdf);
             // 
             // BarButtonItem12
             // 
@@ -1541,7 +1541,7 @@ namespace TalroVan {
             this.approveButton.Id = 171;
             this.approveButton.LargeGlyph = ImageResources.zgr();
             this.approveButton.Name = "BarButtonItem12";
-            this.approveButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajch);
+            this.approveButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UseDocumentBodyEditor);
             // 
             // BarButtonItem8
             // 
@@ -1549,7 +1549,7 @@ namespace TalroVan {
             this.rejectButton.Id = 174;
             this.rejectButton.LargeGlyph = ImageResources.zbp();
             this.rejectButton.Name = "BarButtonItem8";
-            this.rejectButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajcf);
+            this.rejectButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UseDescriptionEditor);
             // 
             // BarButtonItem9
             // 
@@ -1557,7 +1557,7 @@ namespace TalroVan {
             this.reviewButton.Id = 175;
             this.reviewButton.LargeGlyph = ImageResources.yyr();
             this.reviewButton.Name = "BarButtonItem9";
-            this.reviewButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajcg);
+            this.reviewButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UseDocumentEditor);
             // 
             // BarSubItem14
             // 
@@ -1577,42 +1577,42 @@ namespace TalroVan {
             this.runButton.Caption = "Next";
             this.runButton.Id = 177;
             this.runButton.Name = "BarButtonItem13";
-            this.runButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajcj);
+            this.runButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.UseScheduleNotesEditor);
             // 
             // BarButtonItem14
             // 
             this.stopButton.Caption = "Prev";
             this.stopButton.Id = 178;
             this.stopButton.Name = "BarButtonItem14";
-            this.stopButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajck);
+            this.stopButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnDeleteLinkOrLinkFile);
             // 
             // BarButtonItem15
             // 
             this.supportButton.Caption = "Show Type Libraries";
             this.supportButton.Id = 183;
             this.supportButton.Name = "BarButtonItem15";
-            this.supportButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajcp);
+            this.supportButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnFocusLastLink);
             // 
             // BarButtonItem16
             // 
             this.pauseButton.Caption = "Field Match";
             this.pauseButton.Id = 179;
             this.pauseButton.Name = "BarButtonItem16";
-            this.pauseButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajcq);
+            this.pauseButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnOpenLink);
             // 
             // BarButtonItem17
             // 
             this.resumeButton.Caption = "Show Features";
             this.resumeButton.Id = 180;
             this.resumeButton.Name = "BarButtonItem17";
-            this.resumeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajcr);
+            this.resumeButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnReloadLinks);
             // 
             // BarButtonItem18
             // 
             this.refreshToolButton.Caption = "Diagram Sheets";
             this.refreshToolButton.Id = 181;
             this.refreshToolButton.Name = "BarButtonItem18";
-            this.refreshToolButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ajcs);
+            this.refreshToolButton.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnExportTree);
             // 
             // BarSubItem15
             // 
@@ -2152,7 +2152,7 @@ namespace TalroVan {
             this.treeList.OptionsView.ShowRoot = false;
             this.treeList.Size = new System.Drawing.Size(781, 404);
             this.treeList.TabIndex = 4;
-            this.treeList.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ajce);
+            this.treeList.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnLoadTreeMouseDownOrAttach);
             // 
             // TreeListColumn1
             // 
@@ -2217,14 +2217,14 @@ namespace TalroVan {
             this.contextSaveItem.Name = "EditAssociationAggregationEntityToolStripMenuItem";
             this.contextSaveItem.Size = new System.Drawing.Size(144, 22);
             this.contextSaveItem.Text = "Edit Project Note";
-            this.contextSaveItem.Click += new System.EventHandler(this.ajck);
+            this.contextSaveItem.Click += new System.EventHandler(this.OnDeleteLinkOrLinkFile);
             // 
             // DoNotEditAssociationAggregationEntityToolStripMenuItem
             // 
             this.contextDeleteItem.Name = "DoNotEditAssociationAggregationEntityToolStripMenuItem";
             this.contextDeleteItem.Size = new System.Drawing.Size(144, 22);
             this.contextDeleteItem.Text = "Do not Edit Project Note";
-            this.contextDeleteItem.Click += new System.EventHandler(this.ajcl);
+            this.contextDeleteItem.Click += new System.EventHandler(this.OnSaveRecordOrDeleteLink);
             // 
             // ToolStripSeparator8
             // 
@@ -2236,7 +2236,7 @@ namespace TalroVan {
             this.contextExportItem.Name = "AJBNToolStripMenuItem";
             this.contextExportItem.Size = new System.Drawing.Size(144, 22);
             this.contextExportItem.Text = "Delete Project Note";
-            this.contextExportItem.Click += new System.EventHandler(this.ajcm);
+            this.contextExportItem.Click += new System.EventHandler(this.OnDeleteLink);
             // 
             // ProjectNotesCollection
             // 
@@ -2699,7 +2699,7 @@ namespace TalroVan {
             this.Name = "qp";
             this.ShowIcon = false;
             this.Text = "&Edit feature description (Ctrl+Shift+X)";
-            this.Load += new System.EventHandler(this.ajce);
+            this.Load += new System.EventHandler(this.OnLoadTreeMouseDownOrAttach);
             ((System.ComponentModel.ISupportInitialize)(this.tabControl)).EndInit();
             this.tabControl.ResumeLayout(false);
             this.firstTabPage.ResumeLayout(false);

@@ -24,7 +24,7 @@ namespace TalroVan
 		/// the project's attachment record; a right click on the tree opens its menu at the node;
 		/// the attach item links a file to the project.
 		/// </summary>
-		private void ajce(object sender, EventArgs e)
+		private void OnLoadTreeMouseDownOrAttach(object sender, EventArgs e)
 		{
 			if (e is MouseEventArgs mouse)
 				RecordForms.ShowTreeMenu(treeList, mouse);
@@ -36,27 +36,27 @@ namespace TalroVan
 
 		// The editors' Enter and the items that go to an editor point the rich-text commands at it.
 
-		private void ajcf(object sender, EventArgs e)
+		private void UseDescriptionEditor(object sender, EventArgs e)
 		{
 			richEditBarController.RichEditControl = descriptionEditor;
 		}
 
-		private void ajcg(object sender, EventArgs e)
+		private void UseDocumentEditor(object sender, EventArgs e)
 		{
 			richEditBarController.RichEditControl = documentEditor;
 		}
 
-		private void ajch(object sender, EventArgs e)
+		private void UseDocumentBodyEditor(object sender, EventArgs e)
 		{
 			richEditBarController.RichEditControl = documentBodyEditor;
 		}
 
-		private void ajci(object sender, EventArgs e)
+		private void UseAttachmentsEditor(object sender, EventArgs e)
 		{
 			richEditBarController.RichEditControl = attachmentsEditor;
 		}
 
-		private void ajcj(object sender, EventArgs e)
+		private void UseScheduleNotesEditor(object sender, EventArgs e)
 		{
 			richEditBarController.RichEditControl = scheduleNotesEditor;
 		}
@@ -65,7 +65,7 @@ namespace TalroVan
 		/// The tree menu's first item, by which files reach the tree in read-only mode, links a
 		/// file; the ribbon item beside it deletes the focused link.
 		/// </summary>
-		private void ajck(object sender, EventArgs e)
+		private void OnDeleteLinkOrLinkFile(object sender, EventArgs e)
 		{
 			if (e is ItemClickEventArgs)
 				RecordForms.DeleteSelected(treeList, itemsCollection);
@@ -77,7 +77,7 @@ namespace TalroVan
 		/// The save item stores what the editors hold in the attachment record; the tree menu's
 		/// delete item deletes the focused link.
 		/// </summary>
-		private void ajcl(object sender, EventArgs e)
+		private void OnSaveRecordOrDeleteLink(object sender, EventArgs e)
 		{
 			if (e is ItemClickEventArgs)
 				RecordForms.Save(this, AttachFile = AttachFile ?? RecordForms.FindRecord<AttachFileToProject>(projectId));
@@ -86,37 +86,37 @@ namespace TalroVan
 		}
 
 		/// <summary>The detach item and the tree menu's last item delete the focused link.</summary>
-		private void ajcm(object sender, EventArgs e)
+		private void OnDeleteLink(object sender, EventArgs e)
 		{
 			RecordForms.DeleteSelected(treeList, itemsCollection);
 		}
 
-		private void ajcn(object sender, ItemClickEventArgs e)
+		private void OnExportPdf(object sender, ItemClickEventArgs e)
 		{
 			RecordForms.ExportPdf(richEditBarController.RichEditControl);
 		}
 
-		private void ajco(object sender, ItemClickEventArgs e)
+		private void OnShowPrintPreview(object sender, ItemClickEventArgs e)
 		{
 			richEditBarController.RichEditControl.ShowPrintPreview();
 		}
 
-		private void ajcp(object sender, ItemClickEventArgs e)
+		private void OnFocusLastLink(object sender, ItemClickEventArgs e)
 		{
 			RecordForms.FocusLast(treeList);
 		}
 
-		private void ajcq(object sender, ItemClickEventArgs e)
+		private void OnOpenLink(object sender, ItemClickEventArgs e)
 		{
 			RecordForms.OpenLink(treeList);
 		}
 
-		private void ajcr(object sender, ItemClickEventArgs e)
+		private void OnReloadLinks(object sender, ItemClickEventArgs e)
 		{
 			itemsCollection.Reload();
 		}
 
-		private void ajcs(object sender, ItemClickEventArgs e)
+		private void OnExportTree(object sender, ItemClickEventArgs e)
 		{
 			RecordForms.ExportTree(treeList);
 		}
