@@ -268,10 +268,10 @@ public sealed partial class AttachFileForm : Form
     /// editable, and the matching commands switch with it. The two TreeList arguments are stored as
     /// given.
     /// </summary>
-    public AttachFileForm(bool ReadWriteAttr, int mBlScreenMode, TreeList tlSystem, TreeList tlOrg)
+    public AttachFileForm(bool ReadWriteAttr, int id, TreeList tlSystem, TreeList tlOrg)
     {
         // The int argument is kept as projectId. Nothing in this constructor validates it.
-        projectId = mBlScreenMode;
+        projectId = id;
         // The trees are stored before InitializeComponent and are only referenced, never copied.
         // tlSystem becomes the source tree and tlOrg the target tree. Null is stored as given.
         SetSourceTree(tlSystem);

@@ -25,9 +25,9 @@ using DevExpress.XtraRichEdit.Commands;
 public sealed partial class AttachFileForm2 : System.Windows.Forms.Form
 {
     public TalroVan.AttachFileToProject Attachment;
-    bool isReadOnly;
+    bool isEditMode;
     /// <summary>
-    /// Copied from pjid in the constructor, before InitializeComponent runs.
+    /// Copied from id in the constructor, before InitializeComponent runs.
     /// </summary>
     int projectId;
     private System.ComponentModel.IContainer components;
@@ -248,27 +248,27 @@ public sealed partial class AttachFileForm2 : System.Windows.Forms.Form
     private DevExpress.XtraTreeList.TreeList rightTreeList;
     /// <summary>
     /// Resolved by field initialization, which runs before the constructor body. Every instance
-    /// therefore starts with this text, before isR or the tree lists are applied.
+    /// therefore starts with this text, before editMode or the tree lists are applied.
     /// </summary>
     public string Caption = StringResolver.ResolveString(953004387);
 
     /// <summary>
-    /// The form opens in one of two fixed modes chosen by isR, and the mode is applied once, here.
-    /// When isR is true the detail fields on all four tabs become editable and only the attach
+    /// The form opens in one of two fixed modes chosen by editMode, and the mode is applied once, here.
+    /// When editMode is true the detail fields on all four tabs become editable and only the attach
     /// command is enabled. When it is false the fields are locked, and the open, delete, add and
     /// remove commands are enabled instead.
     /// </summary>
-    public AttachFileForm2(bool isR, int pjid, DevExpress.XtraTreeList.TreeList treeList1, DevExpress.XtraTreeList.TreeList treeList2)
+    public AttachFileForm2(bool editMode, int id, DevExpress.XtraTreeList.TreeList treeList1, DevExpress.XtraTreeList.TreeList treeList2)
     {
         // The tree lists and project id are stored before InitializeComponent runs. Any assignment
         // to leftTreeList or rightTreeList made during initialization would replace the lists the
         // caller handed in.
         LeftTreeList(treeList1);
-        projectId = pjid;
+        projectId = id;
         RightTreeList(treeList2);
         // Holds the flag exactly as passed. True here means the fields below are made editable,
         // not locked.
-        this.isReadOnly = isR;
+        this.isEditMode = editMode;
         // The mode block below reads the editor, bar and menu fields, so it has to follow this
         // call. Until those fields are assigned they are null, and the first access would throw
         // NullReferenceException.
@@ -277,7 +277,7 @@ public sealed partial class AttachFileForm2 : System.Windows.Forms.Form
         // The two branches mirror each other: each control set in one is set to the opposite value
         // in the other. When adding a control, set it in both branches, or it keeps its initial
         // state in one of the modes.
-        if (isR == true)
+        if (editMode == true)
         {
             // Editable mode, first tab. The rich-text description takes ReadOnly on the control
             // itself, not on Properties like the text, date, time and combo editors.
@@ -325,7 +325,7 @@ public sealed partial class AttachFileForm2 : System.Windows.Forms.Form
             removeButton.Enabled = false;
             attachButton.Enabled = true;
         }
-        else  if (isR == false)
+        else  if (editMode == false)
         {
             // Locked mode: the same fields as above are set read-only. They still show their
             // values, but edits are refused.

@@ -26,7 +26,7 @@ public sealed partial class AttachmentEditorForm3 : System.Windows.Forms.Form
     public TalroVan.AttachFileToProject ProjectAttachment = null;
     public string LocalizedTitle = StringResolver.ResolveString(953004387);
     private bool isEditable;
-    private int displayMode;
+    private int projectId;
     private IContainer components = null;
 
     private XtraTabControl mainTabControl;
@@ -259,7 +259,7 @@ public sealed partial class AttachmentEditorForm3 : System.Windows.Forms.Form
 
     public AttachmentEditorForm3(bool param_editable, int paramParentID, TreeList param_treeListProject, TreeList param_treeListMethod)
     {
-        this.displayMode = paramParentID;
+        this.projectId = paramParentID;
 
         PrimaryTreeList(param_treeListProject);
         SecondaryTreeList(param_treeListMethod);

@@ -7,8 +7,7 @@ using TalroVan;
 
 // The designer is AttachFileForm's with its names scrambled: each item has the Id and place of
 // an AttachFileForm item (some also its hidden name or caption), and its handler does that item's
-// job; only the tree menu's delete item, named and labelled so, deletes. The project id is
-// displayMode, the constructor's paramParentID.
+// job; only the tree menu's delete item, named and labelled so, deletes.
 public sealed partial class AttachmentEditorForm3
 {
     private SpinEdit dir;
@@ -33,7 +32,7 @@ public sealed partial class AttachmentEditorForm3
         else if (e is ItemClickEventArgs)
             printTabPage.PageVisible = !printTabPage.PageVisible;
         else
-            RecordForms.Load(this, ProjectAttachment = ProjectAttachment ?? RecordForms.FindRecord<AttachFileToProject>(displayMode));
+            RecordForms.Load(this, ProjectAttachment = ProjectAttachment ?? RecordForms.FindRecord<AttachFileToProject>(projectId));
     }
 
     // The editors' Enter and the items that go to an editor point the rich-text commands at it.
@@ -61,7 +60,7 @@ public sealed partial class AttachmentEditorForm3
     /// <summary>Links a file to the project (the tree menu's first item and its ribbon item).</summary>
     private void OnLinkFile(object sender, EventArgs e)
     {
-        RecordForms.LinkFile(displayMode, sourceCollection);
+        RecordForms.LinkFile(projectId, sourceCollection);
     }
 
     private void OnDeleteLink(object sender, EventArgs e)
@@ -76,7 +75,7 @@ public sealed partial class AttachmentEditorForm3
     private void OnSaveRecordOrDeleteLink(object sender, EventArgs e)
     {
         if (e is ItemClickEventArgs)
-            RecordForms.Save(this, ProjectAttachment = ProjectAttachment ?? RecordForms.FindRecord<AttachFileToProject>(displayMode));
+            RecordForms.Save(this, ProjectAttachment = ProjectAttachment ?? RecordForms.FindRecord<AttachFileToProject>(projectId));
         else
             RecordForms.DeleteSelected(mainTreeList, sourceCollection);
     }

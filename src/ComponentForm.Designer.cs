@@ -39,7 +39,7 @@ public sealed partial class ComponentForm : System.Windows.Forms.Form
         InitializeComponent();
     }
 
-    private void CloseActiveForm(object e, System.EventArgs @as)
+    private void CloseActiveForm(object sender, System.EventArgs e)
     {
         ActiveForm.Close();
     }

@@ -26,19 +26,19 @@ namespace TalroVan
 		/// </summary>
 		public string LookupKey = "";
 		
-		public ProjectAttachmentForm(bool e, int @as, TreeList by, TreeList @do)
+		public ProjectAttachmentForm(bool editMode, int id, TreeList leftTree, TreeList rightTree)
 			{
 			// These assignments run before InitializeComponent, so anything InitializeComponent
 			// triggers already sees the project id, both tree lists and the mode flag.
-			projectId = @as;
-			this.SetLeftTreeList(by);
-			this.SetRightTreeList(@do);
-			isEditMode = e;
+			projectId = id;
+			this.SetLeftTreeList(leftTree);
+			this.SetRightTreeList(rightTree);
+			isEditMode = editMode;
 			// The designer fields are touched only after this call, because in the Windows Forms
 			// designer pattern InitializeComponent is what creates them. Moving the ReadOnly block
 			// above it would dereference null fields.
 			InitializeComponent();
-			if (e)
+			if (editMode)
 			{
 				// Edit mode makes every field editor writable. This list mirrors the one in the
 				// read-only branch. A control added to only one branch keeps whatever ReadOnly
@@ -83,7 +83,7 @@ namespace TalroVan
 				//phan add files
 				this.saveButton.Enabled = true;
 			}
-			else if (!(e))
+			else if (!(editMode))
 			{
 				// Read-only mode locks every field editor. Keep this list in step with the
 				// edit-mode list above.
@@ -125,11 +125,11 @@ namespace TalroVan
 			}
 		}
 		
-		protected override void Dispose(bool e)
+		protected override void Dispose(bool disposing)
 		{
-			// Child components are released only on an explicit Dispose (e true), not from a
+			// Child components are released only on an explicit Dispose (disposing true), not from a
 			// finalizer. base.Dispose runs in both cases.
-			if (e)
+			if (disposing)
 			{
 				// components stays null when the designer added no component that needs disposal.
 				if (components != null)
@@ -137,7 +137,7 @@ namespace TalroVan
 					components.Dispose();
 				}
 			}
-			base.Dispose(e);
+			base.Dispose(disposing);
 		}
 		
 		private IContainer components;
