@@ -318,13 +318,13 @@ public sealed partial class AttachFileForm : Form
             // Edit mode only: the toggle is shown with Always, and hidden entirely with Never in
             // the other branch rather than just disabled.
             this.visibilityToggleItem.Visibility = BarItemVisibility.Always;
-            // In edit mode the tree menu and link commands are disabled, while save is enabled.
-            // The read-only branch sets the opposite values, so these four always take the inverse
-            // of saveItem.Enabled.
-            this.openMenuItem.Enabled = false;
-            this.deleteMenuItem.Enabled = false;
-            this.addLinkItem.Enabled = false;
-            this.removeLinkItem.Enabled = false;
+            // In edit mode the tree menu and link commands are enabled, as save is. The read-only
+            // branch sets the opposite values, so these four always take the value of
+            // saveItem.Enabled.
+            this.openMenuItem.Enabled = true;
+            this.deleteMenuItem.Enabled = true;
+            this.addLinkItem.Enabled = true;
+            this.removeLinkItem.Enabled = true;
             this.saveItem.Enabled = true;
         }
         else if (ReadWriteAttr == false)
@@ -361,12 +361,12 @@ public sealed partial class AttachFileForm : Form
             this.settingsNotesEditor.ReadOnly = true;
             // Hidden completely in read-only mode, so it cannot be seen, not just greyed out.
             this.visibilityToggleItem.Visibility = BarItemVisibility.Never;
-            // Read-only mode enables the tree menu and link commands and disables save. This
-            // mirrors the edit branch value for value.
-            this.openMenuItem.Enabled = true;
-            this.deleteMenuItem.Enabled = true;
-            this.removeLinkItem.Enabled = true;
-            this.addLinkItem.Enabled = true;
+            // Read-only mode disables the tree menu and link commands and save. This mirrors the
+            // edit branch value for value.
+            this.openMenuItem.Enabled = false;
+            this.deleteMenuItem.Enabled = false;
+            this.removeLinkItem.Enabled = false;
+            this.addLinkItem.Enabled = false;
             // Save stays off in read-only mode, so edits cannot be committed from the ribbon.
             this.saveItem.Enabled = false;
         }

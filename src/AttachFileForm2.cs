@@ -317,12 +317,12 @@ public sealed partial class AttachFileForm2 : System.Windows.Forms.Form
             // hides the item entirely rather than greying it out.
             contentsButton.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
 
-            // Commands that act on existing attachments stay off while the fields are editable,
-            // leaving attach as the single enabled action.
+            // The commands that add or delete links are on while the fields are editable, as
+            // attach is; open stays off.
             contextOpenItem.Enabled = false;
-            contextDeleteItem.Enabled = false;
-            addButton.Enabled = false;
-            removeButton.Enabled = false;
+            contextDeleteItem.Enabled = true;
+            addButton.Enabled = true;
+            removeButton.Enabled = true;
             attachButton.Enabled = true;
         }
         else  if (editMode == false)
@@ -361,12 +361,12 @@ public sealed partial class AttachFileForm2 : System.Windows.Forms.Form
             // Hidden rather than disabled, so the command does not appear at all in locked mode.
             contentsButton.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
 
-            // Locked mode is the one where stored attachments are handled: open, delete, add and
-            // remove are on, and attach is off.
+            // In locked mode stored attachments can only be opened: open is on, and delete, add,
+            // remove and attach are off.
             contextOpenItem.Enabled = true;
-            contextDeleteItem.Enabled = true;
-            removeButton.Enabled = true;
-            addButton.Enabled = true;
+            contextDeleteItem.Enabled = false;
+            removeButton.Enabled = false;
+            addButton.Enabled = false;
             attachButton.Enabled = false;
         }
     }

@@ -280,7 +280,7 @@ public sealed partial class AttachmentEditorForm2 : Form
         this.InitializeComponent();
 
         #region ==================窗体的可视范围==========================================
-        // Edit mode unlocks every input on all four data tabs, including the three rich-text
+        // Edit mode unlocks every input on all four data tabs, including the four rich-text
         // editors. It also swaps the action buttons, as described below.
         if (editable)
         {
@@ -310,6 +310,7 @@ public sealed partial class AttachmentEditorForm2 : Form
             this.attachmentKindCombo.Properties.ReadOnly = false;
             this.attachmentTypeCombo.Properties.ReadOnly = false;
             this.attachmentOrderCombo.Properties.ReadOnly = false;
+            this.attachmentsEditor.ReadOnly = false;
 
             // In edit mode the edit-mode ribbon button is shown, Close is enabled, and the review
             // actions are disabled. These are Approve, Review and the first two context-menu
@@ -357,6 +358,7 @@ public sealed partial class AttachmentEditorForm2 : Form
             this.attachmentKindCombo.Properties.ReadOnly = true;
             this.attachmentTypeCombo.Properties.ReadOnly = true;
             this.attachmentOrderCombo.Properties.ReadOnly = true;
+            this.attachmentsEditor.ReadOnly = true;
 
             // Read-only mode turns the action set around. The edit-mode button is hidden entirely
             // rather than disabled, so it cannot be re-enabled by a state change. Close is

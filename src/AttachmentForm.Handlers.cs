@@ -49,8 +49,8 @@ public sealed partial class AttachmentForm
         isEditable = true;
         RecordForms.SetReadOnly(this, false);
         newProjectButton.Visibility = BarItemVisibility.Always;
-        newCriterionMenuItem.Enabled = false;
-        deleteCriterionMenuItem.Enabled = false;
+        newCriterionMenuItem.Enabled = true;
+        deleteCriterionMenuItem.Enabled = true;
         changeProjectButton.Enabled = false;
         menuButtonTwo.Enabled = false;
         selectAllButton.Enabled = true;

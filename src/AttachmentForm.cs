@@ -312,11 +312,11 @@ public sealed partial class AttachmentForm : Form
             // newProjectButton is shown only in edit mode. In view mode it gets Never, which takes
             // it off the ribbon entirely, unlike the commands below that are only disabled.
             this.newProjectButton.Visibility = BarItemVisibility.Always;
-            // These four commands work the opposite way to the editors. They are disabled while
-            // editing and enabled only in view mode, so the same control pairs must stay in step
-            // across both blocks.
-            this.newCriterionMenuItem.Enabled = false;
-            this.deleteCriterionMenuItem.Enabled = false;
+            // The two criterion commands follow the editors; the other two work the opposite way,
+            // disabled while editing and enabled only in view mode. The same control pairs must
+            // stay in step across both blocks.
+            this.newCriterionMenuItem.Enabled = true;
+            this.deleteCriterionMenuItem.Enabled = true;
             this.changeProjectButton.Enabled = false;
             this.menuButtonTwo.Enabled = false;
             // selectAllButton is enabled only when the form opens in edit mode. In view mode it is
@@ -352,8 +352,8 @@ public sealed partial class AttachmentForm : Form
             this.comboBoxTwo.Properties.ReadOnly = true;
             this.richEditThree.ReadOnly = true;
             this.newProjectButton.Visibility = BarItemVisibility.Never;
-            this.newCriterionMenuItem.Enabled = true;
-            this.deleteCriterionMenuItem.Enabled = true;
+            this.newCriterionMenuItem.Enabled = false;
+            this.deleteCriterionMenuItem.Enabled = false;
             this.menuButtonTwo.Enabled = true;
             this.changeProjectButton.Enabled = true;
             selectAllButton.Enabled = false;

@@ -416,7 +416,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
 
                 if (shape.Name == StringResolver.ResolveString(953018445) && (string)shape.Tag == ShapeTagValues.FlowShapeTag32() && ActionPermissions.AllowsFlowShape32())
                 {
-                    string DisplayText = ShapeTagValues.FlowShapeHint30();
+                    string DisplayText = ShapeTagValues.FlowShapeHint32();
                     MessageBoxHelper.ShowMessage(DisplayText, StringResolver.ResolveString(952899891));
                 }
 
@@ -624,7 +624,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
 
                 if (shape.Name == StringResolver.ResolveString(952918676) && (string)shape.Tag == ShapeTagValues.FlowShapeTag64() && ActionPermissions.AllowsFlowShape64())
                 {
-                    string DisplayText = ShapeTagValues.FlowShapeHint39();
+                    string DisplayText = ShapeTagValues.FlowShapeHint64();
                     MessageBoxHelper.ShowMessage(DisplayText, StringResolver.ResolveString(952900141));
                 }
 
@@ -701,7 +701,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
 
                 if ((string)shape.Tag == ShapeTagValues.FlowShapeTag76() && ActionPermissions.AllowsFlowShape76())
                 {
-                    string DisplayText = ShapeTagValues.FlowShapeTag76();
+                    string DisplayText = ShapeTagValues.FlowShapeHint76();
                     MessageBoxHelper.ShowMessage(DisplayText, StringResolver.ResolveString(952900820));
                 }
 

@@ -279,11 +279,12 @@ public sealed partial class DocumentEditorForm2 : System.Windows.Forms.Form {
             summaryEditor.ReadOnly = false;
             // Shown only in edit mode. The read-only branch sets it to Never.
             toggleVisibilityItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-            // The context-menu copy and paste and the run and stop task items are enabled only
-            // when the fields are read-only, the reverse of save. pauseItem, resumeItem and
-            // skipItem are set in neither branch, so they keep their initial state in both modes.
+            // The context-menu copy and the run and stop task items are enabled only when the
+            // fields are read-only, the reverse of save; paste, which links files, follows save.
+            // pauseItem, resumeItem and skipItem are set in neither branch, so they keep their
+            // initial state in both modes.
             copyContextItem.Enabled = false;
-            pasteContextItem.Enabled = false;
+            pasteContextItem.Enabled = true;
             runItem.Enabled = false;
             stopItem.Enabled = false;
             saveDocumentItem.Enabled = true;
@@ -318,7 +319,7 @@ public sealed partial class DocumentEditorForm2 : System.Windows.Forms.Form {
             summaryEditor.ReadOnly = true;
             toggleVisibilityItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             copyContextItem.Enabled = true;
-            pasteContextItem.Enabled = true;
+            pasteContextItem.Enabled = false;
             stopItem.Enabled = true;
             runItem.Enabled = true;
             saveDocumentItem.Enabled = false;

@@ -201,6 +201,7 @@ public static class ShapeTagValues
     public static string FlowShapeHint29() { return nameof(FlowShapeHint29); }
     public static string FlowShapeHint30() { return nameof(FlowShapeHint30); }
     public static string FlowShapeHint31() { return nameof(FlowShapeHint31); }
+    public static string FlowShapeHint32() { return nameof(FlowShapeHint32); }
     public static string FlowShapeHint33() { return nameof(FlowShapeHint33); }
     public static string FlowShapeHint34() { return nameof(FlowShapeHint34); }
     public static string FlowShapeHint35() { return nameof(FlowShapeHint35); }
@@ -231,6 +232,7 @@ public static class ShapeTagValues
     public static string FlowShapeHint61() { return nameof(FlowShapeHint61); }
     public static string FlowShapeHint62() { return nameof(FlowShapeHint62); }
     public static string FlowShapeHint63() { return nameof(FlowShapeHint63); }
+    public static string FlowShapeHint64() { return nameof(FlowShapeHint64); }
     public static string FlowShapeHint65() { return nameof(FlowShapeHint65); }
     public static string FlowShapeHint66() { return nameof(FlowShapeHint66); }
     public static string FlowShapeHint67() { return nameof(FlowShapeHint67); }
@@ -242,6 +244,7 @@ public static class ShapeTagValues
     public static string FlowShapeHint73() { return nameof(FlowShapeHint73); }
     public static string FlowShapeHint74() { return nameof(FlowShapeHint74); }
     public static string FlowShapeHint75() { return nameof(FlowShapeHint75); }
+    public static string FlowShapeHint76() { return nameof(FlowShapeHint76); }
     public static string FlowShapeHint77() { return nameof(FlowShapeHint77); }
     public static string FlowShapeHint78() { return nameof(FlowShapeHint78); }
     public static string FlowShapeHint80() { return nameof(FlowShapeHint80); }

@@ -44,6 +44,8 @@ public class AttachFileFormsTests : TestData
             Assert.StartsWith("first notes", notes.Text);
             Assert.True(Field<TextEdit>(form, "titleEdit").ReadOnly);
             Assert.False(Field<BarButtonItem>(form, "saveItem").Enabled);
+            Assert.False(Field<BarButtonItem>(form, "addLinkItem").Enabled);
+            Assert.False(Field<ToolStripMenuItem>(form, "deleteMenuItem").Enabled);
             Assert.Equal(BarItemVisibility.Never, Field<BarButtonItem>(form, "visibilityToggleItem").Visibility);
         }
         Assert.Equal(7, new XPCollection(typeof(AttachFileToProject)).Cast<AttachFileToProject>().Single().ProjectId);
@@ -53,7 +55,7 @@ public class AttachFileFormsTests : TestData
     public void AttachFileFormSavedAfterAFileWasLinkedShowsItsOwnRecordWhenOpenedAnew()
     {
         RecordForms.ChooseFile = (filter, save) => "/tmp/plan.txt";
-        using (Form form = Program.CreateForm(new[] { "AttachFileForm", "--read-only" }))
+        using (Form form = Program.CreateForm(new[] { "AttachFileForm" }))
         {
             form.Show();
             Field<ToolStripMenuItem>(form, "openMenuItem").PerformClick();
@@ -74,7 +76,7 @@ public class AttachFileFormsTests : TestData
         Directory.CreateDirectory(Folder);
         File.WriteAllText(file, "plan");
         RecordForms.ChooseFile = (filter, save) => file;
-        using (Form form = Program.CreateForm(new[] { "AttachFileForm", "--read-only" }))
+        using (Form form = Program.CreateForm(new[] { "AttachFileForm" }))
         {
             form.Show();
             Field<ToolStripMenuItem>(form, "openMenuItem").PerformClick();
@@ -141,6 +143,7 @@ public class AttachFileFormsTests : TestData
             Assert.Equal("remarks", Field<RichEditControl>(form, "fourthEditor").Text);
             Assert.True(Field<RichEditControl>(form, "fourthEditor").ReadOnly);
             Assert.False(Field<BarButtonItem>(form, "attachButton").Enabled);
+            Assert.False(Field<BarButtonItem>(form, "addButton").Enabled);
             Assert.Equal(BarItemVisibility.Never, Field<BarButtonItem>(form, "contentsButton").Visibility);
         }
     }

@@ -111,6 +111,7 @@ public class AttachmentEditorFormsTests : TestData
             Assert.Equal("Review", Field<TextEdit>(form, "notesSubjectEdit").Text);
             Assert.Equal("document text", Field<RichEditControl>(form, "documentEditor").Text);
             Assert.True(Field<TextEdit>(form, "notesSubjectEdit").ReadOnly);
+            Assert.True(Field<RichEditControl>(form, "attachmentsEditor").ReadOnly);
             Assert.False(Field<ComboBoxEdit>(form, "attachmentTypeCombo").Enabled);
             Assert.Equal(BarItemVisibility.Never, Field<BarButtonItem>(form, "editModeItem").Visibility);
             Assert.False(Field<BarButtonItem>(form, "closeItem").Enabled);

@@ -62,12 +62,15 @@ public class AttachmentFormTests : TestData
             form.Show();
             TextEdit name = Field<TextEdit>(form, "generalNameEdit");
             BarButtonItem change = Field<BarButtonItem>(form, "changeProjectButton");
+            ToolStripMenuItem addCriterion = Field<ToolStripMenuItem>(form, "newCriterionMenuItem");
             Assert.Equal("Harbour plan", name.Text);
             Assert.True(name.ReadOnly);
             Assert.False(Field<DateEdit>(form, "dateEditTwo").Enabled);
             Assert.True(change.Enabled);
+            Assert.False(addCriterion.Enabled);
 
             change.PerformClick();
+            Assert.True(addCriterion.Enabled);
             Assert.False(name.ReadOnly);
             Assert.True(Field<DateEdit>(form, "dateEditTwo").Enabled);
             Assert.False(Field<RichEditControl>(form, "richEditThree").ReadOnly);

@@ -30,7 +30,18 @@ public class DiagramRibbonFormTests : TestData
     /// <summary>Copies the library shape of that name onto page 1 at the location, as a drop does.</summary>
     static NShape Drop(Form form, int name, float x, float y)
     {
-        NNode shape = Enumerable.Range(1, 9).Select(i => Field<NLibraryView>(form, "libraryView0" + i).Document.ActiveLayer.GetChildByName(Rule(name), 0)).First(s => s != null);
+        return Drop(form, Enumerable.Range(1, 9).Select(i => Field<NLibraryView>(form, "libraryView0" + i).Document.ActiveLayer.GetChildByName(Rule(name), 0)).First(s => s != null), x, y);
+    }
+
+    /// <summary>Copies the first library shape of that kind (tag) onto page 1, as a drop does.</summary>
+    static NShape Drop(Form form, string tag)
+    {
+        FieldInfo children = typeof(NNodeCollection).GetField("children", BindingFlags.NonPublic | BindingFlags.Instance);
+        return Drop(form, Enumerable.Range(1, 9).SelectMany(i => (List<NNode>)children.GetValue(Field<NLibraryView>(form, "libraryView0" + i).Document.ActiveLayer)).First(s => (string)s.Tag == tag), 100f, 100f);
+    }
+
+    static NShape Drop(Form form, NNode shape, float x, float y)
+    {
         NDrawingDocument page = Field<NDrawingDocument>(form, "PrimaryDocument01");
         NShape copy = (NShape)page.DataObjectAdaptors.First().Adapt(new DataObject(new NNodeList(new[] { shape })))[0];
         copy.Location = new NPointF(x, y);
@@ -39,8 +50,9 @@ public class DiagramRibbonFormTests : TestData
     }
 
     /// <summary>Answers the next modal window while the form lives, as a user would: enters the
-    /// value where it asks for one and confirms. Its title goes to the list.</summary>
-    static List<string> Answer(Form form, string value)
+    /// value where it asks for one and confirms. Its title goes to the list. Given texts, it
+    /// answers every modal window, and a message box's text goes to texts.</summary>
+    static List<string> Answer(Form form, string value, List<string> texts = null)
     {
         var titles = new List<string>();
         var timer = new Timer { Interval = 50 };
@@ -50,8 +62,10 @@ public class DiagramRibbonFormTests : TestData
             Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
             if (dialog == null)
                 return;
-            timer.Stop();
+            if (texts == null)
+                timer.Stop();
             titles.Add(dialog.Text);
+            texts?.Add((string)dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog));
             foreach (Control box in Controls(dialog))
             {
                 if (box is NumericUpDown number)
@@ -171,6 +185,25 @@ public class DiagramRibbonFormTests : TestData
             Assert.Equal(ruleStored ? new[] { Rule(952898700) } : new string[0], hints);
             Assert.Equal(400f, left.Location.X);
             Assert.Equal(100f, right.Location.X);
+        }
+    }
+
+    [Fact]
+    public void FlipShowsEachSelectedKindsOwnHint()
+    {
+        using (Form form = Program.CreateForm(new string[0]))
+        {
+            new ErrorFlip { FlipMessage = Rule(952938079) + ", " + Rule(952941485) + ", " + Rule(953079974) }.Save();
+            form.Show();
+            NSelection selection = Field<NDrawingView>(form, "PrimaryDiagramView01").Selection;
+            foreach (string tag in new[] { ShapeTagValues.FlowShapeTag32(), ShapeTagValues.FlowShapeTag64(), ShapeTagValues.FlowShapeTag76() })
+                selection.AppendSelect(Drop(form, tag));
+
+            var hints = new List<string>();
+            Answer(form, string.Empty, hints);
+            Field<BarItem>(form, "buttonItem208").PerformClick();
+
+            Assert.Equal(new[] { "FlowShapeHint32", "FlowShapeHint64", "FlowShapeHint76" }, hints);
         }
     }
 

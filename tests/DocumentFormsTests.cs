@@ -89,7 +89,7 @@ public class DocumentFormsTests : TestData
         string file = Path.Combine(Folder, "plan.txt");
         Directory.CreateDirectory(Folder);
         File.WriteAllText(file, "plan");
-        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "--read-only", "4" }))
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "4" }))
         {
             form.Show();
             TreeList tree = Field<TreeList>(form, "treeList");
@@ -100,7 +100,13 @@ public class DocumentFormsTests : TestData
             Field<ToolStripMenuItem>(form, "pasteContextItem").PerformClick();
             tree.FocusedNode = tree.Nodes.Single();
             Assert.Equal(4, RecordForms.Selected<AttachFileToProject>(tree).ProjectId);
-
+        }
+        using (Form form = Program.CreateForm(new[] { "DocumentEditorForm2", "--read-only", "4" }))
+        {
+            form.Show();
+            TreeList tree = Field<TreeList>(form, "treeList");
+            Assert.False(Field<ToolStripMenuItem>(form, "pasteContextItem").Enabled);
+            tree.FocusedNode = tree.Nodes.Single();
             Clipboard.Clear();
             Field<ToolStripMenuItem>(form, "copyContextItem").PerformClick();
             Assert.Equal(new[] { file }, Clipboard.GetFileDropList().Cast<string>());
